@@ -1,0 +1,26 @@
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Online;
+using System;
+using System.Threading.Tasks;
+
+namespace Amt2k.Core.DotnetStandard.Application.UseCases.Online
+{
+    /// <summary>
+    /// Queries the connected panel for its model; args has no default here and is ignored.
+    /// </summary>
+    public class GetAlarmPanelModelUseCase : UseCase
+    {
+        private readonly IOnlineRepository _onlineRepository;
+
+        public GetAlarmPanelModelUseCase(IOnlineRepository onlineRepository)
+        {
+            _onlineRepository = onlineRepository;
+        }
+
+        public event EventHandler Callback;
+
+        public async Task<object> Execute(object args)
+        {
+            return await _onlineRepository.GetAlarmPanelModel();
+        }
+    }
+}

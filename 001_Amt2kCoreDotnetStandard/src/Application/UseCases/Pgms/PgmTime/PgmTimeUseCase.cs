@@ -1,0 +1,31 @@
+using System;
+using System.Threading.Tasks;
+using Amt2k.Core.DotnetStandard.Services;
+using MvvmCross;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmTime;
+
+namespace Amt2k.Core.DotnetStandard.Application.UseCases.Pgms.PgmTime
+{
+    /// <summary>
+    /// Reads programmable output timing. Construction resolves ICentralService from the container,
+    /// so it must be registered first.
+    /// </summary>
+    class PgmTimeUseCase : UseCase
+    {
+        public ICentralService _centralService;
+        private readonly IPgmTimeRepository _pgmEventsRepository;
+        
+        public event EventHandler Callback;
+
+        public PgmTimeUseCase(IPgmTimeRepository pgmTimeRepository)
+        {
+            _centralService = Mvx.IoCProvider.Resolve<ICentralService>();
+            _pgmEventsRepository = pgmTimeRepository;
+        }
+        
+        public async Task<dynamic> Execute(dynamic args = null)
+        {
+            return await _pgmEventsRepository.ReadData();
+        }
+    }
+}

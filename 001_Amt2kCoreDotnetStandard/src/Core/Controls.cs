@@ -1,0 +1,17 @@
+using Amt2k.Core.Models.DotnetStandard;
+using System.Collections.Generic;
+
+namespace Amt2k.Core.DotnetStandard.Core
+{
+    public class Controls
+    {
+        public Controls() { Items = new List<Item>(); }
+        /// <summary>
+        /// Both constructors start Items as an empty list; Name stays null.
+        /// </summary>
+        public Controls(int id) {  Id = id; Items = new List<Item>(); }
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public List<Item> Items { get; set; }
+    }
+}

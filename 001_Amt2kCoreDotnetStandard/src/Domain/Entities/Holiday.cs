@@ -1,0 +1,20 @@
+using Amt2k.Core.Models.DotnetStandard;
+using System.Collections.Generic;
+
+namespace Amt2k.Core.DotnetStandard.Domain.Entities
+{
+    /// <summary>
+    /// Items starts as an empty list, not null.
+    /// </summary>
+    public class Holiday
+    {
+        public string Name { get; set; }
+        public List<Item> Items { get; set; }
+
+        public Holiday(string name)
+        {
+            Name = name;
+            Items = new List<Item>();
+        }
+    }
+}

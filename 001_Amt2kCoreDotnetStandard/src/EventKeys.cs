@@ -1,0 +1,110 @@
+namespace Amt2k.Core.DotnetStandard
+{
+    // Valores de los eventos para panel AMT.
+    public enum EventKeys
+    {
+        /// <summary>
+        /// Codes 0 to 127 are activations and restorals, and 128 and up are the matching faults and
+        /// deactivations. For example, ZONE_TRIGGER (130) minus 128 is ZONE_TRIGGER_RESTORE (2).
+        /// Keep this gap when adding a pair.
+        /// </summary>
+        USER_ACTIVATION = 0,
+        PARTIAL_ACTIVATION = 1,
+        ZONE_TRIGGER_RESTORE = 2,
+        ZONE_24H_TRIGGER_RESTORE = 3,
+        SILENT_TRIGGER_RESTORE = 4,
+        PERIMETER_TRIGGER_RESTORE = 5,
+        SENSOR_CUT_RESTORE = 6,
+        SENSOR_SHORT_CIRCUIT_RESTORE = 7,
+        SENSOR_TAMPER_RESTORE = 8,
+        DEVICE_BUS_PROBLEM_RESTORE = 9,
+        KEYBOARD_TAMPER_RESTORE = 10,
+        /// <summary>
+        /// Numbers in this list are not contiguous, so code that loops over the range or indexes by
+        /// value must allow for the gaps.
+        /// </summary>
+        ELECTRIC_FAIL_RESTORE = 13,
+        MAIN_BATTERY_LOW_OR_SHORT_CIRCUIT_RESTORE = 14,
+        MAIN_BATTERY_MISSING_OR_INVERTED_RESTORE = 15,
+        AUXILIAR_OUTPUT_OVERLOAD_RESTORE = 16,
+        SIREN_SHORTCIRCUIT_OR_CUT_RESTORE = 17,
+        PHONELINE_FAIL_RESTORE = 18,
+        WIRELESS_SENSOR_LOW_BAT_RESTORE = 19,
+        KEYBOARD_OR_PHONE_ACTIVATION = 20,
+        AUTO_ACTIVATION = 21,
+        ONE_KEY_ACTIVATION = 22,
+        TRIGGER_OR_PANNIC_FIRE_RESTORE = 24,
+        SMART_SUPERVISION_RESTORE = 42,
+        PGM_DEACTIVATION = 43,
+        DEVICE_FOUND = 45,
+        RESTORE_GPRS_KEEP_ALIVE_FAULT = 46,
+        RESTORE_ETH_KEEP_ALIVE_FAULT = 47,
+        EXPANSION_MODULE_AC_RESTORING = 48,
+        RF_DEVICE_DELETED = 49,
+        PASSWORD_DELETED = 50,
+        DISABLED_ZONE = 53,
+        OPENED_DOO_ALARM_RESTORATION = 54,
+        APP_STAY_ACTIVATION = 55,
+        REMOTE_CONTROL_ACTIVATION = 56,
+        REMOTE_CONTROL_STAY_ACTIVATION = 57,
+        TURN_ON_INPUT_ACTIVATION = 58,
+        STAY_AUTO_ACTIVATION = 59,
+        /// <summary>
+        /// USER_DEACTIVATION is USER_ACTIVATION plus 128. The same 128 offset links most of the
+        /// pairs below.
+        /// </summary>
+        USER_DEACTIVATION = 128,
+        ZONE_TRIGGER = 130,
+        ZONE_24H_TRIGGER = 131,
+        SILENT_TRIGGER = 132,
+        PERIMETRAL_TRIGGER = 133,
+        SENSOR_WIRE_CUT = 134,
+        SENSOR_SHORT_CIRCUIT = 135,
+        SENSOR_TAMPER = 136,
+        BUS_DEVICE_PROBLEM = 137,
+        KEYBOARD_TAMPER = 138,
+        ZONE_TEMPORARY_CANCELLING = 139,
+        TRIGGER_CANCELLING = 140,
+        ELECTRIC_FAIL = 141,
+        MAIN_BATTERY_LOW_OR_SHORT_CIRCUIT = 142,
+        MAIN_BATTERY_MISSING_OR_INVERTED = 143,
+        AUXILIAR_OUTPUT_OVERLOAD = 144,
+        SIREN_SHORTCIRCUIT_OR_WIRE_CUT = 145,
+        PHONELINE_FAIL = 146,
+        WIRELESS_SENSOR_LOW_BATTERY = 147,
+        KEYBOARD_OR_PHONE_DEACTIVATION = 148,
+        AUTO_DEACTIVATION = 149,
+        MEDICAL_EMERGENCY = 151,
+        TRIGGER_OR_PANNIC_FIRE = 152,
+        COERCION_PASSWORD = 153,
+        SILENT_PANNIC = 154,
+        AUDIBLE_OR_SILENT_PANNIC = 155,
+        PROGRAMMING_MODE_RESET = 156,
+        PANEL_PROGRAMMING_CHANGE = 157,
+        EVENT_COMMUNICATION_FAIL = 158,
+        WRONG_PASSWORD = 159,
+        REMOTE_ACCESS_USING_DL_UP_SOFTWARE = 160,
+        DOWNLOAD_FAIL = 161,
+        MANUAL_TEST = 162,
+        PERIODICAL_TEST = 163,
+        MAINTENANCE_SOLICITATION = 164,
+        EVENTS_BUFFER_RESET = 165,
+        LOG_OF_EVENTS_FULL = 166,
+        DATE_TIME_RESET = 167,
+        SMART_SUPERVISION_FAIL = 170,
+        PGM_ACTIVATION = 171,
+        DOORBELL_RING = 172,
+        GPRS_KEEP_ALIVE_FAILED = 174,
+        ETH_KEEP_ALIVE_FAILED = 175,
+        EXPANSION_MODULE_AC_FAIL = 176,
+        RF_DEVICE_REGISTRED = 177,
+        PASSWORD_REGISTRED_CHANGED = 178,
+        FW_UPDATED_SUCCESSFULLY = 179,
+        FW_UPDATE_FAIL = 180,
+        ZONE_ENABLED = 181,
+        OPENED_DOOR_ALARM = 182,
+        // Eventos relacionados a comando de control remoto
+        REMOTE_CONTROL_DEACTIVATION = 184,
+        TURN_ON_INPUT_DISARM = 186,
+    }
+}

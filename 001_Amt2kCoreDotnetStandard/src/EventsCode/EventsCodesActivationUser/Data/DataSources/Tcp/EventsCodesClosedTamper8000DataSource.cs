@@ -1,0 +1,112 @@
+using System;
+using System.Threading.Tasks;
+using Amt2k.CenterEnterprisesLogging;
+using Amt2k.Core.DotnetStandard.Infra.Datasources;
+using Amt2k.Core.DotnetStandard.Infra.Tcp;
+using Amt2k.Core.DotnetStandard.Models.EventsCodeActivationUser;
+using Amt2k.Core.DotnetStandard.Services;
+using MvvmCross;
+
+namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Data.DataSources.Tcp
+{
+    /// <summary>
+    /// Handles the closed-tamper restoration codes through the command protocol. Dependencies come
+    /// from the MvvmCross container, so ICentralService and ISocketCommunicationService must be
+    /// registered before this is constructed.
+    /// </summary>
+    internal class EventsCodesClosedTamper8000DataSource : IDataSource
+    {
+        private ISocketCommunicationService _socketCommunicationService;
+        private ILogWriter _logWriter;
+        private ICentralService _centralService;
+        private string CLASS_NAME = "EventsCodesClosedTamper8000DataSource ";
+
+        public EventsCodesClosedTamper8000DataSource()
+        {
+            _centralService = Mvx.IoCProvider.Resolve<ICentralService>();
+            _socketCommunicationService = Mvx.IoCProvider.Resolve<ISocketCommunicationService>();
+            _logWriter = new LogWriterImpl();
+        }
+
+        /// <summary>
+        /// Método responsável por ler os EventsCodes Fechamento de central
+        /// </summary>
+        public async Task<object> ReadData()
+        {
+            EventCodesWrapper eventCodesInfo = new EventCodesWrapper();
+            try
+            {
+                // Produz pacote para central em protocolo Amt8000
+                // Em amt8000, o comando para ler Tamper de zonas também lê o de sensor de arrombmaento caso seja informado 255 como index do pacote
+                // Caso necessitario mudar o index basta enviar zero.
+                byte[] data = new byte[1];
+                // The single payload byte 255 is the index. With 255 this command returns both the
+                // zone tamper codes and the break-in sensor codes in one reply.
+                data[0] = 255;
+                var sendPacket = new Packet(CommandTypesAmt8000.CMD_READ_C_ID_TAMPER_SENSOR_RESTAURACAO, data, _centralService.IsRemoteConnection);
+
+                // retorna dados recebidos e tratados
+                int bufferSize = 1024;
+                // Replies longer than 1024 bytes are not read by this call.
+                var packetAnswer = await _socketCommunicationService.SendAndReceive(sendPacket.FullPacket, bufferSize);
+
+                // The interpreter receives the connected panel, so the reply layout can depend on
+                // the panel model.
+                eventCodesInfo = InterpreterInformationAmt8000.ReadZoneTamperRestoreAmt8000(packetAnswer, eventCodesInfo, _centralService.ConnectedAlarmPanel);
+                return eventCodesInfo;
+            }
+            catch (Exception)
+            {
+                // Any failure yields an empty wrapper rather than an exception, so callers cannot
+                // tell a failed read from a panel with no codes.
+                return eventCodesInfo;
+            }
+        }
+
+        /// <summary>
+        /// Método responsável por escrever os EventsCodes Fechamento de central
+        /// </summary>
+        public async Task<bool> SaveData(object eventsCode)
+        {
+            var eepromCenter = new Amt2k.Protocol.DotnetStandard.EEPROM();
+            // A wrong argument type throws InvalidCastException here, outside the try, so the
+            // caller sees the exception instead of false.
+            var eventCodeWrapper = (EventCodesWrapper)eventsCode;
+            try
+            {
+                // Produz dados para serem enviados para central em protocolo Amt8000
+                byte[] writeInformation;
+                // Exact string match: only "AMT 8000 PRO" and "AMT 8000 LITE" use the Pro/Lite
+                // layout. Any other spelling falls back to the standard layout.
+                if (_centralService.ConnectedAlarmPanel.Model != "AMT 8000 PRO" && _centralService.ConnectedAlarmPanel.Model != "AMT 8000 LITE")
+                {
+                    writeInformation = WriteInformationBuilder.WriteZonesTamperRestorationAmt8000(eventCodeWrapper);
+                }
+                else
+                {
+                    writeInformation = WriteInformationBuilder.WriteZonesTamperRestorationAmt8000ProLite(eventCodeWrapper);
+                }
+
+                // Monta o pacote que será enviado
+                var sendPacket = new Packet(CommandTypesAmt8000.CMD_WRITE_C_ID_TAMPER_SENSOR_RESTAURACAO, writeInformation, _centralService.IsRemoteConnection);
+
+                // retorna dados recebidos e tratados
+                int bufferSize = 1024;
+                var packetAnswer = await _socketCommunicationService.SendAndReceive(sendPacket.FullPacket, bufferSize);
+
+                // Confirmações que devem ser retornadas pela central caso o envio dos dados tenha sido bem sucedido
+                if (!InterpreterInformationAmt8000.VerifyExpectedPacket(packetAnswer,
+                    CommandTypesAmt8000.CMD_ACK))
+                {
+                    return false;
+                }
+
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+    }
+}

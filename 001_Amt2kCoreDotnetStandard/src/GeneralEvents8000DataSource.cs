@@ -1,0 +1,123 @@
+using System;
+using System.Threading.Tasks;
+using Amt2k.Core.DotnetStandard.Infra.Datasources;
+using Amt2k.Core.DotnetStandard.Infra.Tcp;
+using Amt2k.Core.DotnetStandard.Services;
+using Amt2k.Protocol.DotnetStandard;
+using Amt2k.Protocol.Amt8000.DotnetStandard;
+using MvvmCross;
+
+namespace Amt2k.Core.DotnetStandard
+{
+    /// <summary>
+    /// Same paging walk as the 24 NET source, but wrapping over 512 event slots.
+    /// </summary>
+    public class GeneralEvents8000DataSource : IDataSource
+	{
+		private ISocketCommunicationService _socketCommunicationService;
+        private ILogWriter _logWriter;
+        private ICentralService _centralService;
+        private string CLASS_NAME = "GeneralEvents8000DataSource ";
+
+        public GeneralEvents8000DataSource()
+		{
+            _centralService = Mvx.IoCProvider.Resolve<Amt2k.Core.DotnetStandard.Services.ICentralService>();
+            _socketCommunicationService = Mvx.IoCProvider.Resolve<ISocketCommunicationService>();
+            _logWriter = new LogWriterImpl();
+        }
+
+        public async Task<object> ReadData()
+        {
+            var eventsWrapper = new EventsWrapper();
+            try
+            {
+                int initialIndex = 0;
+                var data = new byte[1];
+                data[0] = 0x00;
+
+                var readEventBufferPointer = new Packet(CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS_PONTEIRO_ESCRITA, data, this._centralService.IsRemoteConnection);
+                var response = await _socketCommunicationService.SendAndReceive(readEventBufferPointer.FullPacket);
+                if (!InterpreterInformationAmt8000.VerifyExpectedPacket(response, CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS_PONTEIRO_ESCRITA))
+                {
+                    return eventsWrapper;
+                }
+                //total de eventos 
+                //index endereçamento dos 256 eventos 
+                string hexValue;
+                // These two models report the write pointer in one byte, the rest in two
+                // big-endian bytes at offsets 9 and 10.
+                if (this._centralService.ConnectedAlarmPanel.Model == "ANM 24 NET" || this._centralService.ConnectedAlarmPanel.Model == "ANM 24 NET - G2")
+                {
+                     hexValue = BitConverter.ToString(new byte[] { response[9] }).Replace("-", ""); //somente 1 byte de endereçamento
+                }
+                else
+                {
+                    hexValue = BitConverter.ToString(new byte[] { response[9], response[10] }).Replace("-", ""); //2 bytes de endereçamento
+                }
+                initialIndex = Convert.ToInt32(hexValue, 16);
+
+                // Starts one slot behind the write pointer so the newest event comes first, and
+                // stops on returning to the pointer.
+                int eventIndex = initialIndex - 1;
+                data = new byte[2 * 16];
+                var index = 0;
+
+                for (; eventIndex != initialIndex; )
+                {
+                    var packController = 0;
+                    while(packController < 16)
+                    {
+                        if(eventIndex == initialIndex)
+                        {
+                            break;
+                        }
+
+                        // Two bytes per address, high byte first.
+                        data[index++] = (byte)((eventIndex >> 8) & 0xFF);
+                        data[index++] = (byte)(eventIndex & 0xFF);
+
+                        // Wraps from slot 0 to 511, since the decrement follows the reset to 512.
+                        if(eventIndex == 0)
+                        {
+                            eventIndex = 512; //maximo de eventos que a amt8000 consegue armazenar
+                        }
+                        eventIndex--;
+                        packController++;
+                    }
+
+                    Packet readEventsBuffer = new Packet(CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS, data, this._centralService.IsRemoteConnection);
+                    response = await _socketCommunicationService.SendAndReceive(readEventsBuffer.FullPacket);
+                    // Always passes 16, the full buffer length halved, even for a short final
+                    // batch.
+                    EventsWrapper bufferEvent = InterpreterInformationAmt8000.ReadEventBuffer(response, eventsWrapper, data.Length / 2, this._centralService.ConnectedAlarmPanel);
+                    eventsWrapper = bufferEvent;
+                    // A null result ends the walk, and eventsWrapper is then returned as null.
+                    if(bufferEvent == null)
+                    {
+                        break;
+                    }
+
+                    // Zeroes the buffer so a short final batch carries no stale addresses.
+                    for (var j = 0; j < data.Length; j++)
+                    {
+                        data[j] = 0x00;
+                    }
+                    index = 0;
+                    var eventsCount = eventsWrapper.Events.Count;
+                }
+               
+                return eventsWrapper;
+            }
+            catch (Exception)
+            {
+                return eventsWrapper;
+            }
+        }
+
+        public Task<bool> SaveData(object data)
+        {
+            throw new NotImplementedException();
+        }
+
+    }
+}

@@ -1,0 +1,156 @@
+using System;
+using System.Windows.Input;
+
+namespace Amt2k.Core.DotnetStandard.ViewModels
+{
+    /// <summary>
+    /// Cell for a Zone, with a sub text line as well as the text and description. Setters store the
+    /// value and then raise a change under their own name, even when the value is unchanged.
+    /// </summary>
+    public class ZoneCellViewModel : BaseCells
+    {
+        /// <summary>
+        /// The item model shown in this cell.
+        /// </summary>
+        private Zone Model = null;
+
+        /// <summary>
+        /// Takes as parameter the item model shown in this cell and an
+        /// optional item command that is handed to the base cell.
+        /// </summary>
+        public ZoneCellViewModel(Zone model = null, ICommand itemCommand = null)
+            : base(itemCommand)
+        {
+            Model = model;
+        }
+
+
+        /// <summary>
+        /// The backing store for the presentation text.
+        /// </summary>
+        string _cellDisplayText;
+
+        /// <summary>
+        /// Null when the cell was built without a model, so callers must check before use.
+        /// </summary>
+        public Zone CurrentItemModel
+        {
+            get { return Model; }
+        }
+
+        public String CellDisplayText
+        {
+            get { return _cellDisplayText; }
+            set
+            {
+                _cellDisplayText = value;
+                RaisePropertyChanged(() => CellDisplayText);
+            }
+        }
+
+        /// <summary>
+        /// The backing store for the sub text.
+        /// </summary>
+        string _cellDisplaySubText;
+
+        /// <summary>
+        /// Unlike the text and the description, the sub text has no matching has-text flag here.
+        /// </summary>
+        public String CellDisplaySubText
+        {
+            get { return _cellDisplaySubText; }
+            set
+            {
+                _cellDisplaySubText = value;
+                RaisePropertyChanged(() => CellDisplaySubText);
+            }
+        }
+
+        /// <summary>
+        /// The backing store for the second line of presentation text.
+        /// </summary>
+        string _cellDisplayDescription;
+
+        public String CellDisplayDescription
+        {
+            get { return _cellDisplayDescription; }
+            set
+            {
+                _cellDisplayDescription = value;
+                RaisePropertyChanged(() => CellDisplayDescription);
+            }
+        }
+
+        /// <summary>
+        /// The backing store for the CellDescription.
+        /// </summary>
+        bool _cellIsDescription;
+
+        public bool CellIsDescription
+        {
+            get { return _cellIsDescription; }
+            set
+            {
+                _cellIsDescription = value;
+                RaisePropertyChanged(() => CellIsDescription);
+            }
+        }
+
+        /// <summary>
+        /// The backing store for the display item status.
+        /// </summary>
+        bool _cellIsDisplayItem;
+
+        public bool CellIsDisplayItem
+        {
+            get { return _cellIsDisplayItem; }
+            set
+            {
+                _cellIsDisplayItem = value;
+                RaisePropertyChanged(() => CellIsDisplayItem);
+            }
+        }
+
+        /// <summary>
+        /// The backing store for the CellIsGap.
+        /// </summary>
+        bool _cellIsGap;
+
+        public bool CellIsGap
+        {
+            get { return _cellIsGap; }
+            set
+            {
+                _cellIsGap = value;
+                RaisePropertyChanged(() => CellIsGap);
+            }
+        }
+
+        public bool CellNotGap
+        {
+            // Always the opposite of CellIsGap. Setting CellIsGap raises no change under this
+            // name.
+            get { return !CellIsGap; }
+        }
+
+        /// <summary>
+        /// Whether there is presentation text.
+        /// </summary>
+        public bool CellHasDisplayText
+        {
+            // Null and empty text both give false. This is worked out on each read, and setting
+            // CellDisplayText raises no change under this name.
+            get { return !String.IsNullOrEmpty(_cellDisplayText) ? true : false; }
+        }
+
+        /// <summary>
+        /// Whether there is a second line of presentation text.
+        /// </summary>
+        public bool CellHasDisplayDescription
+        {
+            // Same null-or-empty rule, applied to the description.
+            get { return !String.IsNullOrEmpty(_cellDisplayDescription) ? true : false; }
+        }
+
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Company.NetSDK
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_OUT_REMOTE_UPLOAD_FILE']"
+	[global::Android.Runtime.Register ("com/company/NetSDK/NET_OUT_REMOTE_UPLOAD_FILE", DoNotGenerateAcw=true)]
+	public class NET_OUT_REMOTE_UPLOAD_FILE : global::Java.Lang.Object, global::Java.IO.ISerializable {
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+		
+		/// <summary>
+		/// The Java class name must match the Register attribute, or the class cannot be found at
+		/// run time.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/company/NetSDK/NET_OUT_REMOTE_UPLOAD_FILE", typeof (NET_OUT_REMOTE_UPLOAD_FILE));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected NET_OUT_REMOTE_UPLOAD_FILE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "The native constructor is preserved if the type is preserved.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL3050:Calling members annotated with 'RequiresDynamicCodeAttribute' may break functionality when AOT compiling.", Justification = "In order for the native constructor to be called, the type is preserved in the 'DynamicDependency' when AOT compiling.")]
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public NET_OUT_REMOTE_UPLOAD_FILE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A handle that is already set means a Java instance wraps this object, so
+			// construction stops.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			// Arguments are null because the Java constructor takes none, matching "()V".
+			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			// The local reference is taken over by this wrapper, which owns the Java object from
+			// here on.
+			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			// Finishing runs the Java constructor; it needs the handle from the line above.
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+	}
+}

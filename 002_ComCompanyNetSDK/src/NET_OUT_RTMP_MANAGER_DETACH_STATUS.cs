@@ -1,0 +1,63 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Company.NetSDK
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_OUT_RTMP_MANAGER_DETACH_STATUS']"
+	[global::Android.Runtime.Register ("com/company/NetSDK/NET_OUT_RTMP_MANAGER_DETACH_STATUS", DoNotGenerateAcw=true)]
+	public class NET_OUT_RTMP_MANAGER_DETACH_STATUS : global::Java.Lang.Object, global::Java.IO.ISerializable {
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+		
+		/// <summary>
+		/// Must name the same Java class as the Register attribute, or every lookup fails.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/company/NetSDK/NET_OUT_RTMP_MANAGER_DETACH_STATUS", typeof (NET_OUT_RTMP_MANAGER_DETACH_STATUS));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected NET_OUT_RTMP_MANAGER_DETACH_STATUS (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "The native constructor is preserved if the type is preserved.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL3050:Calling members annotated with 'RequiresDynamicCodeAttribute' may break functionality when AOT compiling.", Justification = "In order for the native constructor to be called, the type is preserved in the 'DynamicDependency' when AOT compiling.")]
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public NET_OUT_RTMP_MANAGER_DETACH_STATUS () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// If a handle already exists, a Java object backs this wrapper and none is created.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			// No arguments, matching the "()V" signature; the runtime type picks the Java type for
+			// subclasses.
+			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			// The wrapper owns the local reference from here on.
+			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			// Runs the Java constructor and needs the handle set on the line above.
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+	}
+}
