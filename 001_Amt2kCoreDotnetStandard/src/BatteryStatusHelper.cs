@@ -1,5 +1,4 @@
 using System;
-using Amt2k.Core.DotnetStandard.Utils.Converters;
 using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross;
 

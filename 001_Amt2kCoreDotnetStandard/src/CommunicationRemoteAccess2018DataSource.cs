@@ -124,7 +124,7 @@ namespace Amt2k.Core.DotnetStandard
                 answerPacket = await _socketCommunicationService.SendAndReceive(packet.FullPacket, 1024, 0);
                 // Starts empty; the value is filled from the reply byte and the item is only added
                 // when that succeeds.
-                var ringNum = new Item(key: ItemKeys.COMMUNICATION_RINGSTOANSWERCALL, value: string.Empty, type: ItemType.Number);
+                var ringNum = new Item(key: ItemKeys.COMMUNICATION_RINGSTOANSWERCALL, itemValue: string.Empty, itemType: ItemType.Number);
 
                 // A null reply byte returns the flags already collected without the rings item, so
                 // the result can be partial.

@@ -41,7 +41,7 @@ namespace Amt2k.Core.DotnetStandard
                 var answerPacket = await _socketCommunicationService.SendAndReceive(packetReadPstnRings.FullPacket, 1024, 0);
 
                 //Interpreta rings antes de atender chamada
-                Item ringNum = new Item(key: ItemKeys.COMMUNICATION_RINGSTOANSWERCALL, value: string.Empty, type: ItemType.Text);
+                Item ringNum = new Item(key: ItemKeys.COMMUNICATION_RINGSTOANSWERCALL, itemValue: string.Empty, itemType: ItemType.Text);
                 // The rings value sits at offset 9 of the reply. Unlike the 2018 source, a missing
                 // value or exception yields null, not an empty wrapper.
                 if ((ringNum.Value = InterpreterInformationAmt8000.ReadByteToString(answerPacket, startReadPos: 9, commandType: CommandTypesAmt8000.CMD_READ_PSTN_NUMERO_RINGS_ATENDER)) == null)

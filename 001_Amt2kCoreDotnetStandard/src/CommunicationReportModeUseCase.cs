@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
-using Amt2k.Core.DotnetStandard.Domain.Repository;
 using Amt2k.Core.Models.DotnetStandard;
 using System;
 using System.Threading.Tasks;

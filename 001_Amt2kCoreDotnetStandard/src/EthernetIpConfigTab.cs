@@ -1,7 +1,7 @@
 using Amt2k.Core.DotnetStandard.Ethernet.EthernetIpConfig.Presentation;
 using MvvmCross.Commands;
 
-namespace Amt2k.Core.DotnetStandard
+namespace Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Ethernet
 {
     /// <summary>
     /// Menu entry for Ethernet IP configuration. The title and target screen are fixed here; no

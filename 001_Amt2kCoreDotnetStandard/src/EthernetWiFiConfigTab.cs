@@ -1,7 +1,7 @@
 using Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation;
 using MvvmCross.Commands;
 
-namespace Amt2k.Core.DotnetStandard 
+namespace Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Ethernet 
 {
     /// <summary>
     /// Wi-Fi config entry with a fixed title. It opens the same view model as SelrenoWifiTab, whose

@@ -1,7 +1,7 @@
 using MvvmCross.Commands;
 using Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiList.Presentation;
 
-namespace Amt2k.Core.DotnetStandard
+namespace Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Ethernet
 {
     /// <summary>
     /// Entry for choosing a Wi-Fi network. It opens the network list screen, not the config screen.

@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Core;
-using Amt2k.Core.DotnetStandard.Core.ControlDetail;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
@@ -41,10 +40,10 @@ namespace Amt2k.Core.DotnetStandard
                 // four regions hold 15, 15, 15 and 16 controls, 61 in all.
                 Dictionary<RegionToRead, int> regions = new Dictionary<RegionToRead, int>
                     {
-                        { RegionToRead.CONTROL_REMOTE_PROGRAM_1, 150 },
-                        { RegionToRead.CONTROL_REMOTE_PROGRAM_2, 150 },
-                        { RegionToRead.CONTROL_REMOTE_PROGRAM_3, 150 },
-                        { RegionToRead.CONTROL_REMOTE_PROGRAM_4, 160 },
+                        { RegionToRead.REMOTE_CONTROL_1, 150 },
+                        { RegionToRead.REMOTE_CONTROL_2, 150 },
+                        { RegionToRead.REMOTE_CONTROL_3, 150 },
+                        { RegionToRead.REMOTE_CONTROL_4, 160 },
                     };
 
                 controlsWrapper.Controls = new List<Controls>();
@@ -84,10 +83,10 @@ namespace Amt2k.Core.DotnetStandard
                 // the region and offset it is written to.
                 Dictionary<RegionToRead, int> regions = new Dictionary<RegionToRead, int>
                     {
-                        { RegionToRead.CONTROL_REMOTE_PROGRAM_1, 150 },
-                        { RegionToRead.CONTROL_REMOTE_PROGRAM_2, 150 },
-                        { RegionToRead.CONTROL_REMOTE_PROGRAM_3, 150 },
-                        { RegionToRead.CONTROL_REMOTE_PROGRAM_4, 160 },
+                        { RegionToRead.REMOTE_CONTROL_1, 150 },
+                        { RegionToRead.REMOTE_CONTROL_2, 150 },
+                        { RegionToRead.REMOTE_CONTROL_3, 150 },
+                        { RegionToRead.REMOTE_CONTROL_4, 160 },
                     };
                 // Running offset into the control list; after the first region it is 15, after the
                 // second 30, after the third 45.

@@ -3,7 +3,6 @@ using MvvmCross;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Protocol.DotnetStandard;
-using Amt2k.Protocol.Amt8000.DotnetStandard;
 using System;
 using System.Threading.Tasks;
 

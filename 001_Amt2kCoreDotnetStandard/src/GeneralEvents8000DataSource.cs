@@ -4,7 +4,6 @@ using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Protocol.DotnetStandard;
-using Amt2k.Protocol.Amt8000.DotnetStandard;
 using MvvmCross;
 
 namespace Amt2k.Core.DotnetStandard

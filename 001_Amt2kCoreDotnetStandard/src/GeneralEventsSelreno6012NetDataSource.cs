@@ -6,7 +6,6 @@ using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Protocol.DotnetStandard;
 using Amt2k.Protocol.Models.DotnetStandard;
-using Amt2k.Protocol.Amt8000.DotnetStandard;
 using MvvmCross;
 
 namespace Amt2k.Core.DotnetStandard

@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Core;
-using Amt2k.Core.DotnetStandard.Core.Interfaces;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;

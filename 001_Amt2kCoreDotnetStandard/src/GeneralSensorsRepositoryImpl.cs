@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Amt2k.Core.DotnetStandard.Commom;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross;

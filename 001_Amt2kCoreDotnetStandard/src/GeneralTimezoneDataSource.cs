@@ -1,9 +1,7 @@
-using Amt2k.Core.DotnetStandard.Core.Interfaces;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Protocol.Auxiliary;
 using Amt2k.Protocol.DotnetStandard;
 using MvvmCross;
 using System;

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Amt2k.Core.Core;
-using Amt2k.Core.DotnetStandard.Core.Entities;
-using Amt2k.Core.DotnetStandard.Core.Interfaces;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.DotnetStandard.ViewModels.Tabs.Timings;
-using Amt2k.Protocol.Auxiliary;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;
 using Amt2k.Protocol.Models.DotnetStandard;

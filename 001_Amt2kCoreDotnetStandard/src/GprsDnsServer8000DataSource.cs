@@ -31,7 +31,7 @@ namespace Amt2k.Core.DotnetStandard
             var gprsWrapper = new GprsWrapper();
             // The list starts empty, so a failed read returns a wrapper with an empty DNS list
             // instead of a null one.
-            gprsWrapper.DnsServer = new System.Collections.Generic.List<Core.Models.DotnetStandard.Item>();
+            gprsWrapper.DnsServer = new System.Collections.Generic.List<Amt2k.Core.Models.DotnetStandard.Item>();
 
             try
             {

@@ -405,7 +405,7 @@ namespace Amt2k.Core.DotnetStandard
             // Only the exact model string "AMT 1000 Smart" selects the partition C key for bit 5;
             // every other model, including an unknown one, labels bit 5 as partition B.
             ItemKeys itemKeyAutoActPartC = model.Model == "AMT 1000 Smart"
-                ? ItemKeys.AUTOACTIVATION_PARTITIONC
+                ? ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIONC
                 : ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIONB;
 
             Item item6 = new Item

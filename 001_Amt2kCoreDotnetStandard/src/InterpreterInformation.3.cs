@@ -1,15 +1,8 @@
 using System;
-using Amt2k.Core.DotnetStandard.Commom.Helpers;
-using Amt2k.Core.DotnetStandard.Constants;
 using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.Models.DotnetStandard.Kernels;
-using Amt2k.Core.Models.DotnetStandard.Kernels.Bus;
 using Amt2k.Protocol.Models.DotnetStandard;
-using Amt2k.Protocol.Models.DotnetStandard.ValueObjects;
-using static Amt2k.Core.DotnetStandard.Commom.Helpers.QueueHelper;
-using static Amt2k.Core.DotnetStandard.Constants.WordConstants;
 
 
 namespace Amt2k.Core.DotnetStandard {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System;
-using Amt2k.Core.Domain.Entities;
-using Amt2k.Core.Core;
 using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.Models.DotnetStandard;

@@ -2,7 +2,7 @@ using Amt2k.Protocol.Models.DotnetStandard;
 using Amt2k.Core.Models.DotnetStandard;
 using System;
 
-using static Amt2k.Core.Models.DotnetStandard.CommandTypes;
+using static Amt2k.Core.DotnetStandard.CommandTypes;
 using Item = Amt2k.Core.Models.DotnetStandard.Item;
 
 namespace Amt2k.Core.DotnetStandard

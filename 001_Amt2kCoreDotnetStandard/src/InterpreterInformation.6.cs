@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 
 using Amt2k.Core.DotnetStandard.Domain.Entities;
-using Amt2k.Core.DotnetStandard.CountrySpecific.Brasil;
 using Amt2k.Core.Models.DotnetStandard;
 
 namespace Amt2k.Core.DotnetStandard

@@ -643,14 +643,14 @@ namespace Amt2k.Core.DotnetStandard
             return zonesWrapper;
         }
 
-        public static string ReadBitAsString(byte[] data, int index, int bitToCheck)
+        public static string ReadBitAsString(byte[] data, int pos, int bitPos)
         {
             string returnValue = "false";
             // Accepts both the 0x92 and 0xA7 reply types. Any other header gives "false" rather
             // than an error.
             if (data[1] == 0xE7 && (data[3] == 0x92 || data[3] == 0xA7))
             {
-                return returnValue = Convert.ToBoolean(data[index] & (1 << bitToCheck)).ToString();
+                return returnValue = Convert.ToBoolean(data[pos] & (1 << bitPos)).ToString();
             }
             return returnValue;
         }

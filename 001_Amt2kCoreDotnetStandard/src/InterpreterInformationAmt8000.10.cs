@@ -543,13 +543,13 @@ namespace Amt2k.Core.DotnetStandard
             }
         }
 
-        public static string ReadByteToString(byte[] data, int index, CommandTypesAmt8000 command)
+        public static string ReadByteToString(byte[] data, int startReadPos, CommandTypesAmt8000 commandType)
         {
             try
             {
-                if (VerifyExpectedPacket(data, command))
+                if (VerifyExpectedPacket(data, commandType))
                 {
-                    return Convert.ToString(data[index]);
+                    return Convert.ToString(data[startReadPos]);
                 }
             }
             catch (Exception ex)

@@ -1,11 +1,9 @@
 using Amt2k.Core.DotnetStandard.Core.Utils;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
-using Amt2k.Core.Models.Domain.Entities;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.Models.DotnetStandard;
 using System;
 using System.Collections.Generic;
-using Amt2k.Core.Core.Services;
 
 namespace Amt2k.Core.DotnetStandard
 {

@@ -3,11 +3,8 @@ namespace Amt2k.Core.DotnetStandard
     using Amt2k.Core.DotnetStandard.Core;
     using Amt2k.Core.DotnetStandard.Domain.Entities;
     using Amt2k.Core.Models.DotnetStandard;
-    using Amt2k.Core.Models.DotnetStandard.General;
-    using Amt2k.Protocol.Enum.DotnetStandard;
     using Amt2k.Protocol.Models.DotnetStandard;
     using Domain.Entities;
-    using Models.DotnetStandard;
     using Protocol.Models.DotnetStandard;
     using System;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Amt2k.Core.BLE;
-using Amt2k.Core.Helpers.DotnetStandard;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 

@@ -16,7 +16,7 @@ namespace Amt2k.Core.DotnetStandard
                 {
                     int startPosition = 9; //Position of our data
 
-                    Models.DotnetStandard.Item dnsServer1 = new Models.DotnetStandard.Item(ItemKeys.ETHERNET_DNSSERVER1, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item dnsServer1 = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.ETHERNET_DNSSERVER1, string.Empty, ItemType.Text);
                     dnsServer1.Value = Convert.ToString(data[startPosition]) + "." +
                                      Convert.ToString(data[startPosition + 1]) + "." +
                                      Convert.ToString(data[startPosition + 2]) + "." +
@@ -26,7 +26,7 @@ namespace Amt2k.Core.DotnetStandard
                     // The second server follows immediately, at offset 13.
                     startPosition += 4;
 
-                    Models.DotnetStandard.Item dnsServer2 = new Models.DotnetStandard.Item(ItemKeys.ETHERNET_DNSSERVER2, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item dnsServer2 = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.ETHERNET_DNSSERVER2, string.Empty, ItemType.Text);
                     dnsServer2.Value = Convert.ToString(data[startPosition]) + "." +
                                      Convert.ToString(data[startPosition + 1]) + "." +
                                      Convert.ToString(data[startPosition + 2]) + "." +
@@ -55,7 +55,7 @@ namespace Amt2k.Core.DotnetStandard
                     // number item.
                     ethernetInfo.LinkTestPeriod.Value = Convert.ToString(data[startPosition]);
                     
-                    ethernetInfo.General.Add(new Models.DotnetStandard.Item { Key = ItemKeys.ETHERNET_LINKTESTPERIOD, Value = Convert.ToString(data[startPosition]), TargetType = ItemType.Number });
+                    ethernetInfo.General.Add(new Amt2k.Core.Models.DotnetStandard.Item { Key = ItemKeys.ETHERNET_LINKTESTPERIOD, Value = Convert.ToString(data[startPosition]), TargetType = ItemType.Number });
                 }
             }
             catch (Exception)
@@ -74,7 +74,7 @@ namespace Amt2k.Core.DotnetStandard
                 {
                     int startPosition = 9; //Position of our data
 
-                    Models.DotnetStandard.Item dhcp = new Models.DotnetStandard.Item(ItemKeys.ETHERNET_DHCP, string.Empty, ItemType.Flag);
+                    Amt2k.Core.Models.DotnetStandard.Item dhcp = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.ETHERNET_DHCP, string.Empty, ItemType.Flag);
                     // Bit 0 of the options byte is DHCP. Any non-zero masked value gives "True".
                     dhcp.Value = Convert.ToBoolean(data[startPosition] & 0x01).ToString();
                     ethernetInfo.General.Add(dhcp);
@@ -87,19 +87,19 @@ namespace Amt2k.Core.DotnetStandard
                         // failure flags.
                         if(!panel.Model.Equals("AMT 8000"))
                         {
-                            Models.DotnetStandard.Item masterpassword = new Models.DotnetStandard.Item(ItemKeys.MASTER_PASS_IN_PROG_APP, string.Empty, ItemType.Flag);
+                            Amt2k.Core.Models.DotnetStandard.Item masterpassword = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.MASTER_PASS_IN_PROG_APP, string.Empty, ItemType.Flag);
                             // Bit 2 (0x04).
                             masterpassword.Value = Convert.ToBoolean(data[startPosition] & 0x04).ToString();
                             ethernetInfo.General.Add(masterpassword); 
                         }
 
-                        Models.DotnetStandard.Item fEthernet = new Models.DotnetStandard.Item(ItemKeys.ETHERNET_KEEP_ALIVE_ETH_FAIL, string.Empty, ItemType.Flag);
+                        Amt2k.Core.Models.DotnetStandard.Item fEthernet = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.ETHERNET_KEEP_ALIVE_ETH_FAIL, string.Empty, ItemType.Flag);
                         // Bit 4 (0x10) is Ethernet keep-alive failure, and bit 5 (0x20) below is
                         // GPRS keep-alive failure.
                         fEthernet.Value = Convert.ToBoolean(data[startPosition] & 0x10).ToString();
                         ethernetInfo.General.Add(fEthernet);
 
-                        Models.DotnetStandard.Item fGprs = new Models.DotnetStandard.Item(ItemKeys.ETHERNET_KEEP_ALIVE_GPRS_FAIL, string.Empty, ItemType.Flag);
+                        Amt2k.Core.Models.DotnetStandard.Item fGprs = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.ETHERNET_KEEP_ALIVE_GPRS_FAIL, string.Empty, ItemType.Flag);
                         fGprs.Value = Convert.ToBoolean(data[startPosition] & 0x20).ToString();
                         ethernetInfo.General.Add(fGprs);
                     }
@@ -123,7 +123,7 @@ namespace Amt2k.Core.DotnetStandard
 
                     // 32 bytes decoded as Latin-1 so that every byte maps to one character; zero
                     // padding is removed.
-                    Models.DotnetStandard.Item ssid = new Models.DotnetStandard.Item { Key = ItemKeys.WIFI_SSID, Value = Encoding.GetEncoding("ISO-8859-1").GetString(data, startPosition, 32).Replace("\0", ""), TargetType = ItemType.Text };
+                    Amt2k.Core.Models.DotnetStandard.Item ssid = new Amt2k.Core.Models.DotnetStandard.Item { Key = ItemKeys.WIFI_SSID, Value = Encoding.GetEncoding("ISO-8859-1").GetString(data, startPosition, 32).Replace("\0", ""), TargetType = ItemType.Text };
                     startPosition += 32;
 
                     ethernetInfo.WifiConfiguration.Add(ssid);
@@ -145,7 +145,7 @@ namespace Amt2k.Core.DotnetStandard
                     int startPosition = 9; //Position of our data
 
                     // 40-byte field, same decoding as the SSID.
-                    Models.DotnetStandard.Item password = new Models.DotnetStandard.Item { Key = ItemKeys.WIFI_PASSWORD, Value = Encoding.GetEncoding("ISO-8859-1").GetString(data, startPosition, 40).Replace("\0", ""), TargetType = ItemType.Password };
+                    Amt2k.Core.Models.DotnetStandard.Item password = new Amt2k.Core.Models.DotnetStandard.Item { Key = ItemKeys.WIFI_PASSWORD, Value = Encoding.GetEncoding("ISO-8859-1").GetString(data, startPosition, 40).Replace("\0", ""), TargetType = ItemType.Password };
                     startPosition += 40;
 
                     ethernetInfo.WifiConfiguration.Add(password);
@@ -167,7 +167,7 @@ namespace Amt2k.Core.DotnetStandard
                     int startPosition = 9; //Position of our data
 
                     // The raw byte is kept as a number string for selecting a radio option.
-                    Models.DotnetStandard.Item security = new Models.DotnetStandard.Item { Key = ItemKeys.WIFI_SECURITY_TYPE, Value = Convert.ToString(data[startPosition++]), TargetType = ItemType.RadioButton };
+                    Amt2k.Core.Models.DotnetStandard.Item security = new Amt2k.Core.Models.DotnetStandard.Item { Key = ItemKeys.WIFI_SECURITY_TYPE, Value = Convert.ToString(data[startPosition++]), TargetType = ItemType.RadioButton };
                     ethernetInfo.WifiConfiguration.Add(security);
                 }
             }
@@ -178,11 +178,11 @@ namespace Amt2k.Core.DotnetStandard
             return ethernetInfo;
         }
 
-        public static List<Models.DotnetStandard.Item> ReadWifiSsidsAvailables(byte[] data)
+        public static List<Amt2k.Core.Models.DotnetStandard.Item> ReadWifiSsidsAvailables(byte[] data)
         {
             // A fresh list is built on every call, so the result never carries entries from an
             // earlier reply; on any exception null is returned instead of a partial list.
-            List<Models.DotnetStandard.Item> wifiAvailables = new List<Models.DotnetStandard.Item>();
+            List<Amt2k.Core.Models.DotnetStandard.Item> wifiAvailables = new List<Amt2k.Core.Models.DotnetStandard.Item>();
             try
             {
                 if (VerifyExpectedPacket(data, CommandTypesAmt8000.CMD_READ_WIFI_LISTA_SSID_REDES_DISPONIVEIS))
@@ -191,7 +191,7 @@ namespace Amt2k.Core.DotnetStandard
 
                     // Only the first 32-byte name is decoded from this reply. Trailing zero
                     // padding is removed, so an unused slot gives an empty string.
-                    Models.DotnetStandard.Item ssid = new Models.DotnetStandard.Item { Key = ItemKeys.WIFI_SSID_FOUND, Value = Encoding.GetEncoding("ISO-8859-1").GetString(data, startPosition, 32).Replace("\0", ""), TargetType = ItemType.Text };
+                    Amt2k.Core.Models.DotnetStandard.Item ssid = new Amt2k.Core.Models.DotnetStandard.Item { Key = ItemKeys.WIFI_SSID_FOUND, Value = Encoding.GetEncoding("ISO-8859-1").GetString(data, startPosition, 32).Replace("\0", ""), TargetType = ItemType.Text };
                     startPosition += 16; // - RSSI value and noverified data
 
                     wifiAvailables.Add(ssid);
@@ -204,7 +204,7 @@ namespace Amt2k.Core.DotnetStandard
             return wifiAvailables;
         }
 
-        public static List<Models.DotnetStandard.Item> ReadWifiSsidsAvailablesSelreno(byte[] data, List<Models.DotnetStandard.Item> wifiAvailables)
+        public static List<Amt2k.Core.Models.DotnetStandard.Item> ReadWifiSsidsAvailablesSelreno(byte[] data, List<Amt2k.Core.Models.DotnetStandard.Item> wifiAvailables)
         {
             // Declared outside the try so the offset lives for the whole method; it is only
             // meaningful once the packet check passes.
@@ -243,7 +243,7 @@ namespace Amt2k.Core.DotnetStandard
                         // Only 31 of the 32 name bytes are decoded. Non-ASCII bytes decode to '?',
                         // which is stripped along with the zero padding. The signal percentage is
                         // carried in Id, not in Value.
-                        Models.DotnetStandard.Item ssid = new Models.DotnetStandard.Item { Key = ItemKeys.WIFI_SSID_FOUND, Value = Encoding.ASCII.GetString(data, startPosition, 31).Replace("?", "").Replace("\0", ""), TargetType = ItemType.RadioButton, Id = level.ToString() + "%" };
+                        Amt2k.Core.Models.DotnetStandard.Item ssid = new Amt2k.Core.Models.DotnetStandard.Item { Key = ItemKeys.WIFI_SSID_FOUND, Value = Encoding.ASCII.GetString(data, startPosition, 31).Replace("?", "").Replace("\0", ""), TargetType = ItemType.RadioButton, Id = level.ToString() + "%" };
                         // Together with the loop's ++, this skips past the signal byte to the next
                         // record.
                         startPosition += 32; // - RSSI value and noverified data
@@ -269,13 +269,13 @@ namespace Amt2k.Core.DotnetStandard
                 {
                     int startPosition = 9; //Position of our data
 
-                    Models.DotnetStandard.Item user = new Models.DotnetStandard.Item(ItemKeys.SIMCARD_USER, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item user = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.SIMCARD_USER, string.Empty, ItemType.Text);
                     // Two 16-byte UTF-8 fields: SIM 1 first, then SIM 2 at offset 25.
                     user.Value = Encoding.UTF8.GetString(data, startPosition, 16).Replace("\0", "");
                     gprsWrapper.SimCard1.Add(user);
                     startPosition += (16);
 
-                    Models.DotnetStandard.Item user2 = new Models.DotnetStandard.Item(ItemKeys.SIMCARD_USER, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item user2 = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.SIMCARD_USER, string.Empty, ItemType.Text);
                     user2.Value = Encoding.UTF8.GetString(data, startPosition, 16).Replace("\0", "");
                     gprsWrapper.SimCard2.Add(user2);
                     startPosition += (16);
@@ -296,13 +296,13 @@ namespace Amt2k.Core.DotnetStandard
                 {
                     int startPosition = 9; //Position of our data
 
-                    Models.DotnetStandard.Item password = new Models.DotnetStandard.Item(ItemKeys.SIMCARD_PASSWORD, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item password = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.SIMCARD_PASSWORD, string.Empty, ItemType.Text);
                     // Same 16 + 16 layout as the login reply.
                     password.Value = Encoding.UTF8.GetString(data, startPosition, 16).Replace("\0", "");
                     gprsInfo.SimCard1.Add(password);
                     startPosition += (16);
 
-                    Models.DotnetStandard.Item password2 = new Models.DotnetStandard.Item(ItemKeys.SIMCARD_PASSWORD, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item password2 = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.SIMCARD_PASSWORD, string.Empty, ItemType.Text);
                     password2.Value = Encoding.UTF8.GetString(data, startPosition, 16).Replace("\0", "");
                     gprsInfo.SimCard2.Add(password2);
                 }
@@ -322,13 +322,13 @@ namespace Amt2k.Core.DotnetStandard
                 {
                     int startPosition = 9; //Position of our data
 
-                    Models.DotnetStandard.Item apn = new Models.DotnetStandard.Item(ItemKeys.SIMCARD_APN, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item apn = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.SIMCARD_APN, string.Empty, ItemType.Text);
                     // Two 34-byte Latin-1 fields: SIM 1 at offset 9 and SIM 2 at offset 43.
                     apn.Value = Encoding.GetEncoding("ISO-8859-1").GetString(data, startPosition, 34).Replace("\0", "");
                     gprsInfo.SimCard1.Add(apn);
                     startPosition += (34);
 
-                    Models.DotnetStandard.Item apn2 = new Models.DotnetStandard.Item(ItemKeys.SIMCARD_APN, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item apn2 = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.SIMCARD_APN, string.Empty, ItemType.Text);
                     apn2.Value = Encoding.GetEncoding("ISO-8859-1").GetString(data, startPosition, 34).Replace("\0", "");
                     gprsInfo.SimCard2.Add(apn2);
                     startPosition += (34);
@@ -349,13 +349,13 @@ namespace Amt2k.Core.DotnetStandard
                 {
                     int startPosition = 9; //Position of our data
 
-                    Models.DotnetStandard.Item pin = new Models.DotnetStandard.Item(ItemKeys.SIMCARD_PIN, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item pin = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.SIMCARD_PIN, string.Empty, ItemType.Text);
                     // Two 4-byte PIN fields for SIM 1 then SIM 2.
                     pin.Value = Encoding.UTF8.GetString(data, startPosition, 4).Replace("\0", "");
                     gprsInfo.SimCard1.Add(pin);
                     startPosition += (4);
 
-                    Models.DotnetStandard.Item pin2 = new Models.DotnetStandard.Item(ItemKeys.SIMCARD_PIN, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item pin2 = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.SIMCARD_PIN, string.Empty, ItemType.Text);
                     pin2.Value = Encoding.UTF8.GetString(data, startPosition, 4).Replace("\0", "");
                     gprsInfo.SimCard2.Add(pin2);
                 }
@@ -375,13 +375,13 @@ namespace Amt2k.Core.DotnetStandard
                 {
                     int startPosition = 9; //Position of our data
 
-                    Models.DotnetStandard.Item dnsPrimary = new Models.DotnetStandard.Item(ItemKeys.GPRS_PRIMARYDNSSERVERADDRESS, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item dnsPrimary = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.GPRS_PRIMARYDNSSERVERADDRESS, string.Empty, ItemType.Text);
                     // Each address takes 4 bytes; the secondary follows at offset 13.
                     dnsPrimary.Value = GetAddress(data, startPosition);
                     gprsInfo.DnsServer.Add(dnsPrimary);
                     startPosition += (4);
 
-                    Models.DotnetStandard.Item dnsSecondary = new Models.DotnetStandard.Item(ItemKeys.GPRS_SECONDARYDNSSERVERADDRESS, string.Empty, ItemType.Text);
+                    Amt2k.Core.Models.DotnetStandard.Item dnsSecondary = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.GPRS_SECONDARYDNSSERVERADDRESS, string.Empty, ItemType.Text);
                     dnsSecondary.Value = GetAddress(data, startPosition);
                     gprsInfo.DnsServer.Add(dnsSecondary);
                     startPosition += (4);
@@ -401,7 +401,7 @@ namespace Amt2k.Core.DotnetStandard
                 if (VerifyExpectedPacket(data, CommandTypesAmt8000.CMD_READ_GPRS_TEMPO_KEEPALIVE))
                 {
                     int startPosition = 9; //Position of our data
-                    gprsInfo.GprsLinkTestGeneral.Add(new Models.DotnetStandard.Item(ItemKeys.GPRS_GPRSLINKTESTPERIOD, data[startPosition].ToString(), ItemType.Number));
+                    gprsInfo.GprsLinkTestGeneral.Add(new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.GPRS_GPRSLINKTESTPERIOD, data[startPosition].ToString(), ItemType.Number));
                 }
             }
             catch (Exception)
@@ -441,20 +441,20 @@ namespace Amt2k.Core.DotnetStandard
                     // Bits 0 and 1 are the SIM 1 and SIM 2 active flags. Insert at index 0 keeps
                     // this flag first in each SIM list, even if login or APN items were added
                     // before it.
-                    Models.DotnetStandard.Item sim = new Models.DotnetStandard.Item(ItemKeys.SIMCARD_ACTIVE, string.Empty, ItemType.Flag);
+                    Amt2k.Core.Models.DotnetStandard.Item sim = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.SIMCARD_ACTIVE, string.Empty, ItemType.Flag);
                     sim.Value = Convert.ToBoolean(data[startPosition] & 0x01).ToString();
                     gprsInfo.SimCard1.Insert(0, sim);
 
-                    Models.DotnetStandard.Item sim2 = new Models.DotnetStandard.Item(ItemKeys.SIMCARD_ACTIVE, string.Empty, ItemType.Flag);
+                    Amt2k.Core.Models.DotnetStandard.Item sim2 = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.SIMCARD_ACTIVE, string.Empty, ItemType.Flag);
                     sim2.Value = Convert.ToBoolean(data[startPosition] & 0x02).ToString();
                     gprsInfo.SimCard2.Insert(0, sim2);
 
                     // Bit 2 is send SMS and bit 3 is receive SMS.
-                    Models.DotnetStandard.Item sendsms = new Models.DotnetStandard.Item(ItemKeys.GPRS_SENDSMS, string.Empty, ItemType.Flag);
+                    Amt2k.Core.Models.DotnetStandard.Item sendsms = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.GPRS_SENDSMS, string.Empty, ItemType.Flag);
                     sendsms.Value = Convert.ToBoolean(data[startPosition] & 0x04).ToString();
                     gprsInfo.SMS.Add(sendsms);
 
-                    Models.DotnetStandard.Item receivesms = new Models.DotnetStandard.Item(ItemKeys.GPRS_RECEIVESMS, string.Empty, ItemType.Flag);
+                    Amt2k.Core.Models.DotnetStandard.Item receivesms = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.GPRS_RECEIVESMS, string.Empty, ItemType.Flag);
                     receivesms.Value = Convert.ToBoolean(data[startPosition] & 0x08).ToString();
                     gprsInfo.SMS.Add(receivesms);
 
@@ -477,19 +477,19 @@ namespace Amt2k.Core.DotnetStandard
 
                     // Bits 0 to 3 of one byte: activation, deactivation, trigger and duress
                     // password events.
-                    Models.DotnetStandard.Item activation = new Models.DotnetStandard.Item(ItemKeys.GPRS_SYSTEMACTIVATION, string.Empty, ItemType.Flag);
+                    Amt2k.Core.Models.DotnetStandard.Item activation = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.GPRS_SYSTEMACTIVATION, string.Empty, ItemType.Flag);
                     activation.Value = Convert.ToBoolean(data[startPosition] & 0x01).ToString();
                     gprsInfo.SmsEvents.Add(activation);
 
-                    Models.DotnetStandard.Item deactivation = new Models.DotnetStandard.Item(ItemKeys.GPRS_SYSTEMDEACTIVATION, string.Empty, ItemType.Flag);
+                    Amt2k.Core.Models.DotnetStandard.Item deactivation = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.GPRS_SYSTEMDEACTIVATION, string.Empty, ItemType.Flag);
                     deactivation.Value = Convert.ToBoolean(data[startPosition] & 0x02).ToString();
                     gprsInfo.SmsEvents.Add(deactivation);
 
-                    Models.DotnetStandard.Item shotEvent = new Models.DotnetStandard.Item(ItemKeys.GPRS_DISPARO, string.Empty, ItemType.Flag);
+                    Amt2k.Core.Models.DotnetStandard.Item shotEvent = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.GPRS_DISPARO, string.Empty, ItemType.Flag);
                     shotEvent.Value = Convert.ToBoolean(data[startPosition] & 0x04).ToString();
                     gprsInfo.SmsEvents.Add(shotEvent);
 
-                    Models.DotnetStandard.Item coerceEvent = new Models.DotnetStandard.Item(ItemKeys.GPRS_COERCIONPASSWORD, string.Empty, ItemType.Flag);
+                    Amt2k.Core.Models.DotnetStandard.Item coerceEvent = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.GPRS_COERCIONPASSWORD, string.Empty, ItemType.Flag);
                     coerceEvent.Value = Convert.ToBoolean(data[startPosition] & 0x08).ToString();
                     gprsInfo.SmsEvents.Add(coerceEvent);
                 }
@@ -511,7 +511,7 @@ namespace Amt2k.Core.DotnetStandard
 
                     for (int i = 0; i < 5; i++)
                     {
-                        Models.DotnetStandard.Item sms = new Models.DotnetStandard.Item(ItemKeys.GPRS_PHONENUMBER, string.Empty, ItemType.Text);
+                        Amt2k.Core.Models.DotnetStandard.Item sms = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.GPRS_PHONENUMBER, string.Empty, ItemType.Text);
                         byte[] byteArrayToConvert = new byte[10];
                         // Each number takes 10 packed bytes, two digit nibbles per byte.
                         for (int j = startPosition; j < startPosition + 10; j++)
@@ -562,7 +562,7 @@ namespace Amt2k.Core.DotnetStandard
                         for (int a = 0; a < 8; a++) //days of week = 8, with bit/bool status each
                         {
                             // Any set bit converts to "True" and a clear bit to "False".
-                            Models.DotnetStandard.Item partDayWeek = new Models.DotnetStandard.Item { Key = ItemKeys.DAY_AUTOACTIVATION, Value = Convert.ToBoolean(data[startPosition] & 1 << a).ToString(), TargetType = ItemType.Flag };
+                            Amt2k.Core.Models.DotnetStandard.Item partDayWeek = new Amt2k.Core.Models.DotnetStandard.Item { Key = ItemKeys.DAY_AUTOACTIVATION, Value = Convert.ToBoolean(data[startPosition] & 1 << a).ToString(), TargetType = ItemType.Flag };
                             programmedActvDctvWrapper.PartitionsDaysWeek[b][a].Items.Add(partDayWeek);
                         }
                         startPosition++;

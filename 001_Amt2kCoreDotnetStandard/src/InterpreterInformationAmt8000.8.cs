@@ -3,7 +3,7 @@ using System.Text;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;
-using static Amt2k.Protocol.DotnetStandard.CommandTypesAmt8000;
+using static Amt2k.Core.DotnetStandard.CommandTypesAmt8000;
 // ReSharper disable SwitchStatementMissingSomeCases
 
 namespace Amt2k.Core.DotnetStandard

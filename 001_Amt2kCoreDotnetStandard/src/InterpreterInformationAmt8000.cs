@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
-using Amt2k.Core.DotnetStandard.Exception;
 using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.DotnetStandard.Util;
 using Amt2k.Core.DotnetStandard.Services;

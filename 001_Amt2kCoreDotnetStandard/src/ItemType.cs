@@ -20,6 +20,7 @@ namespace Amt2k.Core.DotnetStandard
         Button,
         Spinner,
         Loading,
-        List
+        List,
+        Time
     }
 }

@@ -27,6 +27,10 @@ namespace Amt2k.Core.DotnetStandard
                 this.IP_CLOUD = "203.0.113.13";//ESPAÑOL
                 this.IP_CLOUD_8000 = "203.0.113.14";
             }
+
+            // Settings for runs and tests: AMT2K_CLOUD_HOST replaces every cloud address, AMT2K_CLOUD_PORT the port.
+            if (!string.IsNullOrEmpty(System.Environment.GetEnvironmentVariable("AMT2K_CLOUD_HOST"))) this.CLOUD_DNS = this.CLOUD_DNS_8000 = this.IP_CLOUD = this.IP_CLOUD_8000 = this.AMT_UPDATE = System.Environment.GetEnvironmentVariable("AMT2K_CLOUD_HOST");
+            if (int.TryParse(System.Environment.GetEnvironmentVariable("AMT2K_CLOUD_PORT"), out int cloudPort)) this.PORT_CLOUD = cloudPort;
         }
     }
 }

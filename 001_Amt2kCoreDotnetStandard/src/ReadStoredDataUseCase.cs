@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard;
-using Amt2k.Core.DotnetStandard.Infra.Repositories.Stored.Query;
 
 namespace Amt2k.Core.DotnetStandard
 {

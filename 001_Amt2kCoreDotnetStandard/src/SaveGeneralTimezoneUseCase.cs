@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
-using Amt2k.Core.DotnetStandard.Infra.Repositories.Stored.Command;
 using Amt2k.Core.DotnetStandard;
 
 namespace Amt2k.Core.DotnetStandard

@@ -13,7 +13,7 @@ namespace Amt2k.Core.DotnetStandard
     /// error surfaces as TypeInitializationException, and every field here stays unreadable for the
     /// life of the app domain.
     /// </summary>
-    public static class WordsAndPhrases
+    public static partial class WordsAndPhrases
     {
         /// <summary>
         /// Application long name

@@ -5,11 +5,10 @@ using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.DotnetStandard.Core.Utils;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.Models.DotnetStandard;
-using Category = Amt2k.Core.Models.DotnetStandard.Category;
 using Client = Amt2k.Core.DotnetStandard.Domain.Entities.Client;
 using Pgm = Amt2k.Core.DotnetStandard.Domain.Entities.Pgm;
 using Sensor = Amt2k.Core.DotnetStandard.Core.Sensor;
-using Zone = Amt2k.Core.DotnetStandard.Domain.Entities.Zone;
+using Zone = Amt2k.Core.DotnetStandard.Zone;
 
 namespace Amt2k.Core.DotnetStandard
 {

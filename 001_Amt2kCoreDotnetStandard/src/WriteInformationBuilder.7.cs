@@ -1,4 +1,3 @@
-using Amt2k.Core.DotnetStandard.Models.DotnetStandard;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.Models.DotnetStandard;
 using System;

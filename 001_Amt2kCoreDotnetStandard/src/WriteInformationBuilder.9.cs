@@ -2,7 +2,6 @@ using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.Models.DotnetStandard;
 using System;
 using System.Collections.Generic;
-using static Amt2k.Core.Entities.Constants;
 
 namespace Amt2k.Core.DotnetStandard
 {

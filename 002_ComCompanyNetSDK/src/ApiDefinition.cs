@@ -149,7 +149,7 @@ public class DEV_EVENT_TRAFFIC_PEDESTRAIN_INFO : Java.Lang.Object, Java.IO.ISeri
     }
 
     [Register(".ctor", "()V", "")]
-    public DEV_EVENT_TRAFFIC_PEDESTRAIN_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    public unsafe DEV_EVENT_TRAFFIC_PEDESTRAIN_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
         // A non-zero handle means the Java object already exists. Returning early keeps a second
         // Java object from being created for this peer.
@@ -436,7 +436,7 @@ public class DEV_EVENT_TRAFFIC_RETROGRADE_INFO : Java.Lang.Object, Java.IO.ISeri
     }
 
     [Register(".ctor", "()V", "")]
-    public DEV_EVENT_TRAFFIC_RETROGRADE_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    public unsafe DEV_EVENT_TRAFFIC_RETROGRADE_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
         if (Handle != IntPtr.Zero)
             return;

@@ -51,7 +51,7 @@ namespace Com.Company.NetSDK {
 		}
 		
 		[Register (".ctor", "()V", "")]
-		public RAID_STATE_INFO () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe RAID_STATE_INFO () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A Handle that is already set means another path, such as the runtime wrapping an
 			// existing Java instance, has bound this peer, so no second Java object may be
@@ -268,7 +268,7 @@ namespace Com.Company.NetSDK {
 		}
 		
 		[Register (".ctor", "()V", "")]
-		public RANGE () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe RANGE () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
@@ -418,7 +418,7 @@ namespace Com.Company.NetSDK {
 		}
 		
 		[Register (".ctor", "()V", "")]
-		public RECT () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe RECT () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
@@ -555,7 +555,7 @@ namespace Com.Company.NetSDK {
 		}
 		
 		[Register (".ctor", "()V", "")]
-		public REC_TYPE () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe REC_TYPE () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
@@ -603,7 +603,7 @@ namespace Com.Company.NetSDK {
 		}
 		
 		[Register (".ctor", "()V", "")]
-		public RIDER_FACE_IMAGE_INFO () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe RIDER_FACE_IMAGE_INFO () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
@@ -721,7 +721,7 @@ namespace Com.Company.NetSDK {
 		}
 		
 		[Register (".ctor", "()V", "")]
-		public ROUTE_CROSSING_INFO () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe ROUTE_CROSSING_INFO () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
@@ -832,7 +832,7 @@ namespace Com.Company.NetSDK {
 		}
 		
 		[Register (".ctor", "()V", "")]
-		public SCENE_IMAGE_INFO () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe SCENE_IMAGE_INFO () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;

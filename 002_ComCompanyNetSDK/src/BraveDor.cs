@@ -53,7 +53,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_AIO_APP_CONFIG_EVENT_INFO']/constructor[@name='ALARM_AIO_APP_CONFIG_EVENT_INFO' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ALARM_AIO_APP_CONFIG_EVENT_INFO ()
+		public unsafe ALARM_AIO_APP_CONFIG_EVENT_INFO ()
 			: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already attached at this point means a Java object already backs this peer.
@@ -172,7 +172,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_ALARMCLEAR_INFO']/constructor[@name='ALARM_ALARMCLEAR_INFO' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ALARM_ALARMCLEAR_INFO ()
+		public unsafe ALARM_ALARMCLEAR_INFO ()
 			: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// Creation is skipped when the peer already has a handle, so one managed instance
@@ -290,7 +290,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_ALARMEXTENDED_INFO']/constructor[@name='ALARM_ALARMEXTENDED_INFO' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ALARM_ALARMEXTENDED_INFO ()
+		public unsafe ALARM_ALARMEXTENDED_INFO ()
 			: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -400,7 +400,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_ALARM_INFO_EX2']/constructor[@name='ALARM_ALARM_INFO_EX2' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ALARM_ALARM_INFO_EX2 ()
+		public unsafe ALARM_ALARM_INFO_EX2 ()
 			: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -723,7 +723,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_ANATOMY_TEMP_DETECT_INFO']/constructor[@name='ALARM_ANATOMY_TEMP_DETECT_INFO' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ALARM_ANATOMY_TEMP_DETECT_INFO ()
+		public unsafe ALARM_ANATOMY_TEMP_DETECT_INFO ()
 			: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

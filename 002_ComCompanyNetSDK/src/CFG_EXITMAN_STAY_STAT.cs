@@ -2,8 +2,6 @@ using System;
 using Java.Interop;
 using Java.IO;
 using Java.Lang;
-using Java.Util;
-using Java.Util.Concurrent;
 
 using Com.Company.NetSDK;
 using Android.Runtime;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Java.Interop;
 using Java.IO;
 using Java.Lang;
-using Java.Util;
-using Java.Util.Concurrent;
 
 using Com.Company.NetSDK;
 using Android.Runtime;

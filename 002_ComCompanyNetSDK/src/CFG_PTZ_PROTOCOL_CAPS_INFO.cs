@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Android.App;
-using Android.Content;
-using Android.OS;
 using Android.Runtime;
-using Android.Util;
-using Android.Views;
-using Android.Widget;
-using Org.Xmlpull.V1;
 
 namespace Com.Company.NetSDK
 {

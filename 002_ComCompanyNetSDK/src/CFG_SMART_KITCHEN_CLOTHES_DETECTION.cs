@@ -320,7 +320,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='CFG_SMART_KITCHEN_CLOTHES_DETECTION']/constructor[@name='CFG_SMART_KITCHEN_CLOTHES_DETECTION' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CFG_SMART_KITCHEN_CLOTHES_DETECTION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CFG_SMART_KITCHEN_CLOTHES_DETECTION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java peer is already attached, so no second Java object is
 			// created.

@@ -68,7 +68,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='CFG_SOURCE_FILE_INFO']/constructor[@name='CFG_SOURCE_FILE_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CFG_SOURCE_FILE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CFG_SOURCE_FILE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skip creating a Java object when a peer is already attached to this wrapper.
 			if (Handle != IntPtr.Zero)

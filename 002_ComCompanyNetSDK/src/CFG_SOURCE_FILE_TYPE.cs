@@ -53,7 +53,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='CFG_SOURCE_FILE_TYPE']/constructor[@name='CFG_SOURCE_FILE_TYPE' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CFG_SOURCE_FILE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CFG_SOURCE_FILE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This class has no fields of its own, so the constructor only creates an empty Java
 			// object unless a peer is already attached.

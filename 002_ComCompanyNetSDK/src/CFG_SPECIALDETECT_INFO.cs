@@ -96,7 +96,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='CFG_SPECIALDETECT_INFO']/constructor[@name='CFG_SPECIALDETECT_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CFG_SPECIALDETECT_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CFG_SPECIALDETECT_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

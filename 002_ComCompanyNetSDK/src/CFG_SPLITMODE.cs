@@ -128,7 +128,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='CFG_SPLITMODE']/constructor[@name='CFG_SPLITMODE' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CFG_SPLITMODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CFG_SPLITMODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When a Java peer already exists, the runtime is only attaching this wrapper, so
 			// construction stops here.

@@ -197,7 +197,7 @@ namespace Com.Company.NetSDK {
         }
 
         [Register (".ctor", "()V", "")]
-        public CFG_WORKCLOTHES_DETECT_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CFG_WORKCLOTHES_DETECT_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass or activation path may already have bound a Java object during base
             // construction; creating a second one would orphan it.

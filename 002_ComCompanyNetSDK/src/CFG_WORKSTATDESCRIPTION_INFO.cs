@@ -98,7 +98,7 @@ namespace Com.Company.NetSDK {
         }
 
         [Register (".ctor", "()V", "")]
-        public CFG_WORKSTATDESCRIPTION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CFG_WORKSTATDESCRIPTION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creating a Java object when one is already bound, which keeps a single Java
             // instance per managed peer.

@@ -228,7 +228,7 @@ namespace Com.Company.NetSDK {
         }
 
         [Register (".ctor", "()V", "")]
-        public CFG_WORKSTATDETECTION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CFG_WORKSTATDETECTION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Returns early when base construction already bound a Java object, so no second
             // instance is created.

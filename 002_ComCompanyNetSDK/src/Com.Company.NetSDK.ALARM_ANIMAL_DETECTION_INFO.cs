@@ -217,7 +217,7 @@ public class ALARM_ANIMAL_DETECTION_INFO : global::Java.Lang.Object, global::Jav
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_ANIMAL_DETECTION_INFO']/constructor[@name='ALARM_ANIMAL_DETECTION_INFO' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public ALARM_ANIMAL_DETECTION_INFO ()
+	public unsafe ALARM_ANIMAL_DETECTION_INFO ()
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A handle that is already set means the Java peer exists, so a second Java object must

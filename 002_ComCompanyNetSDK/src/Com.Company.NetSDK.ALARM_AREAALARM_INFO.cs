@@ -147,7 +147,7 @@ public class ALARM_AREAALARM_INFO : global::Java.Lang.Object, global::Java.IO.IS
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_AREAALARM_INFO']/constructor[@name='ALARM_AREAALARM_INFO' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public ALARM_AREAALARM_INFO ()
+	public unsafe ALARM_AREAALARM_INFO ()
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// The handle is already set when the runtime is wrapping an existing peer, so nothing more

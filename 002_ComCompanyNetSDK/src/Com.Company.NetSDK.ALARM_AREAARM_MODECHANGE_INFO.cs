@@ -138,7 +138,7 @@ public class ALARM_AREAARM_MODECHANGE_INFO : global::Java.Lang.Object, global::J
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_AREAARM_MODECHANGE_INFO']/constructor[@name='ALARM_AREAARM_MODECHANGE_INFO' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public ALARM_AREAARM_MODECHANGE_INFO ()
+	public unsafe ALARM_AREAARM_MODECHANGE_INFO ()
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Skips creation when the handle was already assigned, which avoids a second, orphaned

@@ -113,7 +113,7 @@ public class ALARM_ARMMODE_CHANGE_INFO : global::Java.Lang.Object, global::Java.
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_ARMMODE_CHANGE_INFO']/constructor[@name='ALARM_ARMMODE_CHANGE_INFO' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public ALARM_ARMMODE_CHANGE_INFO ()
+	public unsafe ALARM_ARMMODE_CHANGE_INFO ()
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// An existing handle means the peer is already bound, so no new Java object is made.

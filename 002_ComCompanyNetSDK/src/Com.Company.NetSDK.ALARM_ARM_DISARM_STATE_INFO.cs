@@ -62,7 +62,7 @@ public class ALARM_ARM_DISARM_STATE_INFO : global::Java.Lang.Object, global::Jav
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_ARM_DISARM_STATE_INFO']/constructor[@name='ALARM_ARM_DISARM_STATE_INFO' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public ALARM_ARM_DISARM_STATE_INFO ()
+	public unsafe ALARM_ARM_DISARM_STATE_INFO ()
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// When the handle is already set, the peer is bound and no second Java object is created.

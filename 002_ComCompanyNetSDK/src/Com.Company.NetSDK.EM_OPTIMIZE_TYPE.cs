@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Company.NetSDK {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_OPTIMIZE_TYPE']"

@@ -269,7 +269,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_EM_FAILCODE']/constructor[@name='NET_EM_FAILCODE' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_EM_FAILCODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_EM_FAILCODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This JNI signature means no parameters and a void return. It must match the
 			// Register(".ctor", "()V") attribute above.

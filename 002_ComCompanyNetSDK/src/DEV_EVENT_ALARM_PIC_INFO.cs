@@ -250,7 +250,7 @@ namespace Com.Company.NetSDK {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public DEV_EVENT_ALARM_PIC_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DEV_EVENT_ALARM_PIC_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The JNI signature of the Java no-argument constructor.
 			const string __id = "()V";

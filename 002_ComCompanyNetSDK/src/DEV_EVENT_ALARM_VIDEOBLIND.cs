@@ -244,7 +244,7 @@ namespace Com.Company.NetSDK {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public DEV_EVENT_ALARM_VIDEOBLIND () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DEV_EVENT_ALARM_VIDEOBLIND () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 

@@ -45,7 +45,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public EM_BIND_MODE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_BIND_MODE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when a subclass's Java constructor created this peer;
             // creating another instance here would leave two Java objects.

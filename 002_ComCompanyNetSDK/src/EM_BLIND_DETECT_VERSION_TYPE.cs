@@ -42,7 +42,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public EM_BLIND_DETECT_VERSION_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_BLIND_DETECT_VERSION_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when a derived Java constructor already bound this peer, so only one
             // Java object exists per peer.

@@ -45,7 +45,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public EM_BROADCAST_TEXT_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_BROADCAST_TEXT_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // An existing handle means a subclass already created the Java object, so a second one
             // is not made.

@@ -38,7 +38,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public EM_BUS_CASH_STATE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_BUS_CASH_STATE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Returns early when a subclass's Java constructor already set the handle, so no
             // duplicate object is created.

@@ -38,7 +38,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public EM_BUS_OIL_STATE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_BUS_OIL_STATE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle already set by a derived constructor means the Java object exists, so none
             // is made here.

@@ -38,7 +38,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public EM_BUS_REPAIR_STATE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_BUS_REPAIR_STATE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass's Java constructor may have bound the handle already; continuing would
             // create a second Java object.

@@ -37,7 +37,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public EM_BUS_WASH_STATE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_BUS_WASH_STATE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when a derived constructor already set the handle, keeping one Java
             // object per peer.

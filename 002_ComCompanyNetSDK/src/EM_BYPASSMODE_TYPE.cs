@@ -48,7 +48,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public EM_BYPASSMODE_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_BYPASSMODE_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle set by a subclass's Java constructor means the object exists, so returning
             // avoids a duplicate.

@@ -44,7 +44,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public EM_CALIBRATEAREA_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_CALIBRATEAREA_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Returns when a derived Java constructor already bound this peer, so no second Java
             // object is made.

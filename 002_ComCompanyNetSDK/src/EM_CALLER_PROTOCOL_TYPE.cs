@@ -28,7 +28,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public EM_CALLER_PROTOCOL_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_CALLER_PROTOCOL_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle already set by a subclass means the Java object exists, so none is created
             // here.

@@ -1,15 +1,8 @@
 using Android.Runtime;
 using Java.Interop;
 using System;
-using Android.App;
-using Android.Content;
-using Android.OS;
-using Android.Views;
-using Android.Widget;
 using Com.Company.NetSDK;
 using Java.Lang;
-using Java.Nio.Channels;
-using Java.Util;
 
 namespace Com.Company.NetSDK
 {

@@ -3,8 +3,6 @@ using Java.Interop;
 using System;
 
 using Java.Lang;
-using Java.Nio.Channels;
-using Java.Util;
 
 namespace Com.Company.NetSDK
 {

@@ -104,7 +104,7 @@ namespace Com.Company.NetSDK
         protected EM_LOGIN_SPAC_CAP_TYPE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public EM_LOGIN_SPAC_CAP_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_LOGIN_SPAC_CAP_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass constructor may already have created the Java object; creating another
             // here would leak it.

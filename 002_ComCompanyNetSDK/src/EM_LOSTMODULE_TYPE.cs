@@ -52,7 +52,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_LOSTMODULE_TYPE']/constructor[@name='EM_LOSTMODULE_TYPE' and count(parameter)=0]"
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public EM_LOSTMODULE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_LOSTMODULE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when a derived constructor already set the handle, avoiding a second
             // Java object.

@@ -48,7 +48,7 @@ namespace Com.Company.NetSDK
         protected EM_MARKFILE_MODE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public EM_MARKFILE_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_MARKFILE_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Returns early if a derived constructor already made the Java object.
             if (Handle != IntPtr.Zero)

@@ -48,7 +48,7 @@ namespace Com.Company.NetSDK
         protected EM_MARKFILE_NAMEMADE_TYPE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public EM_MARKFILE_NAMEMADE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_MARKFILE_NAMEMADE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Avoids creating a second Java object when the handle is already set.
             if (Handle != IntPtr.Zero)

@@ -53,7 +53,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_MASK_DETECT_RESULT_TYPE']/constructor[@name='EM_MASK_DETECT_RESULT_TYPE' and count(parameter)=0]"
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public EM_MASK_DETECT_RESULT_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_MASK_DETECT_RESULT_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Returns early if a derived constructor already created the Java object.
             if (Handle != IntPtr.Zero)

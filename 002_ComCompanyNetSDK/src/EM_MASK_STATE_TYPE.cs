@@ -57,7 +57,7 @@ namespace Com.Company.NetSDK
         protected EM_MASK_STATE_TYPE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public EM_MASK_STATE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_MASK_STATE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when the handle is already set.
             if (Handle != IntPtr.Zero)

@@ -59,7 +59,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_MEDIAFILE_IVS_OBJECT']/constructor[@name='EM_MEDIAFILE_IVS_OBJECT' and count(parameter)=0]"
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public EM_MEDIAFILE_IVS_OBJECT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_MEDIAFILE_IVS_OBJECT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Returns early if a derived constructor already made the Java object.
             if (Handle != IntPtr.Zero)

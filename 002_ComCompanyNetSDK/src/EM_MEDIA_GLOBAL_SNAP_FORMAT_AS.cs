@@ -59,7 +59,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_MEDIA_GLOBAL_SNAP_FORMAT_AS']/constructor[@name='EM_MEDIA_GLOBAL_SNAP_FORMAT_AS' and count(parameter)=0]"
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public EM_MEDIA_GLOBAL_SNAP_FORMAT_AS () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_MEDIA_GLOBAL_SNAP_FORMAT_AS () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Returns early if a derived constructor already set the handle.
             if (Handle != IntPtr.Zero)

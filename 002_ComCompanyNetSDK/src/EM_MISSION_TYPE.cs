@@ -50,7 +50,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_MISSION_TYPE']/constructor[@name='EM_MISSION_TYPE' and count(parameter)=0]"
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public EM_MISSION_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EM_MISSION_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Avoids a second Java object when the handle is already set.
             if (Handle != IntPtr.Zero)

@@ -908,7 +908,7 @@ namespace Com.Company.NetSDK
         /// Binds to the Java no-argument constructor "()V".
         /// </summary>
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public FACERECOGNITION_PERSON_INFOEX() : base(IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public unsafe FACERECOGNITION_PERSON_INFOEX() : base(IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             // The base constructor is given IntPtr.Zero, so a nonzero Handle here means the peer
             // was already attached to a Java object during construction. Going on would create a

@@ -428,7 +428,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.company.NetSDK']/interface[@name='INetSDK']/method[@name='LoadLibrarys' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("LoadLibrarys", "()V", "")]
-		public static void LoadLibrarys ()
+		public static unsafe void LoadLibrarys ()
 		{
 			// Passing null as the argument block is correct only because the signature ()V has no
 			// parameters. Adding a parameter to the signature would also require a matching
@@ -483,7 +483,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.company.NetSDK']/interface[@name='INetSDK']/method[@name='LogClose' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("LogClose", "()Z", "")]
-		public static bool LogClose ()
+		public static unsafe bool LogClose ()
 		{
 			// A zero-parameter call, so no argument block and no KeepAlive are needed. The Z
 			// result is returned as is.

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Views;
 using Java.Interop;
 using static Com.Company.NetSDK.FinalVar;
 

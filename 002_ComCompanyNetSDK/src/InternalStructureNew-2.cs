@@ -52,7 +52,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_FACE_FIND_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_OUT_FACE_FIND_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived or activation path may already have bound a Java peer; returning here
 			// keeps a second Java object from being created.
@@ -102,7 +102,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_FACE_OPEN_DOOR () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_OUT_FACE_OPEN_DOOR () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -175,7 +175,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_FACE_RECOGNITION_DEL_DISPOSITION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_OUT_FACE_RECOGNITION_DEL_DISPOSITION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -240,7 +240,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_FACE_RECOGNITION_PUT_DISPOSITION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_OUT_FACE_RECOGNITION_PUT_DISPOSITION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -299,7 +299,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_FILEBURNED_START () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_OUT_FILEBURNED_START () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -347,7 +347,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_FINDNUMBERSTAT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_OUT_FINDNUMBERSTAT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -512,7 +512,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_FIND_NEXT_RECORD_PARAM () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_OUT_FIND_NEXT_RECORD_PARAM () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -563,7 +563,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_FIND_RECORD_PARAM () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_OUT_FIND_RECORD_PARAM () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

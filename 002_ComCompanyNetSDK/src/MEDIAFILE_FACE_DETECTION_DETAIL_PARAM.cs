@@ -87,7 +87,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public MEDIAFILE_FACE_DETECTION_DETAIL_PARAM () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MEDIAFILE_FACE_DETECTION_DETAIL_PARAM () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skip creation when a subclass or runtime activation has already bound a Java object.
 			if (Handle != IntPtr.Zero)

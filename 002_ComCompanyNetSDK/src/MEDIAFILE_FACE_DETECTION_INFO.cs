@@ -525,7 +525,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public MEDIAFILE_FACE_DETECTION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MEDIAFILE_FACE_DETECTION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skip creation when a subclass or runtime activation has already bound a Java object,
 			// so no second one is made.

@@ -296,7 +296,7 @@ namespace Com.Company.NetSDK
 
 
 		[Register (".ctor", "()V", "")]
-		public NET_CUSTOM_WORKER_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_CUSTOM_WORKER_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass that has already built its Java peer reaches here with a handle set.
 			// Creating a second Java object is skipped in that case.

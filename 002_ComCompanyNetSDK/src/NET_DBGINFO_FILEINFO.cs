@@ -76,7 +76,7 @@ namespace Com.Company.NetSDK
 
 
 		[Register (".ctor", "()V", "")]
-		public NET_DBGINFO_FILEINFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_DBGINFO_FILEINFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass that already owns a Java peer skips creating a second Java object.
 			if (Handle != IntPtr.Zero)

@@ -76,7 +76,7 @@ namespace Com.Company.NetSDK
 
 
 		[Register (".ctor", "()V", "")]
-		public NET_DDNS_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_DDNS_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips Java construction when a subclass has already set the handle.
 			if (Handle != IntPtr.Zero)

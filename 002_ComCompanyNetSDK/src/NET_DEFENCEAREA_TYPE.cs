@@ -59,7 +59,7 @@ namespace Com.Company.NetSDK
 
 
 		[Register (".ctor", "()V", "")]
-		public NET_DEFENCEAREA_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_DEFENCEAREA_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass that already has a Java peer skips creating a second object.
 			if (Handle != IntPtr.Zero)

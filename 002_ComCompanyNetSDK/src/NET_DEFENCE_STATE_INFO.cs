@@ -82,7 +82,7 @@ namespace Com.Company.NetSDK
 
 
 		[Register (".ctor", "()V", "")]
-		public NET_DEFENCE_STATE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_DEFENCE_STATE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass that already has a Java peer skips creating a second object.
 			if (Handle != IntPtr.Zero)

@@ -72,7 +72,7 @@ namespace Com.Company.NetSDK
         protected NET_EM_FILCKERLIGHT_TYPE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public NET_EM_FILCKERLIGHT_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_EM_FILCKERLIGHT_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A derived constructor may already have set a handle. Without this check a second
             // Java object would be built and the first one leaked.

@@ -92,7 +92,7 @@ namespace Com.Company.NetSDK
         protected NET_EM_FORMAT_TYPE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public NET_EM_FORMAT_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_EM_FORMAT_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skip creation when a subclass constructor has already attached a Java object.
             // Otherwise a duplicate instance is made and one reference leaks.

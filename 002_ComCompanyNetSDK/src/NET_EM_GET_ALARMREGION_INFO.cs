@@ -108,7 +108,7 @@ namespace Com.Company.NetSDK
         protected NET_EM_GET_ALARMREGION_INFO (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public NET_EM_GET_ALARMREGION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_EM_GET_ALARMREGION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means a derived constructor has already created or bound the Java
             // object. Creating another would orphan it.

@@ -73,7 +73,7 @@ namespace Com.Company.NetSDK
         protected NET_EM_GLAREINHIBITION_MODE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public NET_EM_GLAREINHIBITION_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_EM_GLAREINHIBITION_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Return early when a subclass has already bound a Java object, so that no second
             // instance is created and leaked.

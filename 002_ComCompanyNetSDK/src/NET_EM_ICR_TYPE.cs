@@ -74,7 +74,7 @@ namespace Com.Company.NetSDK
         protected NET_EM_ICR_TYPE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public NET_EM_ICR_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_EM_ICR_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Guards against building a second Java object when a derived constructor has already
             // set the handle.

@@ -86,7 +86,7 @@ namespace Com.Company.NetSDK
         protected NET_EM_IMAGE_QUALITY (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public NET_EM_IMAGE_QUALITY () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_EM_IMAGE_QUALITY () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When a subclass constructor has already attached a handle, stop here, so that no
             // second Java object is created.

@@ -99,7 +99,7 @@ namespace Com.Company.NetSDK
         protected NET_EM_LIGHTING_MODE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public NET_EM_LIGHTING_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_EM_LIGHTING_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle already set by a derived constructor means the Java object exists. Creating
             // another would leak it.

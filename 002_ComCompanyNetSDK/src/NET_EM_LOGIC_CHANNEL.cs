@@ -104,7 +104,7 @@ namespace Com.Company.NetSDK
         protected NET_EM_LOGIC_CHANNEL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public NET_EM_LOGIC_CHANNEL () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_EM_LOGIC_CHANNEL () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Returns early when a subclass has already bound a Java object, so a second one is
             // never built and leaked.

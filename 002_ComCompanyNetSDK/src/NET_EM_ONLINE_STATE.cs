@@ -74,7 +74,7 @@ namespace Com.Company.NetSDK
         protected NET_EM_ONLINE_STATE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public NET_EM_ONLINE_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_EM_ONLINE_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skip creation when a subclass constructor has already attached a Java object. A
             // second one would be orphaned.

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using Android.Graphics;
 
 namespace Com.Company.NetSDK
 {
@@ -61,7 +60,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_IN_MODIFY_IP() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_IN_MODIFY_IP() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass may already have bound a handle, so the Java constructor must not run
             // twice.

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using Android.Graphics;
 
 namespace Com.Company.NetSDK
 {
@@ -121,7 +120,7 @@ namespace Com.Company.NetSDK
         /// replacing it to see its size.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public NET_IN_MODIFY_PASSWORD() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_IN_MODIFY_PASSWORD() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skip creation when a derived constructor has already bound a handle.
             if (Handle != IntPtr.Zero)

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using Android.Graphics;
 
 namespace Com.Company.NetSDK
 {
@@ -119,7 +118,7 @@ namespace Com.Company.NetSDK
         /// Fields start as the Java constructor leaves them.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public NET_IN_MODIFY_REMOTEDEVICE_PASSWORD() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_IN_MODIFY_REMOTEDEVICE_PASSWORD() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Return early if a subclass constructor already created the Java object.
             if (Handle != IntPtr.Zero)

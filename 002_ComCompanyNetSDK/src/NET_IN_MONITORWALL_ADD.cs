@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using Android.Graphics;
 
 namespace Com.Company.NetSDK
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using Android.Graphics;
 
 namespace Com.Company.NetSDK
 {
@@ -87,7 +86,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_IN_MONITORWALL_GET_COLL_SCHD() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_IN_MONITORWALL_GET_COLL_SCHD() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using Android.Graphics;
 
 namespace Com.Company.NetSDK
 {
@@ -70,7 +69,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_IN_MONITORWALL_GET_ENABLE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_IN_MONITORWALL_GET_ENABLE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using System.Runtime.CompilerServices;
-using Android.Text;
-using Android.Views;
-using Android.Widget;
 using Java.Interop;
 using Java.Lang;
 

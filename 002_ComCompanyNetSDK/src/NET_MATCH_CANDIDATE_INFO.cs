@@ -59,7 +59,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_MATCH_TWO_FACE_OUT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_MATCH_TWO_FACE_OUT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass peer or activation path may already have set Handle through the base
 			// constructor; creating a second Java instance here would orphan one of them.

@@ -155,7 +155,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_MEDIAFILE_EXAM_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_MEDIAFILE_EXAM_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a Java instance when a handle was already bound during base
 			// construction.

@@ -150,7 +150,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_MEDIAFILE_EXAM_PARAM () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_MEDIAFILE_EXAM_PARAM () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Avoids a second Java instance when a handle was already bound by a subclass or
 			// activation path.

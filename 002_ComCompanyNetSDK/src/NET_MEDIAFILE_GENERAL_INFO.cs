@@ -95,7 +95,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_MEDIAFILE_GENERAL_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_MEDIAFILE_GENERAL_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a handle is already bound, so only one Java instance backs this
 			// peer.

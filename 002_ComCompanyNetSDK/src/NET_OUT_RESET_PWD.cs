@@ -44,7 +44,7 @@ namespace Com.Company.NetSDK
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "The native constructor is preserved if the type is preserved.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL3050:Calling members annotated with 'RequiresDynamicCodeAttribute' may break functionality when AOT compiling.", Justification = "In order for the native constructor to be called, the type is preserved in the 'DynamicDependency' when AOT compiling.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_OUT_RESET_PWD () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_OUT_RESET_PWD () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When the handle is already set, the object was created from Java and must not be
 			// built again.

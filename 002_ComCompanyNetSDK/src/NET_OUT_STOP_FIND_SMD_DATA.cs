@@ -40,7 +40,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_OUT_STOP_FIND_SMD_DATA']/constructor[@name='NET_OUT_STOP_FIND_SMD_DATA' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_STOP_FIND_SMD_DATA ()
+		public unsafe NET_OUT_STOP_FIND_SMD_DATA ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or the runtime may already have attached a Java peer during base

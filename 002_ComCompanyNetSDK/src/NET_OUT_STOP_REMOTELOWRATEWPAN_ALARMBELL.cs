@@ -36,7 +36,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_OUT_STOP_REMOTELOWRATEWPAN_ALARMBELL']/constructor[@name='NET_OUT_STOP_REMOTELOWRATEWPAN_ALARMBELL' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_STOP_REMOTELOWRATEWPAN_ALARMBELL ()
+		public unsafe NET_OUT_STOP_REMOTELOWRATEWPAN_ALARMBELL ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips Java-side creation when a handle already exists, so a derived peer is not

@@ -89,7 +89,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_OUT_STORAGE_DEV_INFOS']/constructor[@name='NET_OUT_STORAGE_DEV_INFOS' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_STORAGE_DEV_INFOS ()
+		public unsafe NET_OUT_STORAGE_DEV_INFOS ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -57,7 +57,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_OUT_SUPPORT_GET_AUDIO_DECODE_CAPS']/constructor[@name='NET_OUT_SUPPORT_GET_AUDIO_DECODE_CAPS' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_SUPPORT_GET_AUDIO_DECODE_CAPS ()
+		public unsafe NET_OUT_SUPPORT_GET_AUDIO_DECODE_CAPS ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a peer handle is already attached, so no duplicate Java object is

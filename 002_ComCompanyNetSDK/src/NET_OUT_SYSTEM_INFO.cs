@@ -103,7 +103,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_OUT_SYSTEM_INFO']/constructor[@name='NET_OUT_SYSTEM_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_SYSTEM_INFO ()
+		public unsafe NET_OUT_SYSTEM_INFO ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// An already attached peer means the Java object exists; constructing again would

@@ -35,7 +35,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_OUT_TEST_MAIL']/constructor[@name='NET_OUT_TEST_MAIL' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_TEST_MAIL ()
+		public unsafe NET_OUT_TEST_MAIL ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips Java creation when a peer was already attached during base construction.

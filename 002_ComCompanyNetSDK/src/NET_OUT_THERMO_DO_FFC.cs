@@ -35,7 +35,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_OUT_THERMO_DO_FFC']/constructor[@name='NET_OUT_THERMO_DO_FFC' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_THERMO_DO_FFC ()
+		public unsafe NET_OUT_THERMO_DO_FFC ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Early return keeps an existing Java peer instead of creating a second one.

@@ -227,7 +227,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_OUT_THERMO_GETCAPS']/constructor[@name='NET_OUT_THERMO_GETCAPS' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_OUT_THERMO_GETCAPS ()
+		public unsafe NET_OUT_THERMO_GETCAPS ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a Java peer is already attached, avoiding a duplicate object.

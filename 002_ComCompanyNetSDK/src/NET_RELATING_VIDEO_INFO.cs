@@ -84,7 +84,7 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026", Justification = "Designer-generated types aren't subject to IL2026.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2111", Justification = "Designer-generated types aren't subject to IL2111.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_RELATING_VIDEO_INFO ()
+		public unsafe NET_RELATING_VIDEO_INFO ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle here means a derived type or the runtime has already bound a Java

@@ -99,7 +99,7 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026", Justification = "Designer-generated types aren't subject to IL2026.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2111", Justification = "Designer-generated types aren't subject to IL2111.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_REMOTE_COLLECT_FILE_INFO ()
+		public unsafe NET_REMOTE_COLLECT_FILE_INFO ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already set means the Java object exists, so no second instance is made.

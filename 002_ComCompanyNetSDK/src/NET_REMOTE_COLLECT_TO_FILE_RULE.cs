@@ -251,7 +251,7 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026", Justification = "Designer-generated types aren't subject to IL2026.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2111", Justification = "Designer-generated types aren't subject to IL2111.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_REMOTE_COLLECT_TO_FILE_RULE ()
+		public unsafe NET_REMOTE_COLLECT_TO_FILE_RULE ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when the handle is already bound, so the Java object is not made

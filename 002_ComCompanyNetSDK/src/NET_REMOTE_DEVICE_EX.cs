@@ -142,7 +142,7 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026", Justification = "Designer-generated types aren't subject to IL2026.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2111", Justification = "Designer-generated types aren't subject to IL2111.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_REMOTE_DEVICE_EX ()
+		public unsafe NET_REMOTE_DEVICE_EX ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A bound handle means the Java object already exists, so creation is skipped.

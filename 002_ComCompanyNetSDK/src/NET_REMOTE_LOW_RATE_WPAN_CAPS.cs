@@ -73,7 +73,7 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026", Justification = "Designer-generated types aren't subject to IL2026.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2111", Justification = "Designer-generated types aren't subject to IL2111.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_REMOTE_LOW_RATE_WPAN_CAPS ()
+		public unsafe NET_REMOTE_LOW_RATE_WPAN_CAPS ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips making a second Java object when a handle is already bound.

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Android.Runtime;
-using Android.Systems;
-using Android.Views;
 using Java.Interop;
 using Java.IO;
 

@@ -111,7 +111,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDK_RealPlayType']/constructor[@name='SDK_RealPlayType' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public SDK_RealPlayType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SDK_RealPlayType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
 

@@ -1,10 +1,5 @@
 using System;
-using Android.App;
-using Android.Content;
-using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Java.Interop;
 
 namespace Com.Company.NetSDK {

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Android.App;
-using Android.Content;
-using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Java.Interop;
 
 namespace Com.Company.NetSDK {

@@ -90,7 +90,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDK_RECT']/constructor[@name='SDK_RECT' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public SDK_RECT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SDK_RECT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
 

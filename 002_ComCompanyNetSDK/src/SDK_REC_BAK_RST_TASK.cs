@@ -212,7 +212,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDK_REC_BAK_RST_TASK']/constructor[@name='SDK_REC_BAK_RST_TASK' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public SDK_REC_BAK_RST_TASK () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SDK_REC_BAK_RST_TASK () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
 

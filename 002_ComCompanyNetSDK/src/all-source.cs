@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Com.Company.NetSDK;
 using Android.Runtime;
-using Android.Views;
 using Java.Interop;
 using Java.Lang;
 
@@ -81,7 +80,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register(".ctor", "()V", "")]
-		public ALARM_IP_COLLISION_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ALARM_IP_COLLISION_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the runtime builds this wrapper for an object Java
 			// created. Starting another instance at that point would leave two Java objects behind
@@ -179,7 +178,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register(".ctor", "()V", "")]
-		public ALARM_IP_CONFLICT_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ALARM_IP_CONFLICT_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -256,7 +255,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register(".ctor", "()V", "")]
-		public ALARM_IVS_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ALARM_IVS_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -348,7 +347,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register(".ctor", "()V", "")]
-		public ALARM_JABLOTRONALARM_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ALARM_JABLOTRONALARM_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -438,7 +437,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register(".ctor", "()V", "")]
-		public ALARM_LEFUNCTION_STATUS_SYNC_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ALARM_LEFUNCTION_STATUS_SYNC_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -532,7 +531,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register(".ctor", "()V", "")]
-		public ALARM_LOGIN_FAILIUR_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ALARM_LOGIN_FAILIUR_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

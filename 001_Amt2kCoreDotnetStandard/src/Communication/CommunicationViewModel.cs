@@ -1,6 +1,7 @@
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.Properties;
 using Amt2k.Core.DotnetStandard.ViewModels;
+using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Ethernet;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,8 +1,6 @@
 using Amt2k.Core.Models.DotnetStandard;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
-using Amt2k.Core.Language;
-using Amt2k.Core.ViewModels;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
 

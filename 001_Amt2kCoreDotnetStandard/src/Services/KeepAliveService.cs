@@ -1,4 +1,3 @@
-using Amt2k.Core.DotnetStandard.Constants;
 using System;
 using System.Threading;
 using System.Threading.Tasks;

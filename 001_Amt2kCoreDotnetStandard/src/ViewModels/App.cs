@@ -3,8 +3,6 @@ using System;
 namespace Amt2k.Core.DotnetStandard.ViewModels
 {
     using Acr.UserDialogs;
-    using Amt2k.Core.DotnetStandard.Apis;
-    using Amt2k.Core.DotnetStandard.Decorators;
     using Amt2k.Core.DotnetStandard.Infra.Tcp;
     using Amt2k.Core.DotnetStandard.Services;
     using MvvmCross;

@@ -10,9 +10,6 @@ using Amt2k.Core.DotnetStandard.Core.Utils;
 using Amt2k.Core.DotnetStandard.Dialogs.Acr;
 using Amt2k.Core.DotnetStandard.Domain.Dto;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Login;
-using Amt2k.Core.DotnetStandard.Infra.Repositories.Log;
-using Amt2k.Core.DotnetStandard.Infra.Repositories.Remote;
-using Amt2k.Core.DotnetStandard.Presentation.ConnectionStrategy;
 using Amt2k.Core.DotnetStandard.Presentation.Menu;
 using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross;
@@ -110,8 +107,8 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
                 CrossDialogsService.HideLoading();
                 CrossDialogsService.Confirm(new AcrConfirmConfig
                 {
-                    Message = Amt2k.Core.DotnetStandard.Core.Utils.Translations.TRANSLATIONS[Amt2k.Core.DotnetStandard.Core.Utils.Translations.COULD_NOT_CONNECT_TO_ALARM_PANEL_TRY_AGAIN],
-                    OkText = Amt2k.Core.DotnetStandard.Core.Utils.Translations.TRANSLATIONS[Amt2k.Core.DotnetStandard.Core.Utils.Translations.RECONNECT],
+                    Message = Amt2k.Core.DotnetStandard.Translations.TRANSLATIONS[Amt2k.Core.DotnetStandard.Translations.COULD_NOT_CONNECT_TO_ALARM_PANEL_TRY_AGAIN],
+                    OkText = Amt2k.Core.DotnetStandard.Translations.TRANSLATIONS[Amt2k.Core.DotnetStandard.Translations.RECONNECT],
                     OnAction = async confirmed =>
                    {
                        // Declining leaves the toolbar in its disconnected state; nothing retries
@@ -124,9 +121,9 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
                                UseCase useCase;
                                // Local IP and IP receiver modes get their own use cases; every
                                // other mode falls through to the cloud connection.
-                               if (keepAliveService.ConnectedAlarmPanel.ConnectionMode == ConnectionMode.LocalIp)
+                               if (keepAliveService.ConnectedAlarmPanel.ConnectionMode == (int)Presentation.Login.ConnectionMode.DIRECT)
                                    useCase = new Amt2k.Core.DotnetStandard.Application.UseCases.LocalIpConnection(loginRepository);
-                               else if (keepAliveService.ConnectedAlarmPanel.ConnectionMode == ConnectionMode.IpReceiver)
+                               else if (keepAliveService.ConnectedAlarmPanel.ConnectionMode == (int)Presentation.Login.ConnectionMode.IP_RECEIVER)
                                    useCase = new Amt2k.Core.DotnetStandard.Application.UseCases.IpReceiverConnection(loginRepository);
                                else
                                {
@@ -546,7 +543,7 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
         /// </summary>
         public virtual async Task ExecuteResetChangesCommand()
         {
-            _crossDialogsService.ShowLoading(Amt2k.Core.DotnetStandard.Core.Utils.WordsAndPhrases.Reset);
+            _crossDialogsService.ShowLoading(Amt2k.Core.DotnetStandard.WordsAndPhrases.Reset);
             await Task.Delay(2000);
             _crossDialogsService.HideLoading();
         }

@@ -6,7 +6,6 @@ using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross.ViewModels;
 using MvvmCross.Commands;
 using System.Collections.ObjectModel;
-using Amt2k.Core.DotnetStandard.Resources;
 
 namespace Amt2k.Core.DotnetStandard.ViewModels
 {
@@ -51,7 +50,7 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
         /// without a null check. A null model is only safe for the properties that test _model
         /// first.
         /// </summary>
-        public CellViewModel(Item model = null,
+        public CellViewModel(Item currentItem = null,
                              ICommand itemCommand = null,
                              IMvxNavigationService navigationService = null) : base(itemCommand)
         {
@@ -75,7 +74,7 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
             this._spinnerSource = new ObservableCollection<string>() { "0" };
             this._oneTypeList=new ObservableCollection<CellForOneTypeListViewModel> ();
 
-            this._model = model;
+            this._model = currentItem;
         }
 
         public String CellDisplayText

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Collections.ObjectModel;
 using MvvmCross.Commands;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
-using Amt2k.Core.DotnetStandard.ViewModels.MvxInterface;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs;
 using MvvmCross.Logging;
 using Newtonsoft.Json;
@@ -15,7 +14,6 @@ using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.DotnetStandard.Models;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.General;
-using Amt2k.Core.DotnetStandard.Core.Enum;
 using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross;
 

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Amt2k.Core.DotnetStandard.Entities.Client;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.DotnetStandard.Services.Impl;
-using Amt2k.Core.DotnetStandard.SharedObjects.Defines;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.ZonesTab;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using MvvmCross;

@@ -1,7 +1,6 @@
 using System;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.DotnetStandard.Services; using Amt2k.Core.DotnetStandard.Presentation.Login; using System.Linq.Expressions;
-using Amt2k.Core.DotnetStandard.Domains;
 using MvvmCross;
 
 namespace Amt2k.Core.DotnetStandard.About.Presentation

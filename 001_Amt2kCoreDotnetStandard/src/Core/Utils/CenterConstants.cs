@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.Scenes.Shared.Abstraction.ValueConverter;
 
 namespace Amt2k.Core.DotnetStandard.Core.Utils
 {
@@ -167,6 +166,23 @@ namespace Amt2k.Core.DotnetStandard.Core.Utils
         {
             public const string AMT_2118_EG = "AMT 2118 EG";
             public const int NUMBER_ZONES = 48;
+        }
+
+        /// <summary>
+        /// Short names for the model display names of the older panels, taken from the per-model
+        /// classes above. AMT_2018 is the AMT 2018 E/Smart, AMT_2018_EEG the AMT 2018 E/EG and
+        /// AMT_24 the first-generation ANM 24 NET.
+        /// </summary>
+        public class Model
+        {
+            public const string AMT_4010 = Amt4010Smart.AMT_4010_SMART;
+            public const string AMT_1000 = Amt1000.AMT_1000_SMART;
+            public const string AMT_2018 = Amt2018ESmart.AMT_2018_E_SMART;
+            public const string AMT_2018_EEG = Amt2018EG.AMT_2018_EG;
+            public const string AMT_2018_E3G = Amt2018E3G.AMT_2018_E3G;
+            public const string AMT_1016 = Amt1016Net.AMT_1016_NET;
+            public const string AMT_2118 = Amt2118Eg.AMT_2118_EG;
+            public const string AMT_24 = Anm24net.ANM_24_NET;
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Amt2k.Core.DotnetStandard.DialogsManager;
 using Amt2k.Core.DotnetStandard.Events.EventImage.Presentation;
 using Amt2k.Core.DotnetStandard.Events.EventsList.Presentation;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;

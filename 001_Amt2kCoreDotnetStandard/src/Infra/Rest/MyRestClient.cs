@@ -24,7 +24,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Rest
                 var client = new RestClient();
                 client.UseJson();
                 var request = new RestRequest(url);
-                request.JsonSerializer = new JsonSerializer();
+                request.JsonSerializer = new RestSharp.Serialization.Json.JsonSerializer();
                 return await client.GetAsync<string>(request);
             }
             catch (Exception)

@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases.IpCamera;
-using Amt2k.Core.DotnetStandard.Utils.Constants;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;

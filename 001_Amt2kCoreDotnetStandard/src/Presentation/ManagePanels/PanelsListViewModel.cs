@@ -1,9 +1,7 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
-using Amt2k.Core.DotnetStandard.Application.UseCases.ManagePanels;
 using Amt2k.Core.DotnetStandard.Domain.Dto;
 using Amt2k.Core.DotnetStandard.Infra;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
-using Amt2k.Core.DotnetStandard.Presentation.GeneralViews;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using MvvmCross.Commands;

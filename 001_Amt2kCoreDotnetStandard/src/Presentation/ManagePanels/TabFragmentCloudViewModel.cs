@@ -6,10 +6,8 @@ using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Infra;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
-using Amt2k.Core.DotnetStandard.Infra.RestClient;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.Presentation.AddPanel;
 using MvvmCross.Commands;
 
 namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels

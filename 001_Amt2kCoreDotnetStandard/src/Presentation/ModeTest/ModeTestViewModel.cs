@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Amt2k.Core.DotnetStandard.Amt2k.Core.DotnetStandard.Properties;
 using Amt2k.Core.DotnetStandard.Dialogs.Acr;
 using MvvmCross.Commands;
 using Amt2k.Core.DotnetStandard.Application.UseCases;

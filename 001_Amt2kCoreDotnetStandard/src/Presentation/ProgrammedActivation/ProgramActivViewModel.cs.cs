@@ -10,7 +10,6 @@ using Amt2k.Core.DotnetStandard.Application.UseCases.ProgrammedActivation;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.ProgrammedActivation;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs;
 using Amt2k.Core.DotnetStandard.ViewModels;
-using Amt2k.Core.DotnetStandard.Util.Zones;
 
 namespace Amt2k.Core.DotnetStandard.Presentation.ProgrammedActivation
 {

@@ -3,7 +3,6 @@ using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Progress;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Progress;
 using Amt2k.Core.DotnetStandard.Presentation.Menu;
-using Amt2k.Core.DotnetStandard.Utils.Decorators.Menu;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.DotnetStandard.Passwords;
 using Amt2k.Core.DotnetStandard.Services;

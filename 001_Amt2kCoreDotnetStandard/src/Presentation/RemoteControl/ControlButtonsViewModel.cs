@@ -1,7 +1,6 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.RemoteControl;
 using Amt2k.Core.DotnetStandard.Core;
-using Amt2k.Core.DotnetStandard.Domain.Enums;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.RemoteControl;
 using Amt2k.Core.DotnetStandard.ViewModels;

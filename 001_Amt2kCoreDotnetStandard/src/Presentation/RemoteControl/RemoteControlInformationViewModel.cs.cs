@@ -10,14 +10,12 @@ using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.RemoteControl;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs;
-using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.RemoteControl;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.RemoteControl;
 using Amt2k.Core.DotnetStandard.Core.Utils;
 using Amt2k.Core.DotnetStandard.Core;
-using Amt2k.Core.DotnetStandard.Core.Models;
 
 namespace Amt2k.Core.DotnetStandard.Presentation.RemoteControl
 {

@@ -7,7 +7,6 @@ using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.RemoteControl;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs;
-using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.RemoteControl;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.RemoteControl;

@@ -1,11 +1,8 @@
 using MvvmCross;
-using Amt2k.Core.DotnetStandard.Application.Services;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Sensors;
 using Amt2k.Core.DotnetStandard.Core.Utils;
-using Amt2k.Core.DotnetStandard.Infra.IP;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
-using Amt2k.Core.DotnetStandard.Infra.Repositories.Configuration;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Sensors;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;

@@ -1,6 +1,5 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Sensors;
-using Amt2k.Core.DotnetStandard.Domain.Core.Helpers;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Sensors;
 using Amt2k.Core.DotnetStandard.ViewModels;

@@ -11,8 +11,6 @@ using System.Windows.Input;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.SearchPanel;
 using Amt2k.Core.DotnetStandard.Domain.Dto;
-using Amt2k.Core.DotnetStandard.Entities.Alarm;
-using Amt2k.Core.DotnetStandard.Entities.Enumerates;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.SearchPanel;
 using Amt2k.Core.DotnetStandard.Models;
@@ -170,6 +168,8 @@ namespace Amt2k.Core.DotnetStandard.SearchPanels.Presentation
 			parts = parts.Take(parts.Count - 1).ToList();
 			var ip = string.Join(".", parts);
 			ip += ".";
+			// Setting for runs and tests: AMT2K_LAN_PREFIX (e.g. "127.0.0.") replaces the subnet that is swept.
+			ip = Environment.GetEnvironmentVariable("AMT2K_LAN_PREFIX") ?? ip;
 			var numbers = Enumerable.Range(0, 255).ToList();
 
 			var taskQueue = new ConcurrentQueue<Task<object>>();

@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Domain.Entities;
-using Amt2k.Core.DotnetStandard.Infra.Entities;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.IpCamera;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Amt2k.Core.DotnetStandard.Domain.Dto.Progress;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Progress;
 
 namespace Amt2k.Core.DotnetStandard.Application.UseCases.Progress

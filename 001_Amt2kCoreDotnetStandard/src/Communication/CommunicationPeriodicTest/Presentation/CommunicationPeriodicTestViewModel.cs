@@ -13,7 +13,6 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Amt2k.AlarmPanels.DotnetStandard.Communication.CommunicationPeriodicTest.Domain;
 
 namespace Amt2k.Core.DotnetStandard.Communication.CommunicationPeriodicTest.Presentation
 {

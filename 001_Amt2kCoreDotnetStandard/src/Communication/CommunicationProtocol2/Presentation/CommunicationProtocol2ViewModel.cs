@@ -5,22 +5,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Acr.UserDialogs;
-using Amt2k.Core.DotnetStandard.Application.Repository.Impl;
-using Amt2k.Core.DotnetStandard.Communication.Adapter.Repository.Impl;
-using Amt2k.Core.DotnetStandard.Communication.Adapter.Repository.Interface;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationProtocol2.Adapter.Repository.Impl;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationProtocol2.Adapter.Repository.Interface;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationProtocol2.Adapter.UseCases;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationProtocol2.Adapter.UseCases.Impl;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationProtocol2.Domain.UseCases;
-using Amt2k.Core.DotnetStandard.Main.Adapter.Repository.Impl;
 using Amt2k.Core.DotnetStandard.Models;
-using Amt2k.Core.DotnetStandard.Models.Alarm;
-using Amt2k.Core.DotnetStandard.Notifications;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.DotnetStandard.Storage.Adapter.UseCases;
 using Amt2k.Core.DotnetStandard.ViewModels;
-using Amt2k.Core.DotnetStandard.ViewModels.EventArgs;
 using MvvmCross;
 using MvvmCross.Commands;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
@@ -86,8 +73,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationProtocol2.Present
             _centralService = Mvx.IoCProvider.Resolve<ICentralService>();
 
             ICommunicationProtocol2Repository _protocol2Repository = new CommunicationProtocol2RepositoryImpl();
-            _protocol2UseCase = new Amt2k.Core.DotnetStandard.Communication.CommunicationProtocol2.Adapter.UseCases.Impl.CommunicationProtocol2UseCase(_protocol2Repository);
-            _saveProtocol2UseCase = new Amt2k.Core.DotnetStandard.Communication.CommunicationProtocol2.Adapter.UseCases.Impl.SaveCommunicationProtocol2UseCase(_protocol2Repository);
+            _protocol2UseCase = new Amt2k.Core.DotnetStandard.CommunicationProtocol2UseCase(_protocol2Repository);
+            _saveProtocol2UseCase = new Amt2k.Core.DotnetStandard.SaveCommunicationProtocol2UseCase(_protocol2Repository);
             this.ShowBottomBar = true;
         }
         public override async void Prepare()

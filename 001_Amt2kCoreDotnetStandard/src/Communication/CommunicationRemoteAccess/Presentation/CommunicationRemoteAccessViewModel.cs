@@ -6,23 +6,9 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Acr.UserDialogs;
-using Amt2k.Core.DotnetStandard.Application.Repository.Impl;
-using Amt2k.Core.DotnetStandard.Communication.Adapter.Repository.Impl;
-using Amt2k.Core.DotnetStandard.Communication.Adapter.Repository.Interface;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationRemoteAccess.Adapter.Impl;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationRemoteAccess.Adapter.Repository.Impl;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationRemoteAccess.Adapter.Repository.Interface;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationRemoteAccess.Adapter.UseCases;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationRemoteAccess.Adapter.UseCases.Impl;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationRemoteAccess.Domain.UseCases;
-using Amt2k.Core.DotnetStandard.Main.Adapter.Repository.Impl;
 using Amt2k.Core.DotnetStandard.Models;
-using Amt2k.Core.DotnetStandard.Models.Alarm;
-using Amt2k.Core.DotnetStandard.Notifications;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.DotnetStandard.Storage.Adapter.UseCases;
 using Amt2k.Core.DotnetStandard.ViewModels;
-using Amt2k.Core.DotnetStandard.ViewModels.EventArgs;
 using MvvmCross;
 using MvvmCross.Commands;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
@@ -88,8 +74,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationRemoteAccess.Pres
             _centralService = Mvx.IoCProvider.Resolve<ICentralService>();
 
             ICommunicationRemoteAccessRepository _communicationRemoteAccessRepository = new CommunicationRemoteAccessRepositoryImpl();
-            _communicationRemoteAccessUseCase = new Amt2k.Core.DotnetStandard.Communication.CommunicationRemoteAccess.Adapter.UseCases.Impl.CommunicationRemoteAccessUseCase(_communicationRemoteAccessRepository);
-            _saveCommunicationRemoteAccessUseCase = new Amt2k.Core.DotnetStandard.Communication.CommunicationRemoteAccess.Adapter.UseCases.Impl.SaveCommunicationRemoteAccessUseCase(_communicationRemoteAccessRepository);
+            _communicationRemoteAccessUseCase = new Amt2k.Core.DotnetStandard.CommunicationRemoteAccessUseCase(_communicationRemoteAccessRepository);
+            _saveCommunicationRemoteAccessUseCase = new Amt2k.Core.DotnetStandard.SaveCommunicationRemoteAccessUseCase(_communicationRemoteAccessRepository);
             this.ShowBottomBar = true;
         }
         /// <summary>

@@ -5,24 +5,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Acr.UserDialogs;
-using Amt2k.Core.DotnetStandard.Application.Repository.Impl;
-using Amt2k.Core.DotnetStandard.Communication.Adapter.Repository.Impl;
-using Amt2k.Core.DotnetStandard.Communication.Adapter.Repository.Interface;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationRemoteAccess.Adapter.Impl;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Adapter;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Adapter.Repository.Impl;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Adapter.Repository.Interface;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Adapter.UseCases;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Adapter.UseCases.Impl;
-using Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Domain.UseCases;
-using Amt2k.Core.DotnetStandard.Main.Adapter.Repository.Impl;
 using Amt2k.Core.DotnetStandard.Models;
-using Amt2k.Core.DotnetStandard.Models.Alarm;
-using Amt2k.Core.DotnetStandard.Notifications;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.DotnetStandard.Storage.Adapter.UseCases;
 using Amt2k.Core.DotnetStandard.ViewModels;
-using Amt2k.Core.DotnetStandard.ViewModels.EventArgs;
 using MvvmCross;
 using MvvmCross.Commands;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
@@ -101,8 +86,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Presen
             _centralService = Mvx.IoCProvider.Resolve<ICentralService>();
 
             ICommunicationReportModeRepository _communicationReportModeRepository = new CommunicationReportModeRepositoryImpl();
-            _communicationReportModeUseCase = new Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Adapter.UseCases.Impl.CommunicationReportModeUseCase(_communicationReportModeRepository);
-            _saveCommunicationReportModeUseCase = new Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Adapter.UseCases.Impl.SaveCommunicationReportModeUseCase(_communicationReportModeRepository);
+            _communicationReportModeUseCase = new Amt2k.Core.DotnetStandard.CommunicationReportModeUseCase(_communicationReportModeRepository);
+            _saveCommunicationReportModeUseCase = new Amt2k.Core.DotnetStandard.SaveCommunicationReportModeUseCase(_communicationReportModeRepository);
         }
         /// <summary>
         /// async void: exceptions from loading are not observed by the caller. The 200 ms delay

@@ -1,6 +1,5 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Core;
-using Amt2k.Core.DotnetStandard.Infra.FileOperations;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross.Commands;
@@ -12,7 +11,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using MvvmCross.Navigation;
 using Amt2k.Core.DotnetStandard.Devices.Keypads.Presentation;
-using Amt2k.Core.DotnetStandard.Application.ViewModels;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 
 namespace Amt2k.Core.DotnetStandard.Devices.Keypads.Presentation

@@ -1,6 +1,5 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Core;
-using Amt2k.Core.DotnetStandard.Infra.FileOperations;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross.Commands;

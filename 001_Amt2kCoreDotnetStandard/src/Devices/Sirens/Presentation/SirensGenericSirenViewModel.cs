@@ -127,7 +127,7 @@ namespace Amt2k.Core.DotnetStandard.Devices.Sirens.Presentation
                         Id = option.Id,
                         Key = item.Key,
                         Value = ((option.Id == item.Value) ? "true" : "false"),
-                        TargetType = Amt2k.Core.Models.DotnetStandard.ItemType.RadioButton
+                        TargetType = Amt2k.Core.DotnetStandard.ItemType.RadioButton
                     };
 
                     cells.Add(new CellViewModel(itemOption)

@@ -1,4 +1,3 @@
-using Amt2k.Core.DotnetStandard.Domain.Helpers;
 using Amt2k.Core.DotnetStandard.Models;
 
 namespace Amt2k.Core.DotnetStandard.Domain.Dto.WirelessDevices

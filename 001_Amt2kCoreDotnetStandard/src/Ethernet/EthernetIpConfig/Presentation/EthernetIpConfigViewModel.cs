@@ -7,8 +7,6 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
-using Amt2k.Core.DotnetStandard.Ethernet.EthernetGeneral.Persistence;
-using Amt2k.Core.DotnetStandard.Ethernet.EthernetIpConfig.Persistence;
 using Amt2k.Core.DotnetStandard.Helpers;
 using Amt2k.Core.DotnetStandard.Properties;
 using Amt2k.Core.DotnetStandard.Services;

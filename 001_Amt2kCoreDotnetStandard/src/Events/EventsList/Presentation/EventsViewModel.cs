@@ -1,4 +1,3 @@
-using Amt2k.Core.DotnetStandard.Application.UseCases.InformationsUseCases;
 using Amt2k.Core.DotnetStandard.Events.EventImage.Presentation;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.ViewModels;

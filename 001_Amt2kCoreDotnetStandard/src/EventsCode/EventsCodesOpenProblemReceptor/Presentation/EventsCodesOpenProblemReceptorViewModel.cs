@@ -5,7 +5,6 @@ using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.Models.WebServices;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Logging;

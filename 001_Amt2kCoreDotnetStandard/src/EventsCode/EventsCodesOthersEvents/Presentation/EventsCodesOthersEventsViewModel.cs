@@ -90,7 +90,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOthersEvents.Presentat
             return new ObservableCollection<CellViewModel>(cells);
         }
 
-        async Task<List<Models.DotnetStandard.Item>> LoadData()
+        async Task<List<Amt2k.Core.Models.DotnetStandard.Item>> LoadData()
         {
             var options = await _eventsCodesOthersEventsUseCase.Execute();
             // The wrapper is kept so save can send back the full structure with only GeneralCodes

@@ -168,7 +168,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesRestoration.Presentati
             return new ObservableCollection<CellViewModel>(cells);
         }
 
-        async Task<List<Models.DotnetStandard.Item>> LoadData()
+        async Task<List<Amt2k.Core.Models.DotnetStandard.Item>> LoadData()
         {
             var options = await _eventsCodesRestorationUseCase.Execute();
             // The whole wrapper is kept so that save can send back the other lists it holds, with

@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
-using Amt2k.Core.DotnetStandard.Application.Utils;
 using Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Data.DataSources.Tcp;
 using Amt2k.Core.DotnetStandard.EventsCode.EventsCodesTriggered.Data.Repositories;
 using Amt2k.Core.DotnetStandard.EventsCode.EventsCodesTriggered.Domain.Repositories;
@@ -7,7 +6,6 @@ using Amt2k.Core.DotnetStandard.EventsCode.EventsCodesTriggered.Domain.UseCases;
 using Amt2k.Core.DotnetStandard.Helpers;
 using Amt2k.Core.DotnetStandard.Properties;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.DotnetStandard.Services.ConnectionStatus;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
-using Amt2k.Core.DotnetStandard.Application.UseCases.General.GeneralEventsClosing;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross.Commands;

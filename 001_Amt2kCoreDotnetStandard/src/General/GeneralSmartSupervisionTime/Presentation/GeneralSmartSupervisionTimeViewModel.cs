@@ -9,7 +9,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.Models.DotnetStandard.Exceptions;
 
 namespace Amt2k.Core.DotnetStandard.General.GeneralSmartSupervisionTime.Presentation
 {

@@ -8,19 +8,15 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
-using Amt2k.Core.DotnetStandard.Core.Commands;
 using Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Domain.Repositories;
 using Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Domain.UseCases;
 using Amt2k.Core.DotnetStandard.Helpers;
-using Amt2k.Core.DotnetStandard.Infra.Gprs;
-using Amt2k.Core.DotnetStandard.Infra.Repositories.Gprs.Capturing;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using MvvmCross.Commands;
 using MvvmCross;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;
-using Amt2k.Core.Models.DotnetStandard.Infra;
 
 namespace Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Presentation
 {

@@ -27,6 +27,15 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.ModeTest
             _logWriter = new LogWriterImpl();
         }
 
+        /// <summary>
+        /// The panel has only the write command for sensor test mode (CMD_WRITE_MODE_TEST_SENSOR),
+        /// no read; the state is only ever switched, through SaveData.
+        /// </summary>
+        public Task<object> ReadData()
+        {
+            throw new NotSupportedException();
+        }
+
         public async Task<bool> SaveData(object data)
         {
             // The data must be a boxed bool; any other type throws here, outside the try.

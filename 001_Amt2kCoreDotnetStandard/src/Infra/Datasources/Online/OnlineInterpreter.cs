@@ -62,7 +62,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
             var dat = data[26].ToString().PadLeft(2, '0') + "/" + data[27].ToString().PadLeft(2, '0') + "/20" + data[28].ToString().PadLeft(2, '0');
 
             //Get DayofTheWeek
-            var dayOfWeek = dat.GetDayOfTheWeekName();
+            var dayOfWeek = DateHelper.GetDayOfTheWeekName(dat);
             // The date is built as dd/mm/20yy from bytes 26 to 28, and the weekday name is derived
             // from that string.
             var date = dat + " " + dayOfWeek + " - " + time;
@@ -537,7 +537,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
             var date = data[30].ToString().PadLeft(2, '0') + "/" + data[31].ToString().PadLeft(2, '0') + "/20" + data[32].ToString().PadLeft(2, '0');
 
             //Get DayofTheWeek
-            var dayOfWeek = date.GetDayOfTheWeekName();
+            var dayOfWeek = DateHelper.GetDayOfTheWeekName(date);
 
             date = date + " " + dayOfWeek + " - " + time;
 
@@ -658,7 +658,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
             var date = data[72].ToString().PadLeft(2, '0') + "/" + data[73].ToString().PadLeft(2, '0') + "/" + data[74].ToString().PadLeft(2, '0');
 
             //Get DayofTheWeek
-            var dayOfWeek = date.GetDayOfTheWeekName();
+            var dayOfWeek = DateHelper.GetDayOfTheWeekName(date);
 
             // Show Time
             var time = data[75].ToString().PadLeft(2, '0') + ":" + data[76].ToString().PadLeft(2, '0') + ":" + data[77].ToString().PadLeft(2, '0');
@@ -890,7 +890,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
                 var time = BitConverter.ToString(new byte[] { data[54] }) + ":" + BitConverter.ToString(new byte[] { data[55] }) + ":" + BitConverter.ToString(new byte[] { data[56] });
 
                 //Get DayofTheWeek
-                var dayOfWeek = dat.GetDayOfTheWeekName();
+                var dayOfWeek = DateHelper.GetDayOfTheWeekName(dat);
 
                 var date = dat + " " + dayOfWeek + " - " + time;
 
@@ -986,7 +986,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
                 var time = BitConverter.ToString(new byte[] { data[75] }) + ":" + BitConverter.ToString(new byte[] { data[76] }) + ":" + BitConverter.ToString(new byte[] { data[77] });
 
                 //Get DayofTheWeek
-                var dayOfWeek = dat.GetDayOfTheWeekName();
+                var dayOfWeek = DateHelper.GetDayOfTheWeekName(dat);
 
                 var date = dat + " " + dayOfWeek + " - " + time;
 

@@ -7,7 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Amt2k.Protocol.DotnetStandard;
-using ControlsWrapper = Amt2k.Core.DotnetStandard.Core.ControlsWrapper;
+using ControlsWrapper = Amt2k.Core.DotnetStandard.ControlsWrapper;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.RemoteControl
 {

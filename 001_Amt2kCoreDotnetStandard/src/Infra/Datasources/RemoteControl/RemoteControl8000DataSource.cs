@@ -1,11 +1,10 @@
 using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
-using Amt2k.Core.DotnetStandard.ObjectAggregates;
 using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross;
 using System;
 using System.Threading.Tasks;
-using ControlsWrapper = Amt2k.Core.DotnetStandard.Core.ControlsWrapper;
+using ControlsWrapper = Amt2k.Core.DotnetStandard.ControlsWrapper;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.RemoteControl
 {
@@ -29,7 +28,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.RemoteControl
 
         public async Task<object> ReadData()
         {
-            Core.ControlsWrapper controlsWrapper = new Core.ControlsWrapper();
+            ControlsWrapper controlsWrapper = new ControlsWrapper();
 
             try
             {

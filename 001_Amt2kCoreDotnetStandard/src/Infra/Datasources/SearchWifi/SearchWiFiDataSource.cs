@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.DotnetStandard.Domain.Dto.Selreno;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
-using Amt2k.Core.DotnetStandard.ObjectAggregates;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross;

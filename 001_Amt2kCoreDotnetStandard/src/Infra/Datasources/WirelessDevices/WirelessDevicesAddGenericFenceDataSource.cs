@@ -1,7 +1,6 @@
 using Amt2k.Core.DotnetStandard.Domain.Builders;
 using Amt2k.Core.DotnetStandard.Domain.Dto.WirelessDevices;
 using Amt2k.Core.DotnetStandard.Infra.Datasources.Online;
-using Amt2k.Core.DotnetStandard.Infra.Dto;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross;

@@ -131,7 +131,7 @@ namespace Amt2k.Core.DotnetStandard.Monitoring_Ip.MonitoringIPCommunicationPrior
                 // A cell is checked only when its option Id equals the Value read from the panel,
                 // so exactly one radio cell starts as "true" when the stored value matches an
                 // option.
-                Item currentItem = new Models.DotnetStandard.Item
+                Item currentItem = new Amt2k.Core.Models.DotnetStandard.Item
                 {
                     Id = option.Id,
                     Key = ItemKeys.IPMONITORING_COMMUNICATION_PRIORITY,

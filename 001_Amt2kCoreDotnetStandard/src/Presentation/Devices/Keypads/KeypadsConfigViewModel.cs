@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.DotnetStandard.Utils.Constantes;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Gprs;
 using Amt2k.Core.DotnetStandard.ViewModels;

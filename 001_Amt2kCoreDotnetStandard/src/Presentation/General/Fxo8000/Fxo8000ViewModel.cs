@@ -8,12 +8,7 @@ using Amt2k.Core.DotnetStandard.Application.UseCases.General.Fxo8000;
 using Amt2k.Core.DotnetStandard.Domain;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.General.Fxo8000;
-using Amt2k.Core.DotnetStandard.Infra.Services.Http;
-using Amt2k.Core.DotnetStandard.Infra.Services.Http.Requests;
-using Amt2k.Core.DotnetStandard.Infra.Services.Http.Responses;
-using Amt2k.Core.DotnetStandard.Infra.Services.Http.Responses.Cards;
 using Amt2k.Core.DotnetStandard.ViewModels;
-using Amt2k.Core.Helpers.Common;
 using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross.Commands;
 

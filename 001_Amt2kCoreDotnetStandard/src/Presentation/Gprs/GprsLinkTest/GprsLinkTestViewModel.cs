@@ -15,8 +15,6 @@ using MvvmCross.Commands;
 using System.Windows.Input;
 using System.Threading.Tasks;
 using System.Collections.ObjectModel;
-using Amt2k.Core.DotnetStandard.Infra.Repositories.SyncWrapper;
-using Amt2k.Core.DotnetStandard.Application.UseCases.GenericUseCase;
 using MvvmCross;
 using Amt2k.Core.DotnetStandard.Infra.Repositories;
 using MvvmCross.Navigation;

@@ -2,7 +2,6 @@ using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Messages.MessagesDevicesName;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesDevicesName;
 using Amt2k.Core.DotnetStandard.ViewModels;
-using Amt2k.Core.DotnetStandard.Presentation.GeneralViews;
 using Amt2k.Core.DotnetStandard.Properties;
 using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross.Commands;

@@ -12,7 +12,6 @@ using System.Windows.Input;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Messages.MessagesFire;
 using System.Threading.Tasks;
 using System.Text;
-using Amt2k.Core.DotnetStandard.ViewModels.Interfaces;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesFire;
 
 namespace Amt2k.Core.DotnetStandard.Presentation.Messages.MessagesFire

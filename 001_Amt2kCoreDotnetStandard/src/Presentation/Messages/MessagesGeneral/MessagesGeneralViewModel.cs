@@ -8,15 +8,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.DotnetStandard.Presentation.MobileAlert.Account;
-using Amt2k.Core.DotnetStandard.Application.UseCases.Account;
 using MvvmCross;
 using MvvmCross.Navigation;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Messages.MessagesGeneral;
 using System.Threading.Tasks;
 using System.Text;
-using Amt2k.Core.DotnetStandard.ViewModels.Interfaces;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesGeneral;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.General;
 

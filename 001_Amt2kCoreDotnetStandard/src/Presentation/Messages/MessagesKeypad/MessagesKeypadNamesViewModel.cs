@@ -12,10 +12,7 @@ using System.Windows.Input;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Messages.MessagesKeypad;
 using System.Threading.Tasks;
 using System.Text;
-using Amt2k.Core.DotnetStandard.ViewModels.Interfaces;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.DotnetStandard.Presentation.MobileAlert.Account;
-using Amt2k.Core.DotnetStandard.Application.UseCases.Account;
 using MvvmCross.Navigation;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesKeypad;
 

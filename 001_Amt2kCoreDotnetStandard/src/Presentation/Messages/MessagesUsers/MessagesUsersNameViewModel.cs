@@ -1,12 +1,9 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Messages.MessagesUsers;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesUsers;
-using Amt2k.Core.DotnetStandard.Presentation.Devices.DeviceEvents;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;
-using Amt2k.Core.DotnetStandard.Views.Util;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k09.Core.DotnetStandard.Presentation.FirmwareUpdate;
 using MvvmCross;
 using MvvmCross.Commands;
 using System;

@@ -11,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Amt2k.Core.DotnetStandard.Dialogs.Services;
 
 namespace Amt2k.Core.DotnetStandard.Presentation.Online.InformationCell
 {

@@ -1,7 +1,6 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Online.Connections;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Online.NetworkBoard;
-using Amt2k.Core.DotnetStandard.Dialogs.Services;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Online.NetworkBoard;
 using Amt2k.Core.DotnetStandard.Properties;
 using Amt2k.Core.DotnetStandard.Utils;

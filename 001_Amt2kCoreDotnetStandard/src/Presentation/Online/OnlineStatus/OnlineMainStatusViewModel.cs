@@ -1,4 +1,3 @@
-using Amt2k.Core.DotnetStandard.Presentation.Tab.ConfigTab;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Online;
 using Amt2k.Core.DotnetStandard.ViewModels;

@@ -1,10 +1,8 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Online.Partitions;
-using Amt2k.Core.DotnetStandard.Dialogs.Services;
 using Amt2k.Core.DotnetStandard.Domain.Dto.Online;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Online;
-using Amt2k.Core.DotnetStandard.Presentation.Main.Home;
 using Amt2k.Core.DotnetStandard.Properties;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.Utils;

@@ -2,7 +2,6 @@ using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Online.Pgm;
 using Amt2k.Core.DotnetStandard.Domain.Dto.Online;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
-using Amt2k.Core.DotnetStandard.Dialogs.Services;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Online.Pgm;
 using Amt2k.Core.DotnetStandard.Properties;
 using Amt2k.Core.DotnetStandard.Services;

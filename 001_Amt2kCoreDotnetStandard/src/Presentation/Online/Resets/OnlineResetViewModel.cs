@@ -2,7 +2,6 @@ using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Online.Resets;
 using Amt2k.Core.DotnetStandard.Dialogs;
 using Amt2k.Core.DotnetStandard.Dialogs.Acr;
-using Amt2k.Core.DotnetStandard.Dialogs.Services;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Infra.Repositories;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Online.Resets;
@@ -40,7 +39,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Resets
 
             // This service instance is never stored or used afterwards.
             var socketCommunicationManager = new SocketCommunicationService(
-                                    isSending: true);
+                                    true);
 
             var resetRepository = new OnlineResetRepositoryImpl();
 

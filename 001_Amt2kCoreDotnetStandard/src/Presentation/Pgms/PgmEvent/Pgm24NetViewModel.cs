@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Pgms.PgmEvent;
-using Amt2k.Core.DotnetStandard.Domain.Contracts;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmEvent;
 using Amt2k.Core.DotnetStandard.ViewModels;

@@ -6,6 +6,7 @@ using Amt2k.Core.DotnetStandard.Application.UseCases.Pgms.PgmList;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmList;
+using Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmGeneric;
 using Amt2k.Core.DotnetStandard.Presentation.Pgms.SelrenoPgm;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;

@@ -10,7 +10,6 @@ using Amt2k.Core.DotnetStandard.ViewModels;
 using MvvmCross.Validation;
 using Item = Amt2k.Core.Models.DotnetStandard.Item;
 using System.Collections.ObjectModel;
-using Amt2k.Core.DotnetStandard.Infra.Exceptions;
 using Amt2k.Core.DotnetStandard;
 using System;
 using System.Windows.Input;

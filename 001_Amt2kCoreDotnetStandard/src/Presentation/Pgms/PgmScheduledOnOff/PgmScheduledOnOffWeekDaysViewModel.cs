@@ -4,7 +4,6 @@ using Amt2k.Core.Commons;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Pgms.PgmScheduledOnOff;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
-using Amt2k.Core.DotnetStandard.Infra.Exceptions;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmScheduledOnOff;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using MvvmCross;
@@ -14,7 +13,6 @@ using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross.Commands;
 using Amt2k.Core.DotnetStandard;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
-using Amt2k.Core.DotnetStandard.Infra.RestServices.Interfaces;
 
 namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmScheduledOnOff
 {

@@ -11,7 +11,6 @@ using Amt2k.Core.DotnetStandard.ViewModels;
 using MvvmCross.Validation;
 using Item = Amt2k.Core.Models.DotnetStandard.Item;
 using System.Collections.ObjectModel;
-using Amt2k.Core.DotnetStandard.Infra.Exceptions;
 using System.Windows.Input;
 using MvvmCross.Commands;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;

@@ -7,7 +7,6 @@ using System.Windows.Input;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.ProgrammedActivation.ProgramActivPartition;
 using Amt2k.Core.DotnetStandard.Domain.Dto.ProgrammedActivation;
-using Amt2k.Core.DotnetStandard.Exceptions;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.ProgrammedActivation.ProgramActivPartition;
 using Amt2k.Core.DotnetStandard.Properties;
 using Amt2k.Core.DotnetStandard.ViewModels;

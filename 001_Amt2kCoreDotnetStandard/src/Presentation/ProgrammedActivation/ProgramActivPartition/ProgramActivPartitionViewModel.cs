@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.ProgrammedActivation.ProgramActivPartition;
 using Amt2k.Core.DotnetStandard.Domain.Dto.ProgrammedActivation;
-using Amt2k.Core.DotnetStandard.Exceptions;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.ProgrammedActivation.ProgramActivPartition;
 using Amt2k.Core.DotnetStandard.Presentation.ProgrammedActivation.ProgramActivDayWeek;
 using Amt2k.Core.DotnetStandard.Presentation.ProgrammedActivation.ProgramActivHolidays;

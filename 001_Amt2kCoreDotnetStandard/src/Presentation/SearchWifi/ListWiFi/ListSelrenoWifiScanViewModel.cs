@@ -3,7 +3,6 @@ using Amt2k.Core.DotnetStandard.Application.UseCases.SearchWifi;
 using Amt2k.Core.DotnetStandard.Application.UseCases.SearchWifi.ListWiFi;
 using Amt2k.Core.DotnetStandard.Domain.Dto.Selreno;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
-using Amt2k.Core.DotnetStandard.Domain.Enums;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.SearchWifi;
 using Amt2k.Core.DotnetStandard.Presentation.Login;
 using Amt2k.Core.DotnetStandard.Presentation.SearchWifi.ManualConfiguration;
@@ -69,8 +68,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.SearchWifi.ListWiFi
             await Task.Delay(300);
             CrossDialogsService.ShowLoading(WordsAndPhrases.ReconectandoAguarde);
             ConnectSelrenoDto dto = new ConnectSelrenoDto();
-            dto.Ip = "10.0.0.1";
-            dto.Port = 9009;
+            dto.Ip = Environment.GetEnvironmentVariable("AMT2K_AP_HOST") ?? "10.0.0.1";
+            dto.Port = int.TryParse(Environment.GetEnvironmentVariable("AMT2K_AP_PORT"), out int apPort) ? apPort : 9009;
             dto.Timeout = 3000;
             await _connectSelrenoUseCase.Execute(dto);
 

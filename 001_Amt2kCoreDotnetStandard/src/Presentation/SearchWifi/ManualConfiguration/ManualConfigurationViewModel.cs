@@ -159,9 +159,9 @@ namespace Amt2k.Core.DotnetStandard.Presentation.SearchWifi.ManualConfiguration
                             // the fixed local address and port.
                             await _disconnectSelrenoUseCase.Execute(null);
                             var clientDto = new ClientDto();
-                            clientDto.Ip = "10.0.0.1";
+                            clientDto.Ip = Environment.GetEnvironmentVariable("AMT2K_AP_HOST") ?? "10.0.0.1";
                             clientDto.Password = psw.Text;
-                            clientDto.Port = 9009;
+                            clientDto.Port = int.TryParse(Environment.GetEnvironmentVariable("AMT2K_AP_PORT"), out int apPort) ? apPort : 9009;
                             // The login use case returns object, and the cast expects a bool.
                             bool isClientConnected = (bool)await _loginUseCase.Execute(clientDto);
                             this.CrossDialogsService.HideLoading();

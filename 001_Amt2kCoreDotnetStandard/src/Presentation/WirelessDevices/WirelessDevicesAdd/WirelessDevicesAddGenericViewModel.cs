@@ -3,7 +3,6 @@ using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Pgms.PgmEvent;
 using Amt2k.Core.DotnetStandard.Application.UseCases.WirelessDevices;
 using Amt2k.Core.DotnetStandard.Core.Utils;
-using Amt2k.Core.DotnetStandard.Domain.Dto.Pgms.PgmEvent;
 using Amt2k.Core.DotnetStandard.Domain.Dto.WirelessDevices;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm;

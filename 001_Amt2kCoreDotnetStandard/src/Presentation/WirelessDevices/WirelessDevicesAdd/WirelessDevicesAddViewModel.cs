@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
-using Amt2k.Core.DotnetStandard.Interfaces;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.Utils;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs;

@@ -9,7 +9,6 @@ using Amt2k.Core.DotnetStandard.Core.Utils;
 using Amt2k.Core.DotnetStandard.Domain.Dto.WirelessDevices;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.WirelessDevices;
-using Amt2k.Core.DotnetStandard.Infra.Services.DialogService;
 using Amt2k.Core.DotnetStandard.Properties;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;

@@ -1,4 +1,3 @@
-using Amt2k.Core.DotnetStandard.Entities;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.Utils;

@@ -1,7 +1,7 @@
 using MvvmCross.Plugin.File;
 using Newtonsoft.Json;
 
-namespace Renvavia.Core.DotnetStandard
+namespace Amt2k.Core.DotnetStandard
 {
     public static partial class WordsAndPhrases
         {

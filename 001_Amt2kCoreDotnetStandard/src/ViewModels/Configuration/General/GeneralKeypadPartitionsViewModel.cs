@@ -75,7 +75,7 @@ namespace Amt2k.Core.DotnetStandard.ViewModels.Configuration.General
 
                 foreach (var partition in keypadPartitionsEntity.Partitions)
                 {
-                    var itemModel = new Models.DotnetStandard.Item
+                    var itemModel = new Amt2k.Core.Models.DotnetStandard.Item
                     {
                         Key = ItemKeys.KEYPAD_PARTITION,
                         Value = partition.Assigned.ToString(),

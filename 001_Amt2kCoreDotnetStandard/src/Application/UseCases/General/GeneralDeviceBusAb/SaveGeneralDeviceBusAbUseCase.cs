@@ -1,4 +1,3 @@
-using Amt2k.Core.DotnetStandard.Infra.Repositories.General.ReadGeneralDeviceBusAB;
 using System;
 using System.Threading.Tasks;
 

@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesFire;
-using Amt2k.Core.DotnetStandard.Messages.MessagesFire.Application.ViewModels;
 using System;
 using System.Threading.Tasks;
 

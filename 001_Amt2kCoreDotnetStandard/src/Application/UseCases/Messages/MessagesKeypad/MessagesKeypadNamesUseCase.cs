@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesKeypad;
-using Amt2k.Core.DotnetStandard.Messages.MessagesKeypad.Application.ViewModels;
 using System;
 using System.Threading.Tasks;
 

@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesPartition;
-using Amt2k.Core.DotnetStandard.Messages.MessagesPartition.Application.ViewModel;
 using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Domain.Entities;

@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesPgm;
-using Amt2k.Core.DotnetStandard.Messages.MessagesPgm.Application.ViewModels;
 using System;
 using System.Threading.Tasks;
 

@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesSiren;
-using Amt2k.Core.DotnetStandard.Messages.MessagesSiren.Application.ViewModels;
 using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Domain.Entities;

@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesUsers;
-using Amt2k.Core.DotnetStandard.Messages.MessagesUsers.Application.ViewModels;
 using System;
 using System.Threading.Tasks;
 

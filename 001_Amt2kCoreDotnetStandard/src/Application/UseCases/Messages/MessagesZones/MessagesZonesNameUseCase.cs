@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Messages.MessagesZones;
-using Amt2k.Core.DotnetStandard.Messages.MessagesZones.Application.ViewModels;
 using System;
 using System.Threading.Tasks;
 

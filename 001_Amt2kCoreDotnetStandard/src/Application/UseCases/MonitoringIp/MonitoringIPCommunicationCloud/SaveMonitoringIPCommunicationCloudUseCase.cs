@@ -2,7 +2,6 @@ using Amt2k.Core.DotnetStandard.Monitoring_Ip.MonitoringIPCommunicationCloud.Dom
 using System.Threading.Tasks;
 using System;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
-using Amt2k.Core.DotnetStandard.Monitoring_Ip.MonitoringIPCommunicationCloud.Application.ViewModels.MonitoringIPCommunicationCloud;
 
 namespace Amt2k.Core.DotnetStandard.Application.UseCases.MonitoringIp.MonitoringIPCommunicationCloud
 {

@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Monitoring_Ip.MonitoringIPCommunicationPriority.Domain.Repository;
-using Amt2k.Core.DotnetStandard.Monitoring_Ip.MonitoringIPCommunicationPriority.Application.ViewModels.MonitoringIPCommunicationPriority;
 using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Domain.Entities;

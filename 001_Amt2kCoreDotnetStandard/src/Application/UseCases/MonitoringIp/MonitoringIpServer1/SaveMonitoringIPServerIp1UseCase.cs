@@ -2,7 +2,6 @@ using Amt2k.Core.DotnetStandard.Monitoring_Ip.Monitoring_IpServer1.Domain.Reposi
 using System.Threading.Tasks;
 using System;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
-using Amt2k.Core.DotnetStandard.Monitoring_Ip.Monitoring_IpServer1.Application.ViewModels.MonitoringIPServerIp1;
 
 namespace Amt2k.Core.DotnetStandard.Application.UseCases.MonitoringIp.MonitoringIpServer1
 {

@@ -3,7 +3,6 @@ using Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOpenTamper.Domain.Reposito
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.Models.WebServices;
 using MvvmCross.Logging;
 using MvvmCross;
 using Newtonsoft.Json.Serialization;

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Amt2k.Core.DotnetStandard.Application.Repository;
 using Amt2k.Core.DotnetStandard.General.GeneralKeypadPartitions.Domain.Repository;
 using Amt2k.Core.DotnetStandard.General.GeneralKeypadPartitions.Data.DataSource.Tcp;
 using Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralKeypadPartitions;

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
-using Amt2k.Core.DotnetStandard.Application.UseCases.DnsServer.Gprs;
 using Amt2k.Core.DotnetStandard.Gprs.GprsConnecitons.Data.DataSource.Tcp;
 using Amt2k.Core.DotnetStandard.Gprs.GprsConnecitons.Domain.Entity;
 using Amt2k.Core.DotnetStandard.Gprs.GprsConnecitons.Domain.Repository;

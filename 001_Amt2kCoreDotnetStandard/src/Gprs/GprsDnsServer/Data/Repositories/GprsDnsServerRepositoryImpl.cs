@@ -1,4 +1,3 @@
-using Amt2k.Core.DotnetStandard.Console.Firmware_Update.IpUpdated.IPReader;
 using Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Data.DataSources.Tcp;
 using Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Domain.Repositories;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;

@@ -33,7 +33,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.Blocks
             var readMem = new EEPROM();
             GeneralWrapper wrapper = new GeneralWrapper()
             {
-                GeneralConfig = new GeneralConfig(),
+                GeneralConfig = new Domain.Entities.GeneralConfig(),
                 AutoActivation = new AutoActivation(),
                 Sensors = new Core.Sensor(),
                 Fails = new Protocol.Models.DotnetStandard.Fails()

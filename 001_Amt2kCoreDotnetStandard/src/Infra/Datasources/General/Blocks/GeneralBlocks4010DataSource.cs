@@ -7,7 +7,6 @@ using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross;
 using Amt2k.Core.DotnetStandard.Infra;
 using Amt2k.Protocol.DotnetStandard;
-using Amt2k.Protocol.Generic;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.Blocks
 {
@@ -42,7 +41,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.Blocks
 			EEPROM readMem = new EEPROM();
 
 			GeneralWrapper wrapper = new GeneralWrapper();
-			wrapper.GeneralConfig = new GeneralConfig();
+			wrapper.GeneralConfig = new Domain.Entities.GeneralConfig();
 			wrapper.AutoActivation = new AutoActivation();
 			wrapper.Sensors = new Amt2k.Core.DotnetStandard.Core.Sensor();
 			wrapper.Fails = new Protocol.Models.DotnetStandard.Fails();

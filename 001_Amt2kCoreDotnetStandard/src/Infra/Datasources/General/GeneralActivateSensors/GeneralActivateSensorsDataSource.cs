@@ -31,7 +31,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralActivateSen
         {
             var readMem = new EEPROM();
             GeneralWrapper general = new GeneralWrapper();
-            general.SensorsConnection = new Models.DotnetStandard.Item();
+            general.SensorsConnection = new Amt2k.Core.Models.DotnetStandard.Item();
 
             try
             {

@@ -2,7 +2,6 @@ using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;
-using Amt2k.Protocol.Models.DotnetStandard.Constants;
 using MvvmCross;
 using System;
 using System.Collections.Generic;
@@ -43,7 +42,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralAutoActivat
             GeneralWrapper wrapper = new GeneralWrapper
             {
                 AutoActivation = new AutoActivation(),
-                GeneralConfig = new GeneralConfig()
+                GeneralConfig = new Domain.Entities.GeneralConfig()
             };
 
             try

@@ -2,7 +2,6 @@ using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;
-using Amt2k.Protocol.Models.DotnetStandard.Constants;
 using MvvmCross;
 using System;
 using System.Collections.Generic;
@@ -38,7 +37,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralAutoActivat
             GeneralWrapper wrapper = new GeneralWrapper
             {
                 AutoActivation = new AutoActivation(),
-                GeneralConfig = new GeneralConfig(),
+                GeneralConfig = new Domain.Entities.GeneralConfig(),
                 Sensors = new Core.Sensor(),
                 Blockade = new Protocol.Models.DotnetStandard.Blockade()
             };

@@ -9,12 +9,10 @@ using Amt2k.Core.DotnetStandard.Infra.Rest;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.Models.DotnetStandard.Enums;
 using Amt2k.Protocol.DotnetStandard;
 using Amt2k.Protocol.Models.DotnetStandard;
 using MvvmCross;
 using System.Runtime.CompilerServices;
-using Amt2k.Core.Models.DotnetStandard.Constants;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware

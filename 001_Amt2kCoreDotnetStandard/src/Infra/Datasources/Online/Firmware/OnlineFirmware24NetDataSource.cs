@@ -13,8 +13,6 @@ using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Protocol.Models.DotnetStandard;
 using Amt2k.Core.DotnetStandard.Infra.Rest;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
-using Amt2k.Protocol.Events.DotnetStandard.Messages;
-using Amt2k.Core.DotnetStandard.Infra.Datasources.Offline.LogLoggerNs;
 using Acr.UserDialogs;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
@@ -41,7 +39,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
         public async Task<OnlineWrapper> ReadFirmware()
         {
             OnlineWrapper liveInfo = new OnlineWrapper();
-            liveInfo.Firmware = new Firmware();
+            liveInfo.Firmware = new Domain.Entities.Firmware();
             _onlineService.KillRequestStatus();
             try
             {

@@ -12,7 +12,6 @@ using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Protocol.Models.DotnetStandard;
 using Amt2k.Core.DotnetStandard.Infra.Rest;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
-using Amt2k.Core.DotnetStandard.Infra.Datasources.Offline.LogLoggerNs;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
 {
@@ -42,7 +41,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
         public async Task<OnlineWrapper> ReadFirmware()
         {
             OnlineWrapper liveInfo = new OnlineWrapper();
-            liveInfo.Firmware = new Firmware();
+            liveInfo.Firmware = new Domain.Entities.Firmware();
             _onlineService.KillRequestStatus();
             try
             {

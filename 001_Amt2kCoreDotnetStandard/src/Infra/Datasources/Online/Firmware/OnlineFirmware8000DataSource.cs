@@ -103,7 +103,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                     return liveInfo;
                 }
 
-                Item item = new Models.DotnetStandard.Item(ItemKeys.FIRMWARE_MAC, mac, ItemType.DisplayText);
+                Item item = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.FIRMWARE_MAC, mac, ItemType.DisplayText);
                 liveInfo.Firmware.FirmwareList.Add(item);
 
                 return liveInfo;

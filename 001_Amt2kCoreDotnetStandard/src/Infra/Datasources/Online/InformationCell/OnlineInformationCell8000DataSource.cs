@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
-using Amt2k.Core.Models.DotnetStandard.Enums;
+using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross;
 using Amt2k.Core.DotnetStandard.Services;
 

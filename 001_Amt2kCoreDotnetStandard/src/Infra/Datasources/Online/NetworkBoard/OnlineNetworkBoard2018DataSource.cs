@@ -4,7 +4,6 @@ using Amt2k.Core.DotnetStandard.Domain.Builders;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.Models.DotnetStandard.Enums;
 using MvvmCross;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.NetworkBoard

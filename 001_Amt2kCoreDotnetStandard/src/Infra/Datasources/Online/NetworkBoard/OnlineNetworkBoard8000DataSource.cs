@@ -1,6 +1,5 @@
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Core;
-using Amt2k.Core.Models.DotnetStandard.Enums;
 using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross;
 using Amt2k.Core.DotnetStandard.Services;

@@ -2,7 +2,6 @@ using System;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.Models.DotnetStandard.Enums;
 using Amt2k.Protocol.DotnetStandard;
 using MvvmCross;
 using Amt2k.Core.DotnetStandard.Domain.Entities;

@@ -71,7 +71,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.PgmPasswords
 
                 for (var i = 0; i < 19; i++)
                 {
-                    var item = new Core.Models.DotnetStandard.Item(ItemKeys.PGM_PASSWORD, string.Empty,
+                    var item = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.PGM_PASSWORD, string.Empty,
                         ItemType.Number);
                     item.Value = pgmsPasswords[i];
                     item.Id = string.Format("PGM{0}", i + 1);

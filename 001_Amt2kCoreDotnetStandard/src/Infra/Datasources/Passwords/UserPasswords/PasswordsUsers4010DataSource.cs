@@ -89,7 +89,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.UserPasswords
                     // wrapper.
                     for (var i = 0; i < 60; i++)
                     {
-                        var item = new Core.Models.DotnetStandard.Item(ItemKeys.USER_TEMPORARYPASSWORD, string.Empty,
+                        var item = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.USER_TEMPORARYPASSWORD, string.Empty,
                             ItemType.Text);
                         item.Value = temporaryPasswords[i];
                         passwordWrapper.UsersPasswords[i].UserInfo.Add(item);
@@ -112,7 +112,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.UserPasswords
 
                     for (var i = 0; i < 60; i++)
                     {
-                        var item = new Core.Models.DotnetStandard.Item(ItemKeys.USER_EXPIRETIME, string.Empty,
+                        var item = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.USER_EXPIRETIME, string.Empty,
                             ItemType.Text);
                         item.Value = expireTime[i];
                         passwordWrapper.UsersPasswords[i].UserInfo.Add(item);
@@ -183,7 +183,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.UserPasswords
 
                             for (var i = 0; i < 19; i++)
                             {
-                                var item = new Core.Models.DotnetStandard.Item(ItemKeys.PGM_PASSWORD, string.Empty,
+                                var item = new Amt2k.Core.Models.DotnetStandard.Item(ItemKeys.PGM_PASSWORD, string.Empty,
                                 ItemType.Text);
                                 item.Value = pgmsPasswords[i];
                                 item.Id = string.Format("PGM{0}", i + 1);

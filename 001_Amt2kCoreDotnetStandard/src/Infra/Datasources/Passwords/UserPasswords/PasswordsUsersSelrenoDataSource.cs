@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Amt2k.Core.DotnetStandard.Domain.Models;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Protocol.DotnetStandard;

@@ -45,7 +45,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmEvent
                 if (_centralService.ConnectedAlarmPanel.Model =="AMT 4010 Smart") {
                     Packet p3 = readMem.ReadEEPROM(RegionToRead.PGM_EXPANDER_EVENTS, 16);
                     byte[] readPgmWrapperData3 = await _socketCommunicationService.SendAndReceive(p3.FullPacket, 1024);
-                    List<Models.DotnetStandard.Item> readExpanderEvents = InterpreterInformation.ReadExpanderEvents(readPgmWrapperData3);
+                    List<Amt2k.Core.Models.DotnetStandard.Item> readExpanderEvents = InterpreterInformation.ReadExpanderEvents(readPgmWrapperData3);
 
                     if (readExpanderEvents ==null)
                     {

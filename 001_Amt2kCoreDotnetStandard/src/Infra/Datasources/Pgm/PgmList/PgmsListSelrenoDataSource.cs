@@ -56,7 +56,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmList
                 // must hold at least one item or this throws and the catch returns a partly filled
                 // wrapper.
                 pgmWrapper.PGMs.Add(new Domain.Entities.Pgm(1) { Name = generalWrapper.PgmGeneralConfigTrig[0].Name });
-                pgmWrapper.PGMs[0].Operations = new System.Collections.Generic.List<Models.DotnetStandard.Item>();
+                pgmWrapper.PGMs[0].Operations = new System.Collections.Generic.List<Amt2k.Core.Models.DotnetStandard.Item>();
                 // Enabled trigger configs come first and the trigger mode items come last;
                 // SelrenoPgmDataSource.SaveTrigMode relies on this order.
                 pgmWrapper.PGMs[0].Operations.AddRange(generalWrapper.PgmGeneralConfigTrig.Where(e => e.IsEnabled == true).ToList());
@@ -65,7 +65,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmList
 
                 // PGM 2 mirrors PGM 1, using the arm mode config for its name and operations.
                 pgmWrapper.PGMs.Add(new Domain.Entities.Pgm(2) { Name = generalWrapper.PgmGeneralConfigArmMode[0].Name });
-                pgmWrapper.PGMs[1].Operations = new System.Collections.Generic.List<Models.DotnetStandard.Item>();
+                pgmWrapper.PGMs[1].Operations = new System.Collections.Generic.List<Amt2k.Core.Models.DotnetStandard.Item>();
                 pgmWrapper.PGMs[1].Operations.AddRange(generalWrapper.PgmGeneralConfigArmMode.Where(e => e.IsEnabled == true).ToList());
                 pgmWrapper.PGMs[1].Operations.AddRange(generalWrapper.PgmGeneralArmMode);
 

@@ -2,7 +2,6 @@ using Acr.UserDialogs;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Models;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.DotnetStandard.Services.Password;
 using Amt2k.Protocol.DotnetStandard;
 using MvvmCross;
 using System;

@@ -6,7 +6,6 @@ using MvvmCross;
 using System;
 using System.Threading.Tasks;
 using Amt2k.Protocol.DotnetStandard;
-using Amt2k.Core.DotnetStandard.Services.Password;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmPartition

@@ -37,7 +37,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
                 // are the trigger configs and the last one is the trigger mode. Fewer than four
                 // operations throws and the save returns false.
                 generalWrapper.PgmGeneralConfigTrig = pgm.PGMs[0].Operations.GetRange(0, 4);
-                generalWrapper.PgmGeneralTrigMode = new System.Collections.Generic.List<Models.DotnetStandard.Item>() { pgm.PGMs[0].Operations[pgm.PGMs[0].Operations.Count-1] };
+                generalWrapper.PgmGeneralTrigMode = new System.Collections.Generic.List<Amt2k.Core.Models.DotnetStandard.Item>() { pgm.PGMs[0].Operations[pgm.PGMs[0].Operations.Count-1] };
 
                 return await SendGeneralWrapperData(generalWrapper);
             }
@@ -60,7 +60,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
 
                 // Same layout rule as SaveTrigMode, applied to PGM 2's arm mode.
                 generalWrapper.PgmGeneralConfigArmMode = pgm.PGMs[1].Operations.GetRange(0, 4);
-                generalWrapper.PgmGeneralArmMode = new System.Collections.Generic.List<Models.DotnetStandard.Item>() { pgm.PGMs[1].Operations[pgm.PGMs[1].Operations.Count-1] };
+                generalWrapper.PgmGeneralArmMode = new System.Collections.Generic.List<Amt2k.Core.Models.DotnetStandard.Item>() { pgm.PGMs[1].Operations[pgm.PGMs[1].Operations.Count-1] };
 
                 return await SendGeneralWrapperData(generalWrapper);
             }

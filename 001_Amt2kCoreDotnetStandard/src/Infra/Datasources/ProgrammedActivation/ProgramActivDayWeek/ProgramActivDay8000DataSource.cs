@@ -2,11 +2,9 @@ using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Domain.Dto.ProgrammedActivation;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
-using Amt2k.Core.DotnetStandard.Domain.Entities.ProgrammedActivation;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.Utils.DotnetStandard.Generics;
 using MvvmCross;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.ProgrammedActivation.ProgramActivDayWeek

@@ -1,7 +1,6 @@
 using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.DotnetStandard.Domain.Dto.ProgrammedActivation;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
-using Amt2k.Core.DotnetStandard.ObjectAggregates;
 using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross;
 using System;

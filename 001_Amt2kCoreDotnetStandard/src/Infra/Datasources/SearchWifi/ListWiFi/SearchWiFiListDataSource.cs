@@ -5,7 +5,6 @@ using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross;
-using Amt2k.Core.DotnetStandard.ObjectAggregates;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.SearchWifi.ListWiFi
 {

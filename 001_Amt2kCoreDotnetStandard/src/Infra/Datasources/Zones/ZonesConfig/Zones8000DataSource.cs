@@ -2,8 +2,6 @@ using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.Utils.Helpers;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.Models.DotnetStandard.Enums;
-using Amt2k.Core.Repository.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;
 using MvvmCross;
 using System;

@@ -1,6 +1,5 @@
 using Amt2k.Protocol.DotnetStandard;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.Models.DotnetStandard.Transf;
 using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;

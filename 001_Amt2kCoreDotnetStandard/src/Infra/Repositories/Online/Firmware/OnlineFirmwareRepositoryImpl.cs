@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware;
-using Amt2k.Core.DotnetStandard.Infra.Repositories.Disconnect;
 using Amt2k.Core.DotnetStandard.Infra.Rest;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Protocol.Models.DotnetStandard;

@@ -481,6 +481,15 @@ namespace Amt2k.Protocol.DotnetStandard
         REMOTE_CONTROL_2 = 0x6FF6,
         REMOTE_CONTROL_3 = 0x708C,
         REMOTE_CONTROL_4 = 0x7122,
+        /// <summary>
+        /// The user-defined remote controls of the AMT 2018 E/Smart and AMT 1000 Smart are the same
+        /// 10-byte control records in the same four blocks, 0x96 apart, so these names are aliases
+        /// of REMOTE_CONTROL_1 to 4.
+        /// </summary>
+        CONTROLES_REMOTOS_USER_DEFINED_1a50 = REMOTE_CONTROL_1,
+        CONTROLES_REMOTOS_USER_DEFINED_51a100 = REMOTE_CONTROL_2,
+        CONTROLES_REMOTOS_USER_DEFINED_101a150 = REMOTE_CONTROL_3,
+        CONTROLES_REMOTOS_USER_DEFINED_151a200 = REMOTE_CONTROL_4,
         SIREN_CURRENT = 0x2C0,
         PROGRAMMED_ATV_DTV = 0x2C1,
         IP_MONITORING = 0x400,

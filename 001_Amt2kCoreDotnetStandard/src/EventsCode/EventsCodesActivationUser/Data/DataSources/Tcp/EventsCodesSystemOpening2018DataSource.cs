@@ -1,9 +1,7 @@
 using System;
 using System.Threading.Tasks;
-using Amt2k.CenterEnterprisesLogging;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
-using Amt2k.Core.DotnetStandard.Models.EventsCodeActivationUser;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Protocol.DotnetStandard;
 using MvvmCross;

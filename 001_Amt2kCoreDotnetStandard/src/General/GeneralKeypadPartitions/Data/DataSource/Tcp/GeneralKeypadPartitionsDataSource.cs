@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Amt2k.Core.DotnetStandard.Application.Repository;
 using Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralKeypadPartitions;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.General.GeneralKeypadPartitions.Domain.Entities;

@@ -1,4 +1,3 @@
-using Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Domain.Data.Repository;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Domain;

@@ -17,7 +17,7 @@ namespace Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Data.DataSources.Tcp
     internal class GprsSimCard12018DataSource : IDataSource
     {
         private ISocketCommunicationService _socketCommunicationService;
-        private CoreServices.ILogWriter _logWriter;
+        private ILogWriter _logWriter;
         private ICentralService _centralService;
         string CLASS_NAME = "GprsSimCard12018DataSource ";
 

@@ -16,7 +16,7 @@ namespace Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Data.DataSources.Tcp
     internal class MonitoringIPCommunicationCloud2018DataSoruce : IDataSource
     {
         private ISocketCommunicationService _socketCommunicationService;
-        private CoreServices.ILogWriter _logWriter;
+        private ILogWriter _logWriter;
         private ICentralService _centralService;
         string CLASS_NAME = "MonitoringIPCommunicationCloud2018DataSoruce ";
 

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Core.Resources.Strings;
 using Amt2k.Protocol.DotnetStandard;
 using MvvmCross;
 

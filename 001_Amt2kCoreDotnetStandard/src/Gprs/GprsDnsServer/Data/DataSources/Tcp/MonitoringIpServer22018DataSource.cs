@@ -3,7 +3,6 @@ using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
-using Amt2k.Core.DotnetStandard.Propriety.Repositories.Databases;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;

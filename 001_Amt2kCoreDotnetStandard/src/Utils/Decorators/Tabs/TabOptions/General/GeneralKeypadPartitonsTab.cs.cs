@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.ViewModels.Configuration.General;
-using Amt2k.Core.Translation;
 
 namespace Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.General
 {

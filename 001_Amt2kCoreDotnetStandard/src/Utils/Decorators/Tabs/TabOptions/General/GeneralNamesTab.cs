@@ -1,5 +1,4 @@
 using Amt2k.Core.DotnetStandard.Presentation.General.GeneralNames;
-using Amt2k.Core.Translation;
 
 namespace Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.General
 {

@@ -10,7 +10,7 @@ namespace Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Online
     {
         INavigationService _navigationService;
 
-        public OnlineStatusTab(string title, DetailParameters detailParameters)
+        public OnlineStatusTab(string title, DetailParameters detailParameters = null)
         {
             _navigationService = new NavigationService();
             CellDisplayText = title;

@@ -1,22 +1,22 @@
-using Renvavia.Core.DotnetStandard.Services;
+using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Renvavia.Core.DotnetStandard.ViewModels;
-using Renvavia.Core.DotnetStandard.Helpers;
+using Amt2k.Core.DotnetStandard.ViewModels;
+using Amt2k.Core.DotnetStandard.Helpers;
 using System.Text;
 using System.Windows.Input;
-using Renvavia.Core.DotnetStandard.Application.UseCases;
+using Amt2k.Core.DotnetStandard.Application.UseCases;
 using System.Collections.ObjectModel;
 using MvvmCross.Commands;
 using System.Linq;
-using Renvavia.Core.DotnetStandard.Infra.Repositories.General.GeneralAutoActivate24Net;
-using Renvavia.Core.DotnetStandard.Application.UseCases.General.GeneralAutoActivate24Net;
-using Renvavia.Core.Models.DotnetStandard;
-using Renvavia.Core.DotnetStandard.Domain.Entities;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.General.GeneralAutoActivate24Net;
+using Amt2k.Core.DotnetStandard.Application.UseCases.General.GeneralAutoActivate24Net;
+using Amt2k.Core.Models.DotnetStandard;
+using Amt2k.Core.DotnetStandard.Domain.Entities;
 
-namespace Renvavia.Core.DotnetStandard.Presentation.General.GeneralAutoActivate24Net
+namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralAutoActivate24Net
 {
     /// <summary>
     /// View model for the auto-activation screen. It shows a single inactivity time cell and saves

@@ -4,19 +4,19 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Renvavia.Core.DotnetStandard.Application.UseCases;
-using Renvavia.Core.DotnetStandard.Application.UseCases.General.GeneralConfig;
-using Renvavia.Core.DotnetStandard.Dialogs.Acr;
-using Renvavia.Core.DotnetStandard.Domain.Entities;
-using Renvavia.Core.DotnetStandard.Helpers;
-using Renvavia.Core.DotnetStandard.Infra.Repositories.General.GeneralConfig;
-using Renvavia.Core.DotnetStandard.Services;
-using Renvavia.Core.DotnetStandard.ViewModels;
-using Renvavia.Core.Models.DotnetStandard;
+using Amt2k.Core.DotnetStandard.Application.UseCases;
+using Amt2k.Core.DotnetStandard.Application.UseCases.General.GeneralConfig;
+using Amt2k.Core.DotnetStandard.Dialogs.Acr;
+using Amt2k.Core.DotnetStandard.Domain.Entities;
+using Amt2k.Core.DotnetStandard.Helpers;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.General.GeneralConfig;
+using Amt2k.Core.DotnetStandard.Services;
+using Amt2k.Core.DotnetStandard.ViewModels;
+using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross;
 using MvvmCross.Commands;
 
-namespace Renvavia.Core.DotnetStandard.Presentation.General.GeneralConfig
+namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralConfig
 {
 	/// <summary>
 	/// View model for the general settings screen. It builds one cell list from the panel name,

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using Amt2k.Core.DotnetStandard.Domain.Entities;
+using Amt2k.Core.Models.DotnetStandard;
+
+namespace Amt2k.Core.DotnetStandard
+{
+    public class PasswordWrapper
+    {
+        public int NumberOfDigits { get; set; }
+
+        public Item MasterPassword { get; set; }
+
+        public Item Coercion { get; set; }
+
+        public Item RemoteConfiguration { get; set; }
+
+        public Item Installer { get; set; }
+
+        public List<User> UsersPasswords { get; set; }
+
+        public List<Item> PgmsPasswords { get; set; }
+
+        /// <summary>
+        /// Items of the user being edited; a save sets it back to null once they are written.
+        /// </summary>
+        public List<Item> changedUser { get; set; }
+
+        public int indexChangedUser { get; set; }
+
+        public PasswordWrapper()
+        {
+            UsersPasswords = new List<User>();
+            PgmsPasswords = new List<Item>();
+            changedUser = new List<Item>();
+        }
+    }
+}

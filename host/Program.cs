@@ -1,0 +1,202 @@
+// The start of the app core, doing the part a phone platform would: it registers the platform
+// services, creates App, runs Initialize() and the app start (which opens LoginViewModel), then
+// lets the user drive the screen on top by typed lines.
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Acr.UserDialogs;
+using Amt2k.Core.DotnetStandard.ViewModels;
+using MvvmCross;
+using MvvmCross.Base;
+using MvvmCross.Commands;
+using MvvmCross.Navigation;
+using MvvmCross.Plugin.File;
+using MvvmCross.Plugin.Json;
+using MvvmCross.Plugin.WebBrowser;
+using MvvmCross.ViewModels;
+
+namespace Amt2k.Host
+{
+    public static class Program
+    {
+        private static readonly object ShownLock = new object();
+        private static IMvxViewModel _shown;
+
+        public static async Task Main()
+        {
+            var dialogs = new ConsoleUserDialogs(Console.Out);
+            UserDialogs.Instance = dialogs;
+
+            var ioc = Mvx.IoCProvider;
+            var navigator = new MvxNavigator(ioc);
+            var dataFolder = Environment.GetEnvironmentVariable("AMT2K_DATA") ?? Path.Combine(Directory.GetCurrentDirectory(), "data");
+            ioc.RegisterSingleton<IMvxFileStore>(new MvxFolderFileStore(dataFolder));
+            ioc.RegisterSingleton<IMvxJsonConverter>(new MvxJsonConverter());
+            ioc.RegisterSingleton<IMvxWebBrowserTask>(new ConsoleWebBrowserTask());
+            ioc.RegisterSingleton<IMvxNavigationService>(navigator);
+
+            // The screen on top "appears" whenever the stack changes, as a platform view would.
+            navigator.StackChanged += (sender, e) =>
+            {
+                var top = navigator.Top;
+                lock (ShownLock)
+                {
+                    if (top == null || top == _shown) return;
+                    _shown = top;
+                }
+                Console.WriteLine("[screen] " + top.GetType().Name);
+                top.ViewAppearing();
+            };
+
+            var app = new App();
+            ioc.RegisterSingleton<IMvxApplication>(app);
+            app.Initialize();
+            await ioc.Resolve<IMvxAppStart>().StartAsync();
+
+            Console.WriteLine("commands: show | set <Path> <value> | run <Command> [index or path] | back | quit");
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                // A confirm or prompt on screen takes the line as its answer.
+                if (dialogs.Answer(line)) continue;
+
+                var parts = line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+                if (parts.Length == 0) continue;
+                var viewModel = navigator.Top;
+                try
+                {
+                    switch (parts[0])
+                    {
+                        case "show":
+                            Show(viewModel);
+                            break;
+                        case "set" when parts.Length == 3:
+                            Set(viewModel, parts[1], parts[2]);
+                            break;
+                        case "run" when parts.Length >= 2:
+                            await Run(viewModel, parts[1], parts.Length == 3 ? parts[2] : null);
+                            break;
+                        case "back":
+                            // Back on the last screen leaves the app, as on a phone.
+                            await navigator.Close(viewModel);
+                            if (navigator.Top == null) return;
+                            break;
+                        case "quit":
+                            return;
+                        default:
+                            Console.WriteLine("? show | set <Path> <value> | run <Command> [index or path] | back | quit");
+                            break;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("[failed] " + (ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex).Message);
+                }
+            }
+        }
+
+        private static PropertyInfo[] Properties(object target) =>
+            target.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.CanRead && p.GetIndexParameters().Length == 0).ToArray();
+
+        private static bool IsSimple(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime);
+        }
+
+        private static object Read(PropertyInfo property, object target)
+        {
+            try { return property.GetValue(target); }
+            catch (Exception ex) { return "<" + (ex.InnerException ?? ex).Message + ">"; }
+        }
+
+        /// <summary>Values on one line: the simple properties, then the names of the commands.</summary>
+        private static string Describe(object target)
+        {
+            var values = Properties(target).Where(p => IsSimple(p.PropertyType))
+                .Select(p => p.Name + "=" + Read(p, target));
+            var commands = Properties(target).Where(p => typeof(ICommand).IsAssignableFrom(p.PropertyType)).Select(p => p.Name);
+            return string.Join(", ", values) + (commands.Any() ? " | commands: " + string.Join(" ", commands) : "");
+        }
+
+        private static void Show(object viewModel)
+        {
+            Console.WriteLine(viewModel.GetType().Name);
+            foreach (var property in Properties(viewModel))
+            {
+                var value = Read(property, viewModel);
+                if (IsSimple(property.PropertyType) || value == null || value is string)
+                    Console.WriteLine("  " + property.Name + " = " + value);
+                else if (value is ICommand)
+                    Console.WriteLine("  " + property.Name + " (command)");
+                else if (value is IEnumerable items)
+                {
+                    var i = 0;
+                    foreach (var item in items)
+                        Console.WriteLine("  " + property.Name + "." + i++ + ": " + (item == null || IsSimple(item.GetType()) ? item : Describe(item)));
+                    if (i == 0) Console.WriteLine("  " + property.Name + ": (empty)");
+                }
+                else
+                    Console.WriteLine("  " + property.Name + ": " + Describe(value));
+            }
+        }
+
+        /// <summary>Follows a path such as Client.Ip or CellsVMs.3.ItemCommand.</summary>
+        private static object Resolve(object target, string path)
+        {
+            foreach (var name in path.Split('.'))
+            {
+                if (target is IList list && int.TryParse(name, out var index))
+                    target = list[index];
+                else
+                    target = (target.GetType().GetProperty(name) ?? throw new ArgumentException("no property " + name)).GetValue(target);
+                if (target == null) throw new ArgumentException(name + " is null");
+            }
+            return target;
+        }
+
+        private static void Set(object viewModel, string path, string text)
+        {
+            var dot = path.LastIndexOf('.');
+            var owner = dot < 0 ? viewModel : Resolve(viewModel, path.Substring(0, dot));
+            var name = path.Substring(dot + 1);
+            var property = owner.GetType().GetProperty(name) ?? throw new ArgumentException("no property " + name);
+            var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            var value = type.IsEnum ? Enum.Parse(type, text, true)
+                : Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
+            property.SetValue(owner, value);
+            Console.WriteLine(path + " = " + property.GetValue(owner));
+        }
+
+        /// <summary>
+        /// Runs a command. The argument is a path on the view model (CellsVMs.3), or a bare index
+        /// into its first non-empty list, or else passed as text.
+        /// </summary>
+        private static async Task Run(object viewModel, string path, string argument)
+        {
+            var command = Resolve(viewModel, path) as ICommand ?? throw new ArgumentException(path + " is not a command");
+            object parameter = argument;
+            if (argument != null && int.TryParse(argument, out var index))
+                parameter = Properties(viewModel).Select(p => Read(p, viewModel)).OfType<IList>().First(l => l.Count > 0)[index];
+            else if (argument != null)
+            {
+                try { parameter = Resolve(viewModel, argument); }
+                catch (ArgumentException) { }
+            }
+            if (command is IMvxAsyncCommand asyncCommand)
+                await asyncCommand.ExecuteAsync(parameter);
+            else
+                command.Execute(parameter);
+        }
+
+        private class ConsoleWebBrowserTask : IMvxWebBrowserTask
+        {
+            public void ShowWebPage(string url) => Console.WriteLine("[web page] " + url);
+        }
+    }
+}

@@ -1,0 +1,62 @@
+// Stand-in for the alarm panel device: console start.
+//   dotnet run --project stubs/Panel -- --port 9010 --model "AMT 8000" --password 123456
+// Options: --host, --port, --search-port (9009 by default, 0 for none), --model, --model-code,
+// --version, --password, --mac, --zones, --quiet. Runs until Enter or Ctrl+C.
+using System;
+using System.Threading;
+
+namespace Amt2k.Stubs.Panel
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            var options = new PanelOptions { SearchPort = 9009, Log = Console.WriteLine };
+            for (var i = 0; i < args.Length; i++)
+            {
+                string Next() => i + 1 < args.Length ? args[++i] : throw new ArgumentException(args[i] + " needs a value");
+                switch (args[i])
+                {
+                    case "--host": options.Host = Next(); break;
+                    case "--port": options.Port = int.Parse(Next()); break;
+                    case "--search-port":
+                        var search = int.Parse(Next());
+                        options.SearchPort = search == 0 ? (int?)null : search;
+                        break;
+                    case "--model": options.Model = Next(); break;
+                    case "--model-code": options.ModelCode = int.Parse(Next()); break;
+                    case "--version": options.Version = Next(); break;
+                    case "--password": options.Password = Next(); break;
+                    case "--mac": options.Mac = Next(); break;
+                    case "--zones": options.ZonesWithSensor = int.Parse(Next()); break;
+                    case "--quiet": options.Log = null; break;
+                    default:
+                        Console.Error.WriteLine("Unknown option " + args[i]);
+                        return 2;
+                }
+            }
+
+            PanelStandIn created;
+            try { created = new PanelStandIn(options); }
+            catch (Exception e) when (e is ArgumentException || e is FormatException)
+            {
+                Console.Error.WriteLine(e.Message);
+                return 2;
+            }
+            using (var panel = created)
+            {
+                panel.Start();
+                Console.WriteLine("Panel stand-in \"" + options.Model + "\" listening on " + options.Host + ":" + panel.Port
+                    + (panel.SearchPort.HasValue ? " and :" + panel.SearchPort : ""));
+                var done = new ManualResetEventSlim();
+                Console.CancelKeyPress += (s, e) => { e.Cancel = true; done.Set(); };
+                if (!Console.IsInputRedirected)
+                {
+                    new Thread(() => { Console.ReadLine(); done.Set(); }) { IsBackground = true }.Start();
+                }
+                done.Wait();
+            }
+            return 0;
+        }
+    }
+}
