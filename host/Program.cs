@@ -28,34 +28,9 @@ namespace Amt2k.Host
 
         public static async Task Main()
         {
-            var dialogs = new ConsoleUserDialogs(Console.Out);
-            UserDialogs.Instance = dialogs;
-
-            var ioc = Mvx.IoCProvider;
-            var navigator = new MvxNavigator(ioc);
             var dataFolder = Environment.GetEnvironmentVariable("AMT2K_DATA") ?? Path.Combine(Directory.GetCurrentDirectory(), "data");
-            ioc.RegisterSingleton<IMvxFileStore>(new MvxFolderFileStore(dataFolder));
-            ioc.RegisterSingleton<IMvxJsonConverter>(new MvxJsonConverter());
-            ioc.RegisterSingleton<IMvxWebBrowserTask>(new ConsoleWebBrowserTask());
-            ioc.RegisterSingleton<IMvxNavigationService>(navigator);
-
-            // The screen on top "appears" whenever the stack changes, as a platform view would.
-            navigator.StackChanged += (sender, e) =>
-            {
-                var top = navigator.Top;
-                lock (ShownLock)
-                {
-                    if (top == null || top == _shown) return;
-                    _shown = top;
-                }
-                Console.WriteLine("[screen] " + top.GetType().Name);
-                top.ViewAppearing();
-            };
-
-            var app = new App();
-            ioc.RegisterSingleton<IMvxApplication>(app);
-            app.Initialize();
-            await ioc.Resolve<IMvxAppStart>().StartAsync();
+            var dialogs = new ConsoleUserDialogs(Console.Out);
+            var navigator = await Start(dataFolder, dialogs);
 
             Console.WriteLine("commands: show | set <Path> <value> | run <Command> [index or path] | back | quit");
             string line;
@@ -97,6 +72,40 @@ namespace Amt2k.Host
                     Console.WriteLine("[failed] " + (ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex).Message);
                 }
             }
+        }
+
+        /// <summary>
+        /// Registers the platform services, creates App, runs Initialize() and the app start.
+        /// </summary>
+        public static async Task<MvxNavigator> Start(string dataFolder, IUserDialogs dialogs)
+        {
+            UserDialogs.Instance = dialogs;
+
+            var ioc = Mvx.IoCProvider;
+            var navigator = new MvxNavigator(ioc);
+            ioc.RegisterSingleton<IMvxFileStore>(new MvxFolderFileStore(dataFolder));
+            ioc.RegisterSingleton<IMvxJsonConverter>(new MvxJsonConverter());
+            ioc.RegisterSingleton<IMvxWebBrowserTask>(new ConsoleWebBrowserTask());
+            ioc.RegisterSingleton<IMvxNavigationService>(navigator);
+
+            // The screen on top "appears" whenever the stack changes, as a platform view would.
+            navigator.StackChanged += (sender, e) =>
+            {
+                var top = navigator.Top;
+                lock (ShownLock)
+                {
+                    if (top == null || top == _shown) return;
+                    _shown = top;
+                }
+                Console.WriteLine("[screen] " + top.GetType().Name);
+                top.ViewAppearing();
+            };
+
+            var app = new App();
+            ioc.RegisterSingleton<IMvxApplication>(app);
+            app.Initialize();
+            await ioc.Resolve<IMvxAppStart>().StartAsync();
+            return navigator;
         }
 
         private static PropertyInfo[] Properties(object target) =>
