@@ -7,8 +7,8 @@ namespace Amt2k.Core.DotnetStandard
 {
     public partial class InterpreterInformation
     {
-        static System.Collections.Generic.List<byte> listaCaracteresCorreto;
-        static System.Collections.Generic.List<byte> listaCaracteresIncorreto;
+        static System.Collections.Generic.List<byte> listaCaracteresCorreto = new System.Collections.Generic.List<byte>();
+        static System.Collections.Generic.List<byte> listaCaracteresIncorreto = new System.Collections.Generic.List<byte>();
 
         /// <summary>
         /// Sets the model name, zone count and PGM count on the client from model byte 4, and the

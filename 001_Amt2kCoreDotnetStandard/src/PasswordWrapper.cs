@@ -29,6 +29,10 @@ namespace Amt2k.Core.DotnetStandard
 
         public PasswordWrapper()
         {
+            MasterPassword = new Item(ItemKeys.PASSWORD_MASTERPASSWORD, string.Empty, ItemType.Number);
+            Coercion = new Item(ItemKeys.PASSWORD_COERCION, string.Empty, ItemType.Number);
+            RemoteConfiguration = new Item(ItemKeys.PASSWORD_REMOTECONFIGURATION, string.Empty, ItemType.Number);
+            Installer = new Item(ItemKeys.PASSWORD_INSTALLER, string.Empty, ItemType.Number);
             UsersPasswords = new List<User>();
             PgmsPasswords = new List<Item>();
             changedUser = new List<Item>();
