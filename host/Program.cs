@@ -80,6 +80,8 @@ namespace Amt2k.Host
         public static async Task<MvxNavigator> Start(string dataFolder, IUserDialogs dialogs)
         {
             UserDialogs.Instance = dialogs;
+            // A phone platform hands the app its system language (words, translations, time formats).
+            BaseViewModel.SettingLanguage(System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName);
 
             var ioc = Mvx.IoCProvider;
             var navigator = new MvxNavigator(ioc);
@@ -155,6 +157,10 @@ namespace Amt2k.Host
             }
         }
 
+        /// <summary>The property of that name; a screen that redeclares one (new) gives its own.</summary>
+        private static PropertyInfo Property(object target, string name) =>
+            Properties(target).FirstOrDefault(p => p.Name == name) ?? throw new ArgumentException("no property " + name);
+
         /// <summary>Follows a path such as Client.Ip or CellsVMs.3.ItemCommand.</summary>
         private static object Resolve(object target, string path)
         {
@@ -163,7 +169,7 @@ namespace Amt2k.Host
                 if (target is IList list && int.TryParse(name, out var index))
                     target = list[index];
                 else
-                    target = (target.GetType().GetProperty(name) ?? throw new ArgumentException("no property " + name)).GetValue(target);
+                    target = Property(target, name).GetValue(target);
                 if (target == null) throw new ArgumentException(name + " is null");
             }
             return target;
@@ -174,7 +180,7 @@ namespace Amt2k.Host
             var dot = path.LastIndexOf('.');
             var owner = dot < 0 ? viewModel : Resolve(viewModel, path.Substring(0, dot));
             var name = path.Substring(dot + 1);
-            var property = owner.GetType().GetProperty(name) ?? throw new ArgumentException("no property " + name);
+            var property = Property(owner, name);
             var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
             var value = type.IsEnum ? Enum.Parse(type, text, true)
                 : Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);

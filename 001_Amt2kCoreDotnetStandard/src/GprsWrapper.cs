@@ -35,9 +35,10 @@ namespace Amt2k.Core.DotnetStandard
             Connection = new List<Item>();
             SmsEvents = new List<Item>();
             SmsPhoneNumbers = new List<Item>();
-            // The reader sets Value on these two items of a new wrapper.
+            // The reader sets Value on these two items of a new wrapper; the reconnection screen
+            // shows TimeBetweenReconnections as its only cell.
             GprsLinkTestPeriod = new Item();
-            TimeBetweenReconnections = new Item();
+            TimeBetweenReconnections = new Item(ItemKeys.GPRS_TIMEBETWEENRECONNECTIONS, "", ItemType.Number);
         }
     }
 }

@@ -403,10 +403,11 @@ namespace Amt2k.Core.DotnetStandard
             generalWrapper.GeneralConfig.Items.Add(item5);
 
             // Only the exact model string "AMT 1000 Smart" selects the partition C key for bit 5;
-            // every other model, including an unknown one, labels bit 5 as partition B.
+            // every other model, including an unknown one, labels bit 5 as partition A, the key
+            // WriteGeneralAutoActivation reads it back from.
             ItemKeys itemKeyAutoActPartC = model.Model == "AMT 1000 Smart"
                 ? ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIONC
-                : ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIONB;
+                : ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIONA;
 
             Item item6 = new Item
             {
@@ -417,9 +418,7 @@ namespace Amt2k.Core.DotnetStandard
 
             generalWrapper.AutoActivation.Items.Add(item6);
 
-            // Bit 6 is read only for models other than "AMT 1000 Smart". For those models item6
-            // and item7 both carry AUTOACTIVATION_AUTOACTIVATIONPARTITIONB, so bits 5 and 6 land
-            // under the same key.
+            // Bit 6 is read only for models other than "AMT 1000 Smart".
             if (!model.Model.Equals("AMT 1000 Smart"))
             {
                 Item item7 = new Item

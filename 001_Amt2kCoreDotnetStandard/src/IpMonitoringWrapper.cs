@@ -17,9 +17,9 @@ namespace Amt2k.Core.DotnetStandard
         {
             Server1 = new List<Item>();
             Server2 = new List<Item>();
-            // The readers set Value on these items of a new wrapper.
+            // The readers set Value on these items of a new wrapper; the cloud screen edits Cloud as a flag.
             CommunicationPriority = new Item();
-            Cloud = new Item();
+            Cloud = new Item(ItemKeys.IPMONITORING_COMMUNICATION_CLOUD, "", ItemType.Flag);
         }
     }
 }

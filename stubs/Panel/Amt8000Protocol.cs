@@ -60,13 +60,30 @@ namespace Amt2k.Stubs.Panel
                 case SwitchPgm:
                     if (data.Length >= 2) _pgms = (ushort)(data[1] != 0 ? _pgms | (1 << data[0]) : _pgms & ~(1 << data[0]));
                     return Reply(f, Ack, new byte[0]);
+                case WifiScanCount: // fence: networks its Wi-Fi scan found, then their list
+                    return Reply(f, command, new[] { (byte)WifiNetworks.Count });
+                case WifiScanList when Options.IsFence:
+                    return Reply(f, command, WifiScanPayload());
                 case MemoryRead:
                     return Reply(f, command, data.Take(4).Concat(MemoryRange(data)).ToArray());
+                case SystemOpeningWrite:
+                case SystemRestoreWrite:
+                    WriteSystemEventCodes(command, data);
+                    return Reply(f, Ack, new byte[0]);
                 case MemoryWrite:
                     var range = MemoryAddress(data);
                     Array.Copy(data, 4, Memory, range.Item1, Math.Min(range.Item2, Math.Min(data.Length - 4, Memory.Length - range.Item1)));
                     return Reply(f, Ack, new byte[0]);
             }
+
+            var online = AnswerOnline8000(f, command, data);
+            if (online != null) return online;
+
+            var device = AnswerDevice(f, command, data);
+            if (device != null) return device;
+
+            var communication = AnswerCommunication8000(f, command, data);
+            if (communication != null) return communication;
 
             var readTwin = ConfigMemory.ReadTwinOf(command);
             if (readTwin.HasValue)
@@ -116,7 +133,7 @@ namespace Amt2k.Stubs.Panel
             var p = new byte[150];
             p[0] = _modelCode;
             PutVersion(p, 1);
-            p[12 - 8] = (byte)(master ? 0x40 : 0);
+            p[12 - 8] = (byte)((master ? 0x40 : 0) | (Options.CellModule ? 0x02 : 0)); // 0x02: cellular module present
             p[18 - 8] = 0x01; // stay arming allowed in partition 1
             BitConverter.GetBytes(SensorZones()).CopyTo(p, 20 - 8);
             p[28 - 8] = (byte)((_armedAway ? 0x60 : 0) | (_armedStay ? 0x80 : 0) | (_siren ? 0x02 : 0));
@@ -145,7 +162,7 @@ namespace Amt2k.Stubs.Panel
             return p;
         }
 
-        /// <summary>One byte per partition 1–16: bit 7 in use, bit 0 armed, bit 1 stay.</summary>
+        /// <summary>One byte per partition 1–16: bit 7 in use (Options.Partitions, or armed), bit 0 armed, bit 1 stay.</summary>
         private byte[] Partitions()
         {
             var p = new byte[16];
@@ -153,7 +170,7 @@ namespace Amt2k.Stubs.Panel
             {
                 var armed = (_partitionsArmed & (1 << i)) != 0;
                 var stay = (_partitionsStay & (1 << i)) != 0;
-                if (armed || stay) p[i] = (byte)(0x80 | (armed ? 0x01 : 0) | (stay ? 0x02 : 0));
+                if (armed || stay || i < Options.Partitions) p[i] = (byte)(0x80 | (armed ? 0x01 : 0) | (stay ? 0x02 : 0));
             }
             return p;
         }
@@ -179,6 +196,7 @@ namespace Amt2k.Stubs.Panel
                 _partitionsStay = (ushort)(action == 2 ? _partitionsStay | bit : _partitionsStay & ~bit);
             }
             if (action == 0) _siren = false;
+            RecordEvent(action == 0 ? EventRemoteDisarm : action == 2 ? EventAppStayArm : EventRemoteArm, 0, partition == 0xFF ? 0 : partition, 6);
         }
 
         private ulong SensorZones()

@@ -49,6 +49,20 @@ namespace Amt2k.Stubs.Panel
         /// <summary>Zones that have a sensor (numbered from 1), as the status reports them.</summary>
         public int ZonesWithSensor { get; set; } = 8;
 
+        /// <summary>Partitions in use (8000 family: reported in the full status even when disarmed); 0 = not partitioned.</summary>
+        public int Partitions { get; set; }
+
+        /// <summary>Firmware version the panel's update server offers ("3.2.0"); null: nothing newer than its own.</summary>
+        public string LatestFirmware { get; set; }
+
+        /// <summary>A cellular module is fitted; <see cref="CellSignal"/> is its signal in tenths (0–10).</summary>
+        public bool CellModule { get; set; }
+
+        public int CellSignal { get; set; } = 7;
+
+        /// <summary>Older panels' AB bus: bits 0–3 keypads XAT 1–4, bits 4–7 receivers XAR 1–4 present.</summary>
+        public int BusDevices { get; set; } = 0x01;
+
         /// <summary>Receives one line per frame in and out; null logs nothing.</summary>
         public Action<string> Log { get; set; }
 

@@ -26,7 +26,7 @@ namespace Amt2k.Stubs.Panel
         }
 
         private readonly byte _modelCode;
-        private readonly int[] _version;
+        private int[] _version;
         private readonly byte[] _mac;
 
         // Live state, shown by the status reads and changed by the commands.
@@ -47,6 +47,12 @@ namespace Amt2k.Stubs.Panel
             _version = Options.ResolveVersion();
             _mac = Options.ResolveMac();
             Config.Set(0x3FAA, 0, _mac);
+            SeedEventCodes();
+            SeedUsersZonesAndNames();
+            SeedGeneral();
+            SeedDevices();
+            SeedCommunication();
+            RecordEvent(EventSystemReset, 0); // the event log starts with the power-up
         }
 
         public PanelOptions Options { get; }
@@ -88,6 +94,7 @@ namespace Amt2k.Stubs.Panel
             {
                 _triggeredZones = With(_triggeredZones, zone, true);
                 _siren = true;
+                RecordEvent(EventZoneAlarm, zone);
             }
         }
 
@@ -196,6 +203,11 @@ namespace Amt2k.Stubs.Panel
                 pending.RemoveRange(0, total);
                 return plain;
             }
+            if (StartsWithRestart(pending))
+            {
+                pending.RemoveRange(0, RestartRequest.Length);
+                return RestartRequest;
+            }
             if (pending[0] == 0 && pending[1] == 0)
             {
                 if (pending.Count < 6) return null;
@@ -213,6 +225,7 @@ namespace Amt2k.Stubs.Panel
 
         private byte[] Answer(byte[] frame, Session session)
         {
+            if (frame == RestartRequest) return AnswerRestart();
             if (frame[0] == 0 && frame[1] == 0) return Answer8000(frame, session);
             if (frame[1] == 0xE7 && frame.Length > 2 && frame[2] == 0)
             {

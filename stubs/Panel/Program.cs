@@ -1,7 +1,11 @@
 // Stand-in for the alarm panel device: console start.
 //   dotnet run --project stubs/Panel -- --port 9010 --model "AMT 8000" --password 123456
 // Options: --host, --port, --search-port (9009 by default, 0 for none), --model, --model-code,
-// --version, --password, --mac, --zones, --quiet. Runs until Enter or Ctrl+C.
+// --version, --password, --mac, --zones, --quiet; online: --partitions, --latest-firmware,
+// --cell-signal (fits a cellular module), --bus-devices; --update-port P (0 = none) also starts
+// the firmware lookup server (UpdateServerStandIn, for AMT2K_UPDATE_URL) and --publish
+// path=version (repeatable) offers a version there; --wifi name:dBm (repeatable) is a network
+// the Wi-Fi scans find. Runs until Enter or Ctrl+C.
 using System;
 using System.Threading;
 
@@ -12,6 +16,9 @@ namespace Amt2k.Stubs.Panel
         public static int Main(string[] args)
         {
             var options = new PanelOptions { SearchPort = 9009, Log = Console.WriteLine };
+            var updatePort = 0;
+            var published = new System.Collections.Generic.List<string>();
+            var wifi = new System.Collections.Generic.List<string>();
             for (var i = 0; i < args.Length; i++)
             {
                 string Next() => i + 1 < args.Length ? args[++i] : throw new ArgumentException(args[i] + " needs a value");
@@ -30,6 +37,13 @@ namespace Amt2k.Stubs.Panel
                     case "--mac": options.Mac = Next(); break;
                     case "--zones": options.ZonesWithSensor = int.Parse(Next()); break;
                     case "--quiet": options.Log = null; break;
+                    case "--partitions": options.Partitions = int.Parse(Next()); break;
+                    case "--latest-firmware": options.LatestFirmware = Next(); break;
+                    case "--cell-signal": options.CellModule = true; options.CellSignal = int.Parse(Next()); break;
+                    case "--bus-devices": options.BusDevices = Convert.ToInt32(Next(), 16); break;
+                    case "--update-port": updatePort = int.Parse(Next()); break;
+                    case "--publish": published.Add(Next()); break;
+                    case "--wifi": wifi.Add(Next()); break;
                     default:
                         Console.Error.WriteLine("Unknown option " + args[i]);
                         return 2;
@@ -37,17 +51,28 @@ namespace Amt2k.Stubs.Panel
             }
 
             PanelStandIn created;
-            try { created = new PanelStandIn(options); }
-            catch (Exception e) when (e is ArgumentException || e is FormatException)
+            try
+            {
+                created = new PanelStandIn(options);
+                foreach (var network in wifi) created.WifiNetworks.Add(Tuple.Create(network.Split(':')[0], int.Parse(network.Split(':')[1])));
+            }
+            catch (Exception e) when (e is ArgumentException || e is FormatException || e is IndexOutOfRangeException)
             {
                 Console.Error.WriteLine(e.Message);
                 return 2;
             }
             using (var panel = created)
+            using (var updates = updatePort == 0 ? null : new UpdateServerStandIn(updatePort))
             {
                 panel.Start();
                 Console.WriteLine("Panel stand-in \"" + options.Model + "\" listening on " + options.Host + ":" + panel.Port
                     + (panel.SearchPort.HasValue ? " and :" + panel.SearchPort : ""));
+                if (updates != null)
+                {
+                    foreach (var entry in published) updates.Publish(entry.Split('=')[0], entry.Split('=')[1]);
+                    updates.Start();
+                    Console.WriteLine("Firmware lookup server on " + updates.BaseUrl + " (AMT2K_UPDATE_URL)");
+                }
                 var done = new ManualResetEventSlim();
                 Console.CancelKeyPress += (s, e) => { e.Cancel = true; done.Set(); };
                 if (!Console.IsInputRedirected)

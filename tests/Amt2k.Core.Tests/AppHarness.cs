@@ -85,6 +85,9 @@ namespace Amt2k.Core.Tests
 
         public async ValueTask DisposeAsync()
         {
+            // The keep-alive timer is static in the core: stop it so it does not tick into the next test.
+            if (Navigator != null && Mvx.IoCProvider.CanResolve<Amt2k.Core.DotnetStandard.Services.IKeepAliveService>())
+                await Mvx.IoCProvider.Resolve<Amt2k.Core.DotnetStandard.Services.IKeepAliveService>().StopKeepAlive(false);
             Panel.Stop();
             await Task.Delay(10);
             try { Directory.Delete(DataFolder, true); } catch (IOException) { }

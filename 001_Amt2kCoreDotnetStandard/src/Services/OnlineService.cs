@@ -1,4 +1,6 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
+using Amt2k.Core.DotnetStandard.Domain.Dto;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Login;
 using Amt2k.Core.DotnetStandard.Presentation.Login;
 using MvvmCross.Base;
 using System;
@@ -38,6 +40,7 @@ namespace Amt2k.Core.DotnetStandard.Services
             _jsonConverter = MvvmCross.Mvx.IoCProvider.Resolve<IMvxJsonConverter>();
             _centralService = centralService;
             _navigationService = new NavigationService();
+            _loginUseCase = new LocalIpConnection(new LoginRepository());
         }
 
         public OnlineWrapper OnlineWrapper
@@ -129,9 +132,9 @@ namespace Amt2k.Core.DotnetStandard.Services
                 Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                 Acr.UserDialogs.UserDialogs.Instance.ShowLoading(WordsAndPhrases.ReconectandoAguarde);
 
-                // Nothing in this class sets the login use case, so this throws, the catch returns
-                // false, and the connection stays down.
-                _centralService.IsConnected = (bool)await _loginUseCase.Execute(_centralService.ConnectedAlarmPanel);
+                // Logs in again over local IP with the connected panel's address and password.
+                var panel = _centralService.ConnectedAlarmPanel;
+                _centralService.IsConnected = (bool)await _loginUseCase.Execute(new ClientDto { Ip = panel.IpAddress, Port = panel.Port, Password = panel.Password, PacketResponseTimeout = panel.PacketResponseTimeout });
 
                 // The count is reset whatever the login result, so each failed login gives three
                 // more polls.

@@ -313,6 +313,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Login
             if (BootloaderFlag == true && Client.ConnectionMode == (int)ConnectionMode.DIRECT)
             {
                 loginUseCase = new BootModeConnection(_loginRepository);
+                loginUseCase.Callback += OnLoginCommand;
                 return;
             }
 

@@ -639,7 +639,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online
         /// </summary>
         public async void RequestStatus()
         {
-            var result = (Status) await _getAlarmPanelStatusWithNoZoneInfo.Execute();
+            var result = await _getAlarmPanelStatusWithNoZoneInfo.Execute() as Status;
 
             result = (Status) await _getBatteryStatus.Execute(_onlineService.OnlineWrapper);
             if (result == null)

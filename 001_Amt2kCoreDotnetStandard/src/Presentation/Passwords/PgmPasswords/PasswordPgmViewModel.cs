@@ -1,7 +1,10 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Passwords.PgmPasswords;
+using Amt2k.Core.DotnetStandard.Application.UseCases.Passwords.UserPasswords;
+using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Helpers;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Passwords.PgmPasswords;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Passwords.UserPasswords;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross.Commands;
@@ -24,6 +27,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.PgmPasswords
         #region Propriedades
         private UseCase _passwordPgmUseCase;
         private UseCase _savePasswordPgmUseCase;
+        private UseCase _passwordUsersUseCase;
 
         private ICommand _cellCommand;
         private ICommand _bottomBarSaveChangesCommand;
@@ -80,6 +84,9 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.PgmPasswords
             // Criar UseCase que usa o repositorio.
             _passwordPgmUseCase = new PasswordPgmUseCase(passwordsPgmRepository);
             _savePasswordPgmUseCase = new SavePasswordPgmUseCase(passwordsPgmRepository);
+            // The users are read too: the save writes their PGM permissions after the codes, and
+            // no output code may repeat a user code.
+            _passwordUsersUseCase = new PasswordUsersUseCase(new PasswordsUserRepositoryImpl());
             ShowBottomBar = true;
         }
         #endregion
@@ -134,6 +141,17 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.PgmPasswords
                 }
             }
 
+            // Verifica a existencia das senhas em Utilizadores por senha principal.
+            for (int i = 0; i < CellsVMs.Count(); i++)
+            {
+                List<User> e = _wrapper.UsersPasswords.Where(u => u.UserInfo.Find(psw => psw.Key.Equals(ItemKeys.USER_PASSWORD)).Value.Equals(CellsVMs[i].ItemValue) && !CellsVMs[i].ItemValue.Equals("")).ToList();
+
+                if (e.Count() > 0)
+                {
+                    str.AppendLine(WordsAndPhrases.NaoPodeHaverSenhasRepetidas + "\n" + e[0].Name + " = " + CellsVMs[i].CellDisplayText);
+                }
+            }
+
             // All problems are shown together in one error; nothing is saved if there is any.
             if (str.Length > 0)
             {
@@ -169,6 +187,9 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.PgmPasswords
 
             // The digit count read from the panel decides the length check.
             digitsNumber = _wrapper.NumberOfDigits;
+
+            var users = (PasswordWrapper)await _passwordUsersUseCase.Execute(null);
+            _wrapper.UsersPasswords = users.UsersPasswords;
 
             return _wrapper.PgmsPasswords;
         }
