@@ -7,6 +7,287 @@ using System.Diagnostics;
 
 namespace Com.Company.NetSDK
 {
+    [Register("com/company/NetSDK/CB_fAttachAIOFileprocCB", DoNotGenerateAcw = true)]
+    internal class ICB_fAttachAIOFileprocCBInvoker : Java.Lang.Object, ICB_fAttachAIOFileprocCB
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/company/NetSDK/CB_fAttachAIOFileprocCB", typeof(ICB_fAttachAIOFileprocCBInvoker));
+
+        static IntPtr java_class_ref
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override JniPeerMembers JniPeerMembers
+        {
+            get { return _members; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass
+        {
+            get { return class_ref; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override Type ThresholdType
+        {
+            get { return _members.ManagedPeerType; }
+        }
+
+        IntPtr class_ref;
+
+        public static ICB_fAttachAIOFileprocCB GetObject(IntPtr handle, JniHandleOwnership transfer)
+        {
+            return GetObject<ICB_fAttachAIOFileprocCB>(handle, transfer);
+        }
+
+        static IntPtr Validate(IntPtr handle)
+        {
+            if (!JNIEnv.IsInstanceOf(handle, java_class_ref))
+                throw new InvalidCastException("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance(handle) + "' to type 'com.company.NetSDK.CB_fAttachAIOFileprocCB'.");
+            return handle;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose(disposing);
+        }
+
+        public ICB_fAttachAIOFileprocCBInvoker(IntPtr handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
+        {
+            IntPtr localRef = JNIEnv.GetObjectClass(Handle);
+            class_ref = JNIEnv.NewGlobalRef(localRef);
+            JNIEnv.DeleteLocalRef(localRef);
+        }
+
+        static Delegate cb_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI;
+
+        static Delegate GetInvoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBIHandler()
+        {
+            if (cb_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI == null)
+                cb_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPJLLI_V(n_Invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI));
+            return cb_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI;
+        }
+
+        static void n_Invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI(IntPtr jnienv, IntPtr native__this, long p0, IntPtr native_p1, IntPtr native_p2, int p3)
+        {
+            ICB_fAttachAIOFileprocCB __this = GetObject<ICB_fAttachAIOFileprocCB>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            NET_CB_AIOFILEPROC p1 = GetObject<NET_CB_AIOFILEPROC>(native_p1, JniHandleOwnership.DoNotTransfer);
+            byte[] p2 = (byte[])JNIEnv.GetArray(native_p2, JniHandleOwnership.DoNotTransfer, typeof(byte));
+            __this.Invoke(p0, p1, p2, p3);
+            if (p2 != null)
+                JNIEnv.CopyArray(p2, native_p2);
+        }
+
+        IntPtr id_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI;
+
+        public unsafe void Invoke(long p0, NET_CB_AIOFILEPROC p1, byte[] p2, int p3)
+        {
+            if (id_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI == IntPtr.Zero)
+                id_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI = JNIEnv.GetMethodID(class_ref, "invoke", "(JLcom/company/NetSDK/NET_CB_AIOFILEPROC;[BI)V");
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
+            JValue* __args = stackalloc JValue[4];
+            __args[0] = new JValue(p0);
+            __args[1] = new JValue(p1 == null ? IntPtr.Zero : p1.Handle);
+            __args[2] = new JValue(native_p2);
+            __args[3] = new JValue(p3);
+            JNIEnv.CallVoidMethod(Handle, id_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI, __args);
+            if (p2 != null)
+            {
+                JNIEnv.CopyArray(native_p2, p2);
+                JNIEnv.DeleteLocalRef(native_p2);
+            }
+        }
+    }
+
+    [Register("com/company/NetSDK/CB_fAttachBurnStateCB", DoNotGenerateAcw = true)]
+    internal class ICB_fAttachBurnStateCBInvoker : Java.Lang.Object, ICB_fAttachBurnStateCB
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/company/NetSDK/CB_fAttachBurnStateCB", typeof(ICB_fAttachBurnStateCBInvoker));
+
+        static IntPtr java_class_ref
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override JniPeerMembers JniPeerMembers
+        {
+            get { return _members; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass
+        {
+            get { return class_ref; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override Type ThresholdType
+        {
+            get { return _members.ManagedPeerType; }
+        }
+
+        IntPtr class_ref;
+
+        public static ICB_fAttachBurnStateCB GetObject(IntPtr handle, JniHandleOwnership transfer)
+        {
+            return GetObject<ICB_fAttachBurnStateCB>(handle, transfer);
+        }
+
+        static IntPtr Validate(IntPtr handle)
+        {
+            if (!JNIEnv.IsInstanceOf(handle, java_class_ref))
+                throw new InvalidCastException("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance(handle) + "' to type 'com.company.NetSDK.CB_fAttachBurnStateCB'.");
+            return handle;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose(disposing);
+        }
+
+        public ICB_fAttachBurnStateCBInvoker(IntPtr handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
+        {
+            IntPtr localRef = JNIEnv.GetObjectClass(Handle);
+            class_ref = JNIEnv.NewGlobalRef(localRef);
+            JNIEnv.DeleteLocalRef(localRef);
+        }
+
+        static Delegate cb_invoke_JJJLcom_company_NetSDK_NET_OUT_BURN_GET_STATE_;
+
+        static Delegate GetInvoke_JJJLcom_company_NetSDK_NET_OUT_BURN_GET_STATE_Handler()
+        {
+            if (cb_invoke_JJJLcom_company_NetSDK_NET_OUT_BURN_GET_STATE_ == null)
+                cb_invoke_JJJLcom_company_NetSDK_NET_OUT_BURN_GET_STATE_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPJJJL_V(n_Invoke_JJJLcom_company_NetSDK_NET_OUT_BURN_GET_STATE_));
+            return cb_invoke_JJJLcom_company_NetSDK_NET_OUT_BURN_GET_STATE_;
+        }
+
+        static void n_Invoke_JJJLcom_company_NetSDK_NET_OUT_BURN_GET_STATE_(IntPtr jnienv, IntPtr native__this, long p0, long p1, long p2, IntPtr native_p3)
+        {
+            ICB_fAttachBurnStateCB __this = GetObject<ICB_fAttachBurnStateCB>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            NET_OUT_BURN_GET_STATE p3 = GetObject<NET_OUT_BURN_GET_STATE>(native_p3, JniHandleOwnership.DoNotTransfer);
+            __this.Invoke(p0, p1, p2, p3);
+        }
+
+        IntPtr id_invoke_JJJLcom_company_NetSDK_NET_OUT_BURN_GET_STATE_;
+
+        public unsafe void Invoke(long p0, long p1, long p2, NET_OUT_BURN_GET_STATE p3)
+        {
+            if (id_invoke_JJJLcom_company_NetSDK_NET_OUT_BURN_GET_STATE_ == IntPtr.Zero)
+                id_invoke_JJJLcom_company_NetSDK_NET_OUT_BURN_GET_STATE_ = JNIEnv.GetMethodID(class_ref, "invoke", "(JJJLcom/company/NetSDK/NET_OUT_BURN_GET_STATE;)V");
+            JValue* __args = stackalloc JValue[4];
+            __args[0] = new JValue(p0);
+            __args[1] = new JValue(p1);
+            __args[2] = new JValue(p2);
+            __args[3] = new JValue(p3 == null ? IntPtr.Zero : p3.Handle);
+            JNIEnv.CallVoidMethod(Handle, id_invoke_JJJLcom_company_NetSDK_NET_OUT_BURN_GET_STATE_, __args);
+        }
+    }
+
+    [Register("com/company/NetSDK/CB_fAttachCANCB", DoNotGenerateAcw = true)]
+    internal class ICB_fAttachCANCBInvoker : Java.Lang.Object, ICB_fAttachCANCB
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/company/NetSDK/CB_fAttachCANCB", typeof(ICB_fAttachCANCBInvoker));
+
+        static IntPtr java_class_ref
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override JniPeerMembers JniPeerMembers
+        {
+            get { return _members; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass
+        {
+            get { return class_ref; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override Type ThresholdType
+        {
+            get { return _members.ManagedPeerType; }
+        }
+
+        IntPtr class_ref;
+
+        public static ICB_fAttachCANCB GetObject(IntPtr handle, JniHandleOwnership transfer)
+        {
+            return GetObject<ICB_fAttachCANCB>(handle, transfer);
+        }
+
+        static IntPtr Validate(IntPtr handle)
+        {
+            if (!JNIEnv.IsInstanceOf(handle, java_class_ref))
+                throw new InvalidCastException("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance(handle) + "' to type 'com.company.NetSDK.CB_fAttachCANCB'.");
+            return handle;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose(disposing);
+        }
+
+        public ICB_fAttachCANCBInvoker(IntPtr handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
+        {
+            IntPtr localRef = JNIEnv.GetObjectClass(Handle);
+            class_ref = JNIEnv.NewGlobalRef(localRef);
+            JNIEnv.DeleteLocalRef(localRef);
+        }
+
+        static Delegate cb_invoke_JJLcom_company_NetSDK_NET_CB_CANDATA_;
+
+        static Delegate GetInvoke_JJLcom_company_NetSDK_NET_CB_CANDATA_Handler()
+        {
+            if (cb_invoke_JJLcom_company_NetSDK_NET_CB_CANDATA_ == null)
+                cb_invoke_JJLcom_company_NetSDK_NET_CB_CANDATA_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPJJL_V(n_Invoke_JJLcom_company_NetSDK_NET_CB_CANDATA_));
+            return cb_invoke_JJLcom_company_NetSDK_NET_CB_CANDATA_;
+        }
+
+        static void n_Invoke_JJLcom_company_NetSDK_NET_CB_CANDATA_(IntPtr jnienv, IntPtr native__this, long p0, long p1, IntPtr native_p2)
+        {
+            ICB_fAttachCANCB __this = GetObject<ICB_fAttachCANCB>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            NET_CB_CANDATA p2 = GetObject<NET_CB_CANDATA>(native_p2, JniHandleOwnership.DoNotTransfer);
+            __this.Invoke(p0, p1, p2);
+        }
+
+        IntPtr id_invoke_JJLcom_company_NetSDK_NET_CB_CANDATA_;
+
+        public unsafe void Invoke(long p0, long p1, NET_CB_CANDATA p2)
+        {
+            if (id_invoke_JJLcom_company_NetSDK_NET_CB_CANDATA_ == IntPtr.Zero)
+                id_invoke_JJLcom_company_NetSDK_NET_CB_CANDATA_ = JNIEnv.GetMethodID(class_ref, "invoke", "(JJLcom/company/NetSDK/NET_CB_CANDATA;)V");
+            JValue* __args = stackalloc JValue[3];
+            __args[0] = new JValue(p0);
+            __args[1] = new JValue(p1);
+            __args[2] = new JValue(p2 == null ? IntPtr.Zero : p2.Handle);
+            JNIEnv.CallVoidMethod(Handle, id_invoke_JJLcom_company_NetSDK_NET_CB_CANDATA_, __args);
+        }
+    }
+
     /// <summary>
     /// Invoker that wraps a Java object implementing CB_fAttachDevCommCB, so managed code can call
     /// its invoke method. DoNotGenerateAcw means no Java class is generated for it, because it only
@@ -578,6 +859,195 @@ namespace Com.Company.NetSDK
             __args[0] = new JValue(p0);
             __args[1] = new JValue(p1 == null ? IntPtr.Zero : p1.Handle);
             JNIEnv.CallVoidMethod(Handle, id_invoke_JLcom_company_NetSDK_NET_CB_ATTACH_SNAP_INFO_, __args);
+        }
+    }
+
+    [Register("com/company/NetSDK/CB_fAttachSniffer", DoNotGenerateAcw = true)]
+    internal class ICB_fAttachSnifferInvoker : Java.Lang.Object, ICB_fAttachSniffer
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/company/NetSDK/CB_fAttachSniffer", typeof(ICB_fAttachSnifferInvoker));
+
+        static IntPtr java_class_ref
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override JniPeerMembers JniPeerMembers
+        {
+            get { return _members; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass
+        {
+            get { return class_ref; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override Type ThresholdType
+        {
+            get { return _members.ManagedPeerType; }
+        }
+
+        IntPtr class_ref;
+
+        public static ICB_fAttachSniffer GetObject(IntPtr handle, JniHandleOwnership transfer)
+        {
+            return GetObject<ICB_fAttachSniffer>(handle, transfer);
+        }
+
+        static IntPtr Validate(IntPtr handle)
+        {
+            if (!JNIEnv.IsInstanceOf(handle, java_class_ref))
+                throw new InvalidCastException("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance(handle) + "' to type 'com.company.NetSDK.CB_fAttachSniffer'.");
+            return handle;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose(disposing);
+        }
+
+        public ICB_fAttachSnifferInvoker(IntPtr handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
+        {
+            IntPtr localRef = JNIEnv.GetObjectClass(Handle);
+            class_ref = JNIEnv.NewGlobalRef(localRef);
+            JNIEnv.DeleteLocalRef(localRef);
+        }
+
+        static Delegate cb_invoke_JarrayBI;
+
+        static Delegate GetInvoke_JarrayBIHandler()
+        {
+            if (cb_invoke_JarrayBI == null)
+                cb_invoke_JarrayBI = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPJLI_V(n_Invoke_JarrayBI));
+            return cb_invoke_JarrayBI;
+        }
+
+        static void n_Invoke_JarrayBI(IntPtr jnienv, IntPtr native__this, long p0, IntPtr native_p1, int p2)
+        {
+            ICB_fAttachSniffer __this = GetObject<ICB_fAttachSniffer>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            byte[] p1 = (byte[])JNIEnv.GetArray(native_p1, JniHandleOwnership.DoNotTransfer, typeof(byte));
+            __this.Invoke(p0, p1, p2);
+            if (p1 != null)
+                JNIEnv.CopyArray(p1, native_p1);
+        }
+
+        IntPtr id_invoke_JarrayBI;
+
+        public unsafe void Invoke(long p0, byte[] p1, int p2)
+        {
+            if (id_invoke_JarrayBI == IntPtr.Zero)
+                id_invoke_JarrayBI = JNIEnv.GetMethodID(class_ref, "invoke", "(J[BI)V");
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
+            JValue* __args = stackalloc JValue[3];
+            __args[0] = new JValue(p0);
+            __args[1] = new JValue(native_p1);
+            __args[2] = new JValue(p2);
+            JNIEnv.CallVoidMethod(Handle, id_invoke_JarrayBI, __args);
+            if (p1 != null)
+            {
+                JNIEnv.CopyArray(native_p1, p1);
+                JNIEnv.DeleteLocalRef(native_p1);
+            }
+        }
+    }
+
+    [Register("com/company/NetSDK/CB_fAttachVK", DoNotGenerateAcw = true)]
+    internal class ICB_fAttachVKInvoker : Java.Lang.Object, ICB_fAttachVK
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/company/NetSDK/CB_fAttachVK", typeof(ICB_fAttachVKInvoker));
+
+        static IntPtr java_class_ref
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override JniPeerMembers JniPeerMembers
+        {
+            get { return _members; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass
+        {
+            get { return class_ref; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override Type ThresholdType
+        {
+            get { return _members.ManagedPeerType; }
+        }
+
+        IntPtr class_ref;
+
+        public static ICB_fAttachVK GetObject(IntPtr handle, JniHandleOwnership transfer)
+        {
+            return GetObject<ICB_fAttachVK>(handle, transfer);
+        }
+
+        static IntPtr Validate(IntPtr handle)
+        {
+            if (!JNIEnv.IsInstanceOf(handle, java_class_ref))
+                throw new InvalidCastException("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance(handle) + "' to type 'com.company.NetSDK.CB_fAttachVK'.");
+            return handle;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose(disposing);
+        }
+
+        public ICB_fAttachVKInvoker(IntPtr handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
+        {
+            IntPtr localRef = JNIEnv.GetObjectClass(Handle);
+            class_ref = JNIEnv.NewGlobalRef(localRef);
+            JNIEnv.DeleteLocalRef(localRef);
+        }
+
+        static Delegate cb_invoke_JJILcom_company_NetSDK_NET_VKINFO_;
+
+        static Delegate GetInvoke_JJILcom_company_NetSDK_NET_VKINFO_Handler()
+        {
+            if (cb_invoke_JJILcom_company_NetSDK_NET_VKINFO_ == null)
+                cb_invoke_JJILcom_company_NetSDK_NET_VKINFO_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPJJIL_V(n_Invoke_JJILcom_company_NetSDK_NET_VKINFO_));
+            return cb_invoke_JJILcom_company_NetSDK_NET_VKINFO_;
+        }
+
+        static void n_Invoke_JJILcom_company_NetSDK_NET_VKINFO_(IntPtr jnienv, IntPtr native__this, long p0, long p1, int p2, IntPtr native_p3)
+        {
+            ICB_fAttachVK __this = GetObject<ICB_fAttachVK>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            NET_VKINFO p3 = GetObject<NET_VKINFO>(native_p3, JniHandleOwnership.DoNotTransfer);
+            __this.Invoke(p0, p1, p2, p3);
+        }
+
+        IntPtr id_invoke_JJILcom_company_NetSDK_NET_VKINFO_;
+
+        public unsafe void Invoke(long p0, long p1, int p2, NET_VKINFO p3)
+        {
+            if (id_invoke_JJILcom_company_NetSDK_NET_VKINFO_ == IntPtr.Zero)
+                id_invoke_JJILcom_company_NetSDK_NET_VKINFO_ = JNIEnv.GetMethodID(class_ref, "invoke", "(JJILcom/company/NetSDK/NET_VKINFO;)V");
+            JValue* __args = stackalloc JValue[4];
+            __args[0] = new JValue(p0);
+            __args[1] = new JValue(p1);
+            __args[2] = new JValue(p2);
+            __args[3] = new JValue(p3 == null ? IntPtr.Zero : p3.Handle);
+            JNIEnv.CallVoidMethod(Handle, id_invoke_JJILcom_company_NetSDK_NET_VKINFO_, __args);
         }
     }
 }

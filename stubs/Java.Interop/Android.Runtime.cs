@@ -55,9 +55,11 @@ namespace Android.Runtime
 	{
 		[FieldOffset (0)] JniArgumentValue value;
 
+		public JValue (bool value) { this.value = new JniArgumentValue (value); }
 		public JValue (sbyte value) { this.value = default; this.value.b = value; }
 		public JValue (int value) { this.value = new JniArgumentValue (value); }
 		public JValue (long value) { this.value = new JniArgumentValue (value); }
+		public JValue (double value) { this.value = new JniArgumentValue (value); }
 		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
 		public JValue (IJavaObject value) { this.value = new JniArgumentValue (value?.Handle ?? IntPtr.Zero); }
 	}

@@ -70,6 +70,9 @@ namespace Android.Runtime
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethodID, JValue* parms) =>
 			JavaCalls.Invoke<bool> (JavaHeap.Target (jobject).Class, JavaHeap.MemberKey (jmethodID), jobject, (JniArgumentValue*) parms);
 
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethodID, JValue* parms) =>
+			JavaCalls.Invoke<int> (JavaHeap.Target (jobject).Class, JavaHeap.MemberKey (jmethodID), jobject, (JniArgumentValue*) parms);
+
 		// ---- arrays: a Java array is a copy; CopyArray brings its elements back ----
 
 		public static IntPtr NewArray<T> (T [] array) => JavaHeap.NewRef (JavaHeap.NewArray (array));

@@ -2,8 +2,11 @@
 // classes, which cannot be had). Every call arrives under its key "name.(sig)" with its arguments
 // decoded by the signature. With nothing registered a call answers as the SDK does when no device
 // is there: false, 0 or null. A test or an example registers the device's answer for a key.
+// A call on an object made for a managed class (a callback the app wrote) runs that class's code the
+// way the Android runtime does, through the [Register] connector of the interface method.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using Android.Runtime;
 
 namespace Java.Interop
@@ -96,6 +99,47 @@ namespace Java.Interop
 					break;
 				}
 			}
+			return Dispatch (cls, key, self, values, objects);
+		}
+
+		/// <summary>A call the Java side (the SDK) makes on an object, e.g. a callback it was given:
+		/// key "name.(sig)", arguments as managed values (primitives, strings, arrays, objects).</summary>
+		public static object Call (IntPtr obj, string key, params object [] args)
+		{
+			var types = Parameters (key);
+			var values = new object [types.Count];
+			var objects = new JavaObj [types.Count];
+			for (int i = 0; i < types.Count; i++) {
+				if (types [i].Length == 1) {
+					values [i] = JavaHeap.Num (args [i], Primitive (types [i] [0]));
+				} else {
+					objects [i] = (JavaObj) JavaHeap.ToJava (args [i]);
+					values [i] = JavaHeap.NewRef (objects [i]);
+				}
+			}
+			try {
+				return Dispatch (JavaHeap.Target (obj).Class, key, obj, values, objects);
+			} finally {
+				for (int i = 0; i < types.Count; i++)
+					if (types [i].Length > 1)
+						JavaHeap.DeleteRef ((IntPtr) values [i]);
+			}
+		}
+
+		static object Dispatch (string cls, string key, IntPtr self, object [] values, JavaObj [] objects)
+		{
+			var native = self == IntPtr.Zero ? null : Native (JavaHeap.Target (self), key);
+			if (native != null) {
+				var args = new object [values.Length + 2];
+				args [0] = IntPtr.Zero;
+				args [1] = self;
+				values.CopyTo (args, 2);
+				try {
+					return native.DynamicInvoke (args);
+				} catch (TargetInvocationException e) {
+					throw e.InnerException;
+				}
+			}
 			var call = new JavaCall (cls, key, self, values, objects);
 			Func<JavaCall, object> answer;
 			lock (JavaHeap.Sync) {
@@ -103,6 +147,40 @@ namespace Java.Interop
 				answers.TryGetValue (key, out answer);
 			}
 			return answer?.Invoke (call);
+		}
+
+		// The native method of an object made for a managed class, as the runtime registers it: the
+		// delegate returned by the handler that the interface method's [Register] connector names
+		// ("GetInvoke_…Handler:Invoker type, assembly").
+		static Delegate Native (JavaObj o, string key)
+		{
+			if (!o.Callable || o.Peer == null)
+				return null;
+			foreach (var i in o.Peer.GetType ().GetInterfaces ())
+				foreach (var m in i.GetMethods ()) {
+					var r = m.GetCustomAttribute<RegisterAttribute> (false);
+					if (string.IsNullOrEmpty (r?.Connector) || r.Name + "." + r.Signature != key)
+						continue;
+					var connector = r.Connector.Split (new [] { ':' }, 2);
+					var type = connector.Length == 2 ? Type.GetType (connector [1], true) : i;
+					var handler = type.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+					return (Delegate) handler.Invoke (null, null);
+				}
+			return null;
+		}
+
+		static Type Primitive (char c)
+		{
+			switch (c) {
+			case 'Z': return typeof (bool);
+			case 'B': return typeof (sbyte);
+			case 'C': return typeof (char);
+			case 'S': return typeof (short);
+			case 'I': return typeof (int);
+			case 'J': return typeof (long);
+			case 'F': return typeof (float);
+			default: return typeof (double);
+			}
 		}
 
 		static object Convert (object answer, string ret, Type t)

@@ -18,6 +18,8 @@ namespace Java.Interop
 		public string Text;
 		public object[] Items;
 		public object Peer;
+		// Made for a managed class (an Android callable wrapper): its native methods run managed code.
+		public bool Callable;
 
 		public JavaObj (string cls) { Class = cls; }
 	}
@@ -255,7 +257,7 @@ namespace Java.Interop
 		{
 			var t = peer.GetType ();
 			var name = t.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? t.FullName.Replace ('.', '/');
-			var o = new JavaObj (name) { Peer = peer };
+			var o = new JavaObj (name) { Peer = peer, Callable = true };
 			return NewRef (o);
 		}
 

@@ -1,6 +1,7 @@
 // One test per INetSDK job group: each call must reach the Java side under its signature key with
 // its arguments, and what the device's answer writes into out-structs must read back through the
-// binding. Unregistered calls answer as the SDK does with no device (false, 0).
+// binding. Unregistered calls answer as the SDK does with no device (false, 0). The SDK side calls
+// a callback as Java does (JavaCalls.Call), reaching it through its Invoker's n_Invoke_*.
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -42,18 +43,21 @@ namespace Com.Company.NetSDK.Tests
 		[Fact]
 		public void Setup_InitAndLogOpen_PassCallbackAndStruct ()
 		{
+			var disconnect = System.IntPtr.Zero;
 			JavaCalls.Answer ("Init.(Lcom/company/NetSDK/CB_fDisConnect;)Z", c => {
-				c.Peer<ICB_fDisConnect> (0).Invoke (Login, "127.0.0.1", 37777);
+				disconnect = c.Handle (0);
 				return true;
 			});
 			JavaCalls.Answer ("LogOpen.(Lcom/company/NetSDK/LOG_SET_PRINT_INFO;)Z", c => c.Peer<LOG_SET_PRINT_INFO> (0).NFileSize == 1024);
+			JavaCalls.Answer ("LogClose.()Z", c => true);
 			var cb = new Disconnected ();
 			var log = new LOG_SET_PRINT_INFO { BSetFileSize = true, NFileSize = 1024 };
 
 			Assert.True (INetSDK.Init (cb));
+			JavaCalls.Call (disconnect, "invoke.(JLjava/lang/String;I)V", Login, "127.0.0.1", 37777);
 			Assert.Equal (new [] { "20481 127.0.0.1:37777" }, cb.Seen);
 			Assert.True (INetSDK.LogOpen (log));
-			Assert.False (INetSDK.LogClose ());
+			Assert.True (INetSDK.LogClose ());
 			INetSDK.SetSubconnCallBack (new SubDisconnected ());
 			Assert.Equal ("SetSubconnCallBack.(Lcom/company/NetSDK/CB_fSubDisConnect;)V", JavaCalls.Calls.Last ().Key);
 		}
@@ -84,10 +88,11 @@ namespace Com.Company.NetSDK.Tests
 			JavaCalls.Answer ("PlayBackByTime.(JILcom/company/NetSDK/NET_TIME;Lcom/company/NetSDK/NET_TIME;Lcom/company/NetSDK/CB_fDownLoadPosCallBack;)J", c => {
 				if (c.Long (0) != Login || c.Peer<NET_TIME> (3).DwHour != 12)
 					return 0L;
-				c.Peer<ICB_fDownLoadPosCallBack> (4).Invoke (0x77, 100, 40);
+				JavaCalls.Call (c.Handle (4), "invoke.(JII)V", 0x77L, 100, 40);
 				return 0x77L;
 			});
 			JavaCalls.Answer ("PausePlayBack.(JZ)Z", c => c.Long (0) == 0x77 && c.Bool (1));
+			JavaCalls.Answer ("SlowPlayBack.(J)Z", c => c.Long (0) == 0x77);
 			var progress = new Progress ();
 
 			long play = INetSDK.PlayBackByTime (Login, 1, new NET_TIME { DwHour = 11 }, new NET_TIME { DwHour = 12 }, progress);
@@ -95,31 +100,34 @@ namespace Com.Company.NetSDK.Tests
 			Assert.Equal (0x77L, play);
 			Assert.Equal (new [] { "119 40/100" }, progress.Seen);
 			Assert.True (INetSDK.PausePlayBack (play, true));
-			Assert.False (INetSDK.SlowPlayBack (play));
+			Assert.True (INetSDK.SlowPlayBack (play));
 		}
 
 		[Fact]
 		public void Download_ByTime_SavesToNamedFileAndReportsFile ()
 		{
 			JavaCalls.Answer ("DownloadByTime.(JIILcom/company/NetSDK/NET_TIME;Lcom/company/NetSDK/NET_TIME;Ljava/lang/String;Lcom/company/NetSDK/CB_fTimeDownLoadPosCallBack;)J", c => {
-				c.Peer<ICB_fTimeDownLoadPosCallBack> (6).Invoke (0x88, 10, 10, 0, new NET_RECORDFILE_INFO ());
+				var file = JavaHeap.NewObject ("com/company/NetSDK/NET_RECORDFILE_INFO");
+				JavaCalls.Call (c.Handle (6), "invoke.(JIIILcom/company/NetSDK/NET_RECORDFILE_INFO;)V", 0x88L, 10, 10, 0, file);
 				return c.String (5) == "/tmp/ch2.dav" && c.Int (1) == 2 ? 0x88L : 0L;
 			});
+			JavaCalls.Answer ("PauseDownload.(JZ)Z", c => c.Long (0) == 0x88 && c.Bool (1));
 			var progress = new Progress ();
 
 			long download = INetSDK.DownloadByTime (Login, 2, 0, new NET_TIME (), new NET_TIME (), "/tmp/ch2.dav", progress);
 
 			Assert.Equal (0x88L, download);
 			Assert.Equal (new [] { "136 0 True" }, progress.Seen);
-			Assert.False (INetSDK.PauseDownload (download, true));
+			Assert.True (INetSDK.PauseDownload (download, true));
 		}
 
 		[Fact]
 		public void RecordSearch_FillsArrayCountAndStatus ()
 		{
+			NET_RECORDFILE_INFO written = null;
 			JavaCalls.Answer ("QueryRecordFile.(JIILcom/company/NetSDK/NET_TIME;Lcom/company/NetSDK/NET_TIME;Ljava/lang/String;[Lcom/company/NetSDK/NET_RECORDFILE_INFO;Ljava/lang/Integer;IZ)Z", c => {
 				var files = c.Array<NET_RECORDFILE_INFO> (6);
-				files [3] = new NET_RECORDFILE_INFO ();
+				files [3] = written = new NET_RECORDFILE_INFO ();
 				JavaHeap.SetField (c.Handle (7), "value.I", files.Count);
 				return c.String (5) == null && c.Bool (9);
 			});
@@ -134,7 +142,7 @@ namespace Com.Company.NetSDK.Tests
 			Assert.True (INetSDK.QueryRecordFile (Login, 0, 0, new NET_TIME (), new NET_TIME (), null, slots, count, 5000, true));
 			Assert.Equal (4, count.IntValue ());
 			Assert.Same (first, slots [0]);
-			Assert.NotNull (slots [3]);
+			Assert.Same (written, slots [3]);
 			var status = new NET_RECORD_STATUS ();
 			Assert.True (INetSDK.QueryRecordStatus (Login, 0, 0, new NET_TIME (), null, status, 3000));
 			Assert.Equal (new byte [] { 1, 0, 1 }, status.Flag);
@@ -157,6 +165,7 @@ namespace Com.Company.NetSDK.Tests
 				JavaHeap.SetField (c.Handle (2), "stuBuildDate.Lcom/company/NetSDK/NET_TIME;", new NET_TIME { DwYear = 2023 });
 				return true;
 			});
+			JavaCalls.Answer ("QueryDevState.(JILjava/lang/Object;I)Z", c => c.Int (1) == 1 && c.Peer<NET_TIME> (2) != null && c.Int (3) == 3000);
 			var buffer = new char [64];
 			var error = new Java.Lang.Integer (-1);
 			var version = new NET_OUT_GET_SOFTWAREVERSION_INFO ();
@@ -166,7 +175,7 @@ namespace Com.Company.NetSDK.Tests
 			Assert.Equal (0, error.IntValue ());
 			Assert.True (INetSDK.GetSoftwareVersion (Login, new NET_IN_GET_SOFTWAREVERSION_INFO (), version, 3000));
 			Assert.Equal (("2.8", 2, 2023L), (Text (version.SzVersion), version.NPeripheralNum, version.StuBuildDate.DwYear));
-			Assert.False (INetSDK.QueryDevState (Login, 1, new NET_TIME (), 3000));
+			Assert.True (INetSDK.QueryDevState (Login, 1, new NET_TIME (), 3000));
 		}
 
 		[Fact]
@@ -206,17 +215,18 @@ namespace Com.Company.NetSDK.Tests
 		}
 
 		[Fact]
-		public void Analytics_NumberStatCountsAndDetachAnswersNoDevice ()
+		public void Analytics_NumberStatCountsAndDetach ()
 		{
 			JavaCalls.Answer ("StartFindNumberStat.(JLcom/company/NetSDK/NET_IN_FINDNUMBERSTAT;Lcom/company/NetSDK/NET_OUT_FINDNUMBERSTAT;)J", c => {
 				JavaHeap.SetField (c.Handle (2), "dwTotalCount.I", 42);
 				return 0x99L;
 			});
+			JavaCalls.Answer ("DetachVideoStatSummary.(J)Z", c => c.Long (0) == 0x99);
 			var found = new NET_OUT_FINDNUMBERSTAT ();
 
 			Assert.Equal (0x99L, INetSDK.StartFindNumberStat (Login, new NET_IN_FINDNUMBERSTAT (), found));
 			Assert.Equal (42, found.DwTotalCount);
-			Assert.False (INetSDK.DetachVideoStatSummary (0x99));
+			Assert.True (INetSDK.DetachVideoStatSummary (0x99));
 		}
 
 		[Fact]

@@ -18,9 +18,10 @@ namespace Com.Company.NetSDK.Tests
 			var temp = new ALARM_TEMPERATURE_INFO { FTemperature = 36.6f };
 			var account = new NET_IN_INIT_DEVICE_ACCOUNT { ByPwdResetWay = -1, SzMac = new byte [] { 0xAA, 0x01 } };
 			var quick = new SDK_QUICK_QUERY_CFG_EN { IsQuickQueryEnable = 'Y' };
+			var peripherals = new [] { new NET_PERIPHERAL_VERSIONS (), new NET_PERIPHERAL_VERSIONS () };
 			var version = new NET_OUT_GET_SOFTWAREVERSION_INFO {
 				StuBuildDate = new NET_TIME { DwYear = 2024 },
-				StuPeripheralVersions = new [] { new NET_PERIPHERAL_VERSIONS (), new NET_PERIPHERAL_VERSIONS () },
+				StuPeripheralVersions = peripherals,
 			};
 
 			Assert.Equal ((short) -2, alarm.NPreserID);
@@ -31,7 +32,7 @@ namespace Com.Company.NetSDK.Tests
 			Assert.Equal ('Y', quick.IsQuickQueryEnable);
 			Assert.Equal (2024L, version.StuBuildDate.DwYear);
 			Assert.Equal (2, version.StuPeripheralVersions.Count);
-			Assert.Same (version.StuPeripheralVersions [1], version.StuPeripheralVersions [1]);
+			Assert.Same (peripherals [1], version.StuPeripheralVersions [1]);
 			Assert.Equal ((sbyte) -1, JavaHeap.GetField (account.Handle, "byPwdResetWay.B"));
 			Assert.Equal ('Y', JavaHeap.GetField (quick.Handle, "IsQuickQueryEnable.C"));
 

@@ -1,0 +1,95 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Company.NetSDK
+{
+	/// <java-name>CB_fEncryptRealDataCallBackEx</java-name>
+	[global::Android.Runtime.Register ("com/company/NetSDK/CB_fEncryptRealDataCallBackEx", DoNotGenerateAcw=true)]
+	internal class ICB_fEncryptRealDataCallBackExInvoker : global::Java.Lang.Object, global::Com.Company.NetSDK.ICB_fEncryptRealDataCallBackEx {
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static ICB_fEncryptRealDataCallBackEx? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<ICB_fEncryptRealDataCallBackEx> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.company.NetSDK.CB_fEncryptRealDataCallBackEx"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		IntPtr class_ref;
+
+		public ICB_fEncryptRealDataCallBackExInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			var lref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (lref);
+			JNIEnv.DeleteLocalRef (lref);
+		}
+
+		static Delegate? cb_invoke_JarrayBI;
+#pragma warning disable 0169
+		static Delegate GetInvoke_JarrayBIHandler ()
+		{
+			if (cb_invoke_JarrayBI == null)
+				cb_invoke_JarrayBI = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPJLI_V) n_Invoke_JarrayBI);
+			return cb_invoke_JarrayBI;
+		}
+
+		static void n_Invoke_JarrayBI (IntPtr jnienv, IntPtr native__this, long p0, IntPtr native_p1, int p2)
+		{
+			global::Com.Company.NetSDK.ICB_fEncryptRealDataCallBackEx __this = global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.ICB_fEncryptRealDataCallBackEx> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = (byte[]?) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			__this.Invoke (p0, p1, p2);
+			if (p1 != null)
+				JNIEnv.CopyArray (p1, native_p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_invoke_JarrayBI;
+		public unsafe void Invoke (long p0, byte[]? p1, int p2)
+		{
+			if (id_invoke_JarrayBI == IntPtr.Zero)
+				id_invoke_JarrayBI = JNIEnv.GetMethodID (class_ref, "invoke", "(J[BI)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_invoke_JarrayBI, __args);
+			if (p1 != null) {
+				JNIEnv.CopyArray (native_p1, p1);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		private static readonly JniPeerMembers _members = new XAPeerMembers ("com/company/NetSDK/CB_fEncryptRealDataCallBackEx", typeof (ICB_fEncryptRealDataCallBackExInvoker));
+	}
+}

@@ -1,0 +1,89 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Company.NetSDK
+{
+	/// <java-name>CB_fQueryRecordFileCallBack</java-name>
+	[global::Android.Runtime.Register ("com/company/NetSDK/CB_fQueryRecordFileCallBack", DoNotGenerateAcw=true)]
+	internal class ICB_fQueryRecordFileCallBackInvoker : global::Java.Lang.Object, global::Com.Company.NetSDK.ICB_fQueryRecordFileCallBack {
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static ICB_fQueryRecordFileCallBack? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<ICB_fQueryRecordFileCallBack> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.company.NetSDK.CB_fQueryRecordFileCallBack"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		IntPtr class_ref;
+
+		public ICB_fQueryRecordFileCallBackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			var lref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (lref);
+			JNIEnv.DeleteLocalRef (lref);
+		}
+
+		static Delegate? cb_invoke_JLcom_company_NetSDK_NET_RECORDFILE_INFO_II;
+#pragma warning disable 0169
+		static Delegate GetInvoke_JLcom_company_NetSDK_NET_RECORDFILE_INFO_IIHandler ()
+		{
+			if (cb_invoke_JLcom_company_NetSDK_NET_RECORDFILE_INFO_II == null)
+				cb_invoke_JLcom_company_NetSDK_NET_RECORDFILE_INFO_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPJLII_V) n_Invoke_JLcom_company_NetSDK_NET_RECORDFILE_INFO_II);
+			return cb_invoke_JLcom_company_NetSDK_NET_RECORDFILE_INFO_II;
+		}
+
+		static void n_Invoke_JLcom_company_NetSDK_NET_RECORDFILE_INFO_II (IntPtr jnienv, IntPtr native__this, long p0, IntPtr native_p1, int p2, int p3)
+		{
+			global::Com.Company.NetSDK.ICB_fQueryRecordFileCallBack __this = global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.ICB_fQueryRecordFileCallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Company.NetSDK.NET_RECORDFILE_INFO? p1 = global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_RECORDFILE_INFO> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			__this.Invoke (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_invoke_JLcom_company_NetSDK_NET_RECORDFILE_INFO_II;
+		public unsafe void Invoke (long p0, global::Com.Company.NetSDK.NET_RECORDFILE_INFO? p1, int p2, int p3)
+		{
+			if (id_invoke_JLcom_company_NetSDK_NET_RECORDFILE_INFO_II == IntPtr.Zero)
+				id_invoke_JLcom_company_NetSDK_NET_RECORDFILE_INFO_II = JNIEnv.GetMethodID (class_ref, "invoke", "(JLcom/company/NetSDK/NET_RECORDFILE_INFO;II)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			JNIEnv.CallVoidMethod (Handle, id_invoke_JLcom_company_NetSDK_NET_RECORDFILE_INFO_II, __args);
+		}
+
+		private static readonly JniPeerMembers _members = new XAPeerMembers ("com/company/NetSDK/CB_fQueryRecordFileCallBack", typeof (ICB_fQueryRecordFileCallBackInvoker));
+	}
+}
