@@ -4,6 +4,7 @@ using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Protocol.DotnetStandard;
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 
 namespace Amt2k.Core.DotnetStandard
@@ -59,7 +60,7 @@ namespace Amt2k.Core.DotnetStandard
 
                 // Starts one slot behind the write pointer so the newest event is read first, and
                 // the walk stops on returning to the pointer itself.
-                int eventIndex = initialIndex - 1;
+                int eventIndex = (initialIndex + 127) % 128;
                 data = new byte[2 * 16];
                 var index = 0;
 
@@ -88,11 +89,10 @@ namespace Amt2k.Core.DotnetStandard
                         packController++;
                     }
 
-                    Packet readEventsBuffer = new Packet(CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS, data, this._centralService.IsRemoteConnection);
+                    Packet readEventsBuffer = new Packet(CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS, data.Take(index).ToArray(), this._centralService.IsRemoteConnection);
                     response = await _socketCommunicationService.SendAndReceive(readEventsBuffer.FullPacket);
-                    // The count passed is always 16 because data keeps its full length; the final
-                    // batch may carry zero-filled addresses.
-                    EventsWrapper bufferEvent = InterpreterInformationAmt8000.ReadEventBuffer(response, eventsWrapper, data.Length / 2, this._centralService.ConnectedAlarmPanel);
+                    // Only the addresses filled are sent and decoded, a short final batch too.
+                    EventsWrapper bufferEvent = InterpreterInformationAmt8000.ReadEventBuffer(response, eventsWrapper, index / 2, this._centralService.ConnectedAlarmPanel);
                     eventsWrapper = bufferEvent;
                     // A null result ends the walk, and eventsWrapper is then returned as null.
                     if (bufferEvent == null)

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
@@ -57,7 +58,7 @@ namespace Amt2k.Core.DotnetStandard
 
                 // Starts one slot behind the write pointer so the newest event comes first, and
                 // stops on returning to the pointer.
-                int eventIndex = initialIndex - 1;
+                int eventIndex = (initialIndex + 511) % 512;
                 data = new byte[2 * 16];
                 var index = 0;
 
@@ -84,11 +85,10 @@ namespace Amt2k.Core.DotnetStandard
                         packController++;
                     }
 
-                    Packet readEventsBuffer = new Packet(CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS, data, this._centralService.IsRemoteConnection);
+                    Packet readEventsBuffer = new Packet(CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS, data.Take(index).ToArray(), this._centralService.IsRemoteConnection);
                     response = await _socketCommunicationService.SendAndReceive(readEventsBuffer.FullPacket);
-                    // Always passes 16, the full buffer length halved, even for a short final
-                    // batch.
-                    EventsWrapper bufferEvent = InterpreterInformationAmt8000.ReadEventBuffer(response, eventsWrapper, data.Length / 2, this._centralService.ConnectedAlarmPanel);
+                    // Only the addresses filled are sent and decoded, a short final batch too.
+                    EventsWrapper bufferEvent = InterpreterInformationAmt8000.ReadEventBuffer(response, eventsWrapper, index / 2, this._centralService.ConnectedAlarmPanel);
                     eventsWrapper = bufferEvent;
                     // A null result ends the walk, and eventsWrapper is then returned as null.
                     if(bufferEvent == null)

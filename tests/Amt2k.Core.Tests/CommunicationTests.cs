@@ -113,11 +113,12 @@ namespace Amt2k.Core.Tests
         [Fact]
         public async Task RemoteAccess()
         {
-            await using var app = await Connected(Smart4010);
+            await using var app = await Connected(E3G); // a model that shows the remote-access switch
 
             var screen = await Change(app, s => Cell(s, ItemKeys.COMMUNICATION_RINGSTOANSWERCALL).ItemValue = "7", Comm, "CommunicationRemoteAccessTab");
 
             Assert.Equal("7", Cell(screen, ItemKeys.COMMUNICATION_RINGSTOANSWERCALL).ItemValue);
+            Assert.Equal(Amt2k.Core.DotnetStandard.Properties.Words.AMT2K_PROTOCOL_MODELS_ACESSO_REMOTO, Cell(screen, ItemKeys.COMMUNICATION_CALLBACK).ItemName);
         }
 
         // ---- jobs 62–67: IP monitoring, Ethernet, Wi-Fi ----
@@ -243,6 +244,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("internet.example", Cell(screen, ItemKeys.SIMCARD_APN).ItemValue);
             Assert.Equal("user", Cell(screen, ItemKeys.SIMCARD_USER).ItemValue);
             Assert.Equal("pass", Cell(screen, ItemKeys.SIMCARD_PASSWORD).ItemValue);
+            Assert.Equal(new[] { "APN", "PIN" }, new[] { Cell(screen, ItemKeys.SIMCARD_APN).ItemName, Cell(screen, ItemKeys.SIMCARD_PIN).ItemName });
         }
 
         [Theory]
@@ -284,6 +286,7 @@ namespace Amt2k.Core.Tests
             var screen = await Change(app, s => Cells(s)[0].ItemValue = "15", Comm, "GprsTab", "ReconnectionTab");
 
             Assert.Equal("15", Cells(screen)[0].ItemValue);
+            Assert.Equal(WordsAndPhrases.ReconnectionViewTitle, Cells(screen)[0].ItemName);
         }
 
         [Theory]

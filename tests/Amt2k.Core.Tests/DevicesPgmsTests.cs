@@ -292,7 +292,12 @@ namespace Amt2k.Core.Tests
             device.CopyTo(app.Panel.Memory, table + 4 * 3);
             var devices = await Devices(app);
 
-            Tap((await Loaded(app, () => devices.CellsVMs)).Single(c => c.CellDisplayText == WordsAndPhrases.BaixarDispositivoSemFio));
+            // Before any backup the restore says there is nothing to send.
+            Tap((await Loaded(app, () => devices.CellsVMs)).Single(c => c.CellDisplayText == WordsAndPhrases.EnviarDispositivoSemFio));
+            await app.Until(() => app.Output.Contains("[error] " + Translations.TRANSLATIONS[Translations.NO_DATA] + Translations.TRANSLATIONS[Translations.DOWNLOAD_INFO]));
+            Assert.DoesNotContain("[success]", app.Output);
+
+            Tap(devices.CellsVMs.Single(c => c.CellDisplayText == WordsAndPhrases.BaixarDispositivoSemFio));
             await app.Until(() => app.Output.Contains("[success] " + WordsAndPhrases.ProcessoConcluido));
             Assert.Contains("A1B2C3", app.ReadFile("sensors_data.json"));
             Assert.True(File.Exists(Path.Combine(app.DataFolder, "control_functions_data.json")));
@@ -452,13 +457,15 @@ namespace Amt2k.Core.Tests
             var pgm = await OpenFencePgm(app);
             var cells = await Loaded(app, () => pgm.CellsVMs);
             var chosen = cells.Last(c => c.CurrentItemModel?.TargetType == ItemType.RadioButton);
-            Tap(chosen);
+            Tap(chosen); // app access, the mode the timed value applies to
+            cells.Single(c => c.CurrentItemModel?.Key == ItemKeys.TIMERED_ZONE).ItemValue = "30";
             await Saved(app, () => pgm.ExecuteSaveChangesCommand());
             await app.Navigator.Close(pgm);
             await app.Navigator.Close(app.Navigator.Top);
 
             pgm = await OpenFencePgm(app);
             Assert.Equal("true", (await Loaded(app, () => pgm.CellsVMs)).Single(c => c.CurrentItemModel?.Key == chosen.CurrentItemModel.Key).ItemValue);
+            Assert.Equal("30", pgm.CellsVMs.Single(c => c.CurrentItemModel?.Key == ItemKeys.TIMERED_ZONE).ItemValue);
         }
 
         private static async Task<SelrenoPgmViewModel> OpenFencePgm(AppHarness app)

@@ -314,7 +314,20 @@ namespace Amt2k.Core.Tests
             var events = await OpenEvents(app);
 
             Assert.Contains(events.CellsVMs, c => c.CellDisplayText.StartsWith("1 - ") && c.CellDisplayText.EndsWith(WordsAndPhrases.Zona + " 03"));
-            Assert.True(events.CellsVMs.Count >= 2); // the alarm and the power-up before it
+            Assert.Equal(2, events.CellsVMs.Count); // the alarm and the power-up before it, each once
+        }
+
+        [Theory]
+        [InlineData("AMT 8000", 512)]
+        [InlineData("ANM 24 NET", 128)]
+        public async Task EventLogIsReadOnceRoundWhenTheWritePointerIsBackAtZero(string model, int slots)
+        {
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = model, ModelCode = model == "ANM 24 NET" ? 2 : null });
+            for (var i = 1; i < slots; i++) app.Panel.RecordEvent(PanelStandIn.EventZoneAlarm, 5); // after the power-up in slot 0
+            var events = await OpenEvents(app);
+
+            // Slot 0, the one the panel writes next, is not read.
+            Assert.Equal(slots - 1, events.CellsVMs.Count);
         }
 
         [Fact]

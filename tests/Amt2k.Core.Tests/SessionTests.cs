@@ -386,6 +386,47 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task AddedPanelsAreAppendedToTheSavedListOrStartIt()
+        {
+            await using var app = new AppHarness();
+            await app.Start();
+            AppHarness.Run((await app.WaitFor<LoginViewModel>()).GoToManagePanelsPage);
+            var panels = await app.WaitFor<TabFragmentViewModel>();
+
+            foreach (var name in new[] { "A", "B", "A" })
+            {
+                AppHarness.Run(panels.AddPanel);
+                var add = await app.WaitFor<AddPanelViewModel>();
+                add.ClientDto.Name = name;
+                await add.ExecuteSavePanel();
+            }
+
+            var saved = Newtonsoft.Json.Linq.JArray.Parse(app.ReadFile("stored_panels_list.json"));
+            Assert.Equal(new[] { "A", "B" }, saved.Select(p => (string)p["Name"]));
+            Assert.Contains("[error] " + Translations.TRANSLATIONS[Translations.THIS_NAME_IS_ALREADY_IN_USE], app.Output);
+        }
+
+        [Fact]
+        public async Task AfterAReconnectTheScreenNoLongerShowsDisconnected()
+        {
+            await using var app = new AppHarness();
+            await app.Start();
+            await app.Login();
+            var menu = await app.WaitFor<MenuViewModel>();
+            var title = menu.Title;
+
+            // The link drops: the panel closes its connections and listens again on its port.
+            app.Panel.Options.Port = app.Panel.Port;
+            app.Panel.Stop();
+            app.Panel.Start();
+            await app.Until(() => menu.DisconnectedToolbar && app.Dialogs.IsWaiting, 30);
+            app.Dialogs.Answer("y");
+
+            await app.Until(() => !menu.DisconnectedToolbar);
+            Assert.Equal(title, menu.Title);
+        }
+
+        [Fact]
         public async Task TurningPasswordSavingOffBlanksTheSavedPasswords()
         {
             await using var app = new AppHarness();
@@ -449,6 +490,7 @@ namespace Amt2k.Core.Tests
 
             var networks = await app.WaitFor<ListSelrenoWifiScanViewModel>();
             await app.Until(() => networks.CellsVMs.Any(c => c.CellDisplayText == "Home"));
+            Assert.Equal(2, networks.CellsVMs.Count); // the empty records of the scan are left out
             var home = networks.CellsVMs.First(c => c.CellDisplayText == "Home");
             Assert.Equal("54%", home.CellDisplayDescription);
             AppHarness.Run(home.ItemCommand, home);
@@ -468,6 +510,7 @@ namespace Amt2k.Core.Tests
         {
             await using var app = new AppHarness(new PanelOptions { Port = 0, Model = "SELRENO 6012 NET", ModelCode = 53 });
             System.Text.Encoding.ASCII.GetBytes("Shed").CopyTo(app.Panel.Memory, 0x2C0);
+            app.Panel.WifiNetworks.Add(Tuple.Create("Shed", -60)); // the scan finds it (blank records are not listed)
             using var ap = new Settings(("AMT2K_AP_HOST", "127.0.0.1"), ("AMT2K_AP_PORT", app.Panel.Port.ToString()));
             await app.Start();
             AppHarness.Run((await app.WaitFor<LoginViewModel>()).ClickSearchWifiCommand);

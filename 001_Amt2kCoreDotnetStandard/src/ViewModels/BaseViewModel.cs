@@ -94,12 +94,12 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
         /// </summary>
         public void Callback()
         {
-            // The status colour is reset first so a screen that is connected again loses the
-            // low-battery colour set on the disconnected branch.
+            // The status colour and the disconnected flag are reset first so a screen that is
+            // connected again loses what the disconnected branch set.
             ToolBarStatusColor = CenterConstants.GetBateryStatusColor(BatteryStatusEnum.CallazoLime);
+            DisconnectedToolbar = keepAliveService.LostConnection;
             if (keepAliveService.LostConnection)
             {
-                DisconnectedToolbar = true;
                 ToolBarStatusColor = CenterConstants.GetBateryStatusColor(BatteryStatusEnum.BateriaBaixa);
                 Title = WordsAndPhrases.Disconnected;
                 // Any loading overlay still open is hidden so it does not cover the confirm

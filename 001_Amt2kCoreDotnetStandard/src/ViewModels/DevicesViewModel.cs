@@ -337,7 +337,7 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
             // Only the remote control file is checked for missing data; a missing sensors file is
             // not caught here and gets sent as whatever the deserializer gives for null.
             // HideLoading runs before any loading dialog has been shown.
-            if (data == null) 
+            if (data == "")
             {
                 this.CrossDialogsService.HideLoading();
                 this.CrossDialogsService.ShowError(Translations.TRANSLATIONS[Translations.NO_DATA] + Translations.TRANSLATIONS[Translations.DOWNLOAD_INFO], 3000);

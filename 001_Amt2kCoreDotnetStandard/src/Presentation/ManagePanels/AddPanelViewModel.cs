@@ -67,15 +67,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
             _path = parameter.Name;
             _deserializeObjectUseCase = new DeserializeObjectUseCase<List<ClientDto>>(new JsonSerializerImpl());
 
-            // Without a serialized list, the list is read from storage and no entry is selected,
-            // so _clientIndex stays 0 and the save overwrites the first entry.
+            // Without a serialized list, the list is read from storage (or started when there is
+            // none) and the save appends the new entry after the last one.
             if (parameter.SerializedObject == null)
             {
 
                 var rawData = (string)await _readFromLocalStorage.Execute(_path);
                 var data = await _deserializeObjectUseCase.Execute(rawData);
 
-                _clients = (List<ClientDto>)data;
+                _clients = (List<ClientDto>)data ?? new List<ClientDto>();
+                _clientIndex = _clients.Count;
             }
             else
             {
@@ -159,7 +160,10 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                         }
                     }
 
-                    _clients[_clientIndex] = ClientDto;
+                    if (_clientIndex == _clients.Count)
+                        _clients.Add(ClientDto);
+                    else
+                        _clients[_clientIndex] = ClientDto;
                     rememberDataDto.Path = _path;
                     rememberDataDto.Data = _clients;
                     await _saveData.Execute(rememberDataDto).ConfigureAwait(true);

@@ -128,9 +128,9 @@ namespace Amt2k.Core.DotnetStandard.Presentation.SearchWifi.ListWiFi
 
             list.ForEach(wifi =>
             {
-                // Entries without a Name are skipped, while the cell shows Value as its title and
-                // Id as its description.
-                if (wifi.Name != null && wifi.Name != "")
+                // Entries without a network name (Value) are skipped; the cell shows Value as its
+                // title and Id as its description.
+                if (wifi.Value != null && wifi.Value != "")
                 {
                     cells.Add(new CellViewModel(wifi)
                     {

@@ -846,6 +846,13 @@ namespace Amt2k.Core.Models.DotnetStandard
                 case Amt2k.Core.DotnetStandard.ItemKeys.SIMCARD_PASSWORD:
                     result = Words.AMT2K_PROTOCOL_MODELS_PASSWORD;
                     break;
+                // No Words entry names these two; the acronyms read the same in every language.
+                case Amt2k.Core.DotnetStandard.ItemKeys.SIMCARD_APN:
+                    result = "APN";
+                    break;
+                case Amt2k.Core.DotnetStandard.ItemKeys.SIMCARD_PIN:
+                    result = "PIN";
+                    break;
                 case Amt2k.Core.DotnetStandard.ItemKeys.TIME_CLOCK:
                     result = Words.AMT2K_PROTOCOL_MODELS_HORA;
                     break;
@@ -1485,6 +1492,9 @@ namespace Amt2k.Core.Models.DotnetStandard
                 case Amt2k.Core.DotnetStandard.ItemKeys.COMMUNICATION_REPORTPHONEFAILTIME:
                     result = Words.AMT2K_PROTOCOL_MODELS_TEMPO_REPORTA_FALHA_LINHA_TELEFONICA_MINUTOS;
                     break;
+                case Amt2k.Core.DotnetStandard.ItemKeys.COMMUNICATION_CALLBACK:
+                    result = Words.AMT2K_PROTOCOL_MODELS_ACESSO_REMOTO;
+                    break;
                 case Amt2k.Core.DotnetStandard.ItemKeys.ETHERNET_MONITORA_LINK_ETH:
                     result = Words.AMT2K_PROTOCOL_MODELS_MONITORA_LINK_ETH;
                     break;
@@ -1547,6 +1557,9 @@ namespace Amt2k.Core.Models.DotnetStandard
                     break;
                 case Amt2k.Core.DotnetStandard.ItemKeys.GPRS_COERCIONPASSWORD:
                     result = Words.AMT2K_PROTOCOL_MODELS_SENHA_COACAO;
+                    break;
+                case Amt2k.Core.DotnetStandard.ItemKeys.GPRS_TIMEBETWEENRECONNECTIONS:
+                    result = Words.AMT2K_CORE_WORDANDPHRASES_TEMPO_ENTRE_RECONEXOES;
                     break;
                 case Amt2k.Core.DotnetStandard.ItemKeys.IPMONITORING_IP:
                     result = Words.AMT2K_CORE_LOGIN_LABEL_IP;
@@ -1792,6 +1805,7 @@ namespace Amt2k.Core.Models.DotnetStandard
                     result = Words.AMT2K_PROTOCOL_MODELS_NETWORK_CARD_MAC;
                     break;
                 case Amt2k.Core.DotnetStandard.ItemKeys.ONLINE_STATUS_MODULE_CELL_CARD:
+                case Amt2k.Core.DotnetStandard.ItemKeys.ONLINE_STATUS_MODULE_XG_2G_3G_4G:
                     result = Words.AMT2K_PROTOCOL_MODELS_CELL_CARD_MODULE;
                     break;
                 case Amt2k.Core.DotnetStandard.ItemKeys.ONLINE_STATUS_LEVEL_SIGNAL_CELL_CARD:
