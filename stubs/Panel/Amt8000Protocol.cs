@@ -34,7 +34,7 @@ namespace Amt2k.Stubs.Panel
                 case Info:
                     return Reply(f, command, InfoPayload());
                 case StatusFull:
-                    return Reply(f, command, FullStatusPayload(session.Master));
+                    return Reply(f, command, StatusFor(session));
                 case AlarmStatus:
                     return Reply(f, command, AlarmStatusPayload());
                 case PartitionStatus:
@@ -46,20 +46,23 @@ namespace Amt2k.Stubs.Panel
                     return Reply(f, command, new[] { data.FirstOrDefault() }.Concat(BitConverter.GetBytes(zones)).ToArray());
                 case Arm:
                     ArmPanel(data);
-                    return Options.IsFence ? Reply(f, StatusFull, FullStatusPayload(session.Master)) : Reply(f, Ack, new byte[0]);
+                    return Options.IsFence ? Reply(f, StatusFull, StatusFor(session)) : Reply(f, Ack, new byte[0]);
                 case StopSiren:
                     _siren = false;
-                    return Options.IsFence ? Reply(f, StatusFull, FullStatusPayload(session.Master)) : Reply(f, Ack, new byte[0]);
+                    return Options.IsFence ? Reply(f, StatusFull, StatusFor(session)) : Reply(f, Ack, new byte[0]);
                 case ClearTriggered:
                     _triggeredZones = 0;
                     _siren = false;
                     return Reply(f, Ack, new byte[0]);
+                case Bypass when Options.IsFence: // FF, then a byte per zone from zone 1: 1 bypassed
+                    for (var i = 1; i < data.Length; i++) _bypassedZones = With(_bypassedZones, i, data[i] != 0);
+                    return Reply(f, StatusFull, StatusFor(session));
                 case Bypass:
                     for (var i = 0; i + 1 < data.Length; i += 2) _bypassedZones = With(_bypassedZones, data[i] + 1, data[i + 1] != 0);
                     return Reply(f, Ack, new byte[0]);
                 case SwitchPgm:
                     if (data.Length >= 2) _pgms = (ushort)(data[1] != 0 ? _pgms | (1 << data[0]) : _pgms & ~(1 << data[0]));
-                    return Reply(f, Ack, new byte[0]);
+                    return Options.IsFence ? Reply(f, StatusFull, StatusFor(session)) : Reply(f, Ack, new byte[0]);
                 case WifiScanCount: // fence: networks its Wi-Fi scan found, then their list
                     return Reply(f, command, new[] { (byte)WifiNetworks.Count });
                 case WifiScanList when Options.IsFence:
@@ -124,6 +127,8 @@ namespace Amt2k.Stubs.Panel
             return p;
         }
 
+        private byte[] StatusFor(Session session) => Options.IsFence ? FenceStatusPayload(session.Master) : FullStatusPayload(session.Master);
+
         /// <summary>
         /// 0x0B4A, as Read8000StatusFull decodes it (reply byte n is payload n - 8); byte 12 bit
         /// 0x40 tells the login that this is a master connection.
@@ -144,6 +149,34 @@ namespace Amt2k.Stubs.Panel
             DateAndTime().CopyTo(p, 72 - 8);
             p[142 - 8] = 0x04; // battery present
             BitConverter.GetBytes(_pgms).CopyTo(p, 145 - 8);
+            return p;
+        }
+
+        /// <summary>
+        /// 0x0B4A of the fence, as ReadFenceStatus decodes it: version in bytes 9–11 and 153–155,
+        /// byte 12 bit 0x40 a master connection, one stay zone in 18 (the stay arming is offered),
+        /// shock armed in 30 bit 0, alarm armed in 31 bit 0 (bit 1 stay), zones 1–8 open in 46,
+        /// triggered in 54, bypassed in 62, the siren in 70 bit 0, dd mm yy hh mm ss in 72–77 as
+        /// plain numbers, PGMs in 145 and the serial (the MAC) in 157–162.
+        /// </summary>
+        private byte[] FenceStatusPayload(bool master)
+        {
+            var p = new byte[155];
+            p[0] = _modelCode;
+            PutVersion(p, 1);
+            PutVersion(p, 153 - 8);
+            p[12 - 8] = (byte)(master ? 0x40 : 0);
+            p[18 - 8] = 0x01;
+            p[30 - 8] = (byte)(_partitionsArmed >> 1 & 1);
+            p[31 - 8] = (byte)((_partitionsArmed | _partitionsStay) & 1 | (_partitionsStay & 1) << 1);
+            p[46 - 8] = (byte)_openZones;
+            p[54 - 8] = (byte)_triggeredZones;
+            p[62 - 8] = (byte)_bypassedZones;
+            p[70 - 8] = (byte)(_siren ? 1 : 0);
+            var now = DateTime.Now;
+            new[] { now.Day, now.Month, now.Year % 100, now.Hour, now.Minute, now.Second }.Select(v => (byte)v).ToArray().CopyTo(p, 72 - 8);
+            p[145 - 8] = (byte)_pgms;
+            _mac.CopyTo(p, 157 - 8);
             return p;
         }
 
@@ -176,27 +209,28 @@ namespace Amt2k.Stubs.Panel
         }
 
         /// <summary>
-        /// 0x401E [partition, action]: partition 0 is the whole panel, 1–16 one partition; action 0
-        /// disarms, 1 arms away, 2 arms stay. Disarming also silences the siren.
+        /// 0x401E [partition, action]: partition 0 is the whole panel, 1–16 one partition (the
+        /// fence: 1 alarm, 2 shock, FF both); action 0 disarms, 1 arms away, 2 arms stay. Disarming
+        /// also silences the siren.
         /// </summary>
         private void ArmPanel(byte[] data)
         {
             if (data.Length < 2) return;
             int partition = data[0], action = data[1];
-            if (partition == 0 || partition == 0xFF)
+            if (partition == 0 || partition == 0xFF && !Options.IsFence)
             {
                 _armedAway = action == 1;
                 _armedStay = action == 2;
                 _partitionsArmed = _partitionsStay = 0;
             }
-            else if (partition <= 16)
+            else if (partition <= 16 || partition == 0xFF)
             {
-                var bit = (ushort)(1 << (partition - 1));
+                var bit = (ushort)(partition == 0xFF ? 0x03 : 1 << (partition - 1));
                 _partitionsArmed = (ushort)(action == 1 ? _partitionsArmed | bit : _partitionsArmed & ~bit);
                 _partitionsStay = (ushort)(action == 2 ? _partitionsStay | bit : _partitionsStay & ~bit);
             }
             if (action == 0) _siren = false;
-            RecordEvent(action == 0 ? EventRemoteDisarm : action == 2 ? EventAppStayArm : EventRemoteArm, 0, partition == 0xFF ? 0 : partition, 6);
+            RecordEvent(action == 0 ? EventRemoteDisarm : action == 2 ? EventAppStayArm : EventRemoteArm, 0, partition == 0xFF ? (Options.IsFence ? 0x0F : 0) : partition, 6);
         }
 
         private ulong SensorZones()

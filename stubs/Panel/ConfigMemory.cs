@@ -68,7 +68,8 @@ namespace Amt2k.Stubs.Panel
 
         /// <summary>
         /// Stores a write payload: [FF data…] replaces the whole table; [i data…] sets record i;
-        /// [i data… i+1 data… …] sets consecutive records of one size.
+        /// [i data… i+1 data… …] sets consecutive records of one size; [data…] of exactly one
+        /// record's size, with no index, is record 0 (as it is read with no index).
         /// </summary>
         public void Write(ushort readCommand, byte[] payload)
         {
@@ -78,6 +79,11 @@ namespace Amt2k.Stubs.Panel
         private static void WriteLocked(Table t, byte[] payload)
         {
             if (payload.Length == 0) return;
+            if (payload.Length == t.RecordSize)
+            {
+                Put(t, 0, payload);
+                return;
+            }
             if (payload[0] == 0xFF)
             {
                 t.Bytes = Slice(payload, 1, payload.Length - 1);

@@ -138,10 +138,12 @@ namespace Amt2k.Stubs.Panel
                 var position = data.FirstOrDefault();
                 if (high == 0x46)
                 {
-                    // The device answers at once: the enrolment is done.
+                    // The device answers at once: the enrolment is done. Position FF (the fence)
+                    // takes the first free one (none free: stays FF); the ACK tells 01 done or 2C memory full.
+                    if (position == 0xFF) position = (byte)Array.IndexOf(positions, false);
                     _enrolStatus = (byte)(position < positions.Length ? 2 : 4);
                     if (position < positions.Length) positions[position] = true;
-                    return Reply(f, Ack, new byte[0]);
+                    return Reply(f, Ack, new[] { (byte)(position < positions.Length ? 0x01 : 0x2C) });
                 }
                 if (position >= positions.Length || !positions[position]) return Reply(f, Nack8000, new[] { NoDeviceAtPosition });
                 positions[position] = false;

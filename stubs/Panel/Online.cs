@@ -1,7 +1,8 @@
 // Stand-in for the alarm panel device: the live side behind the app's Online and Events screens.
-// The 8000 family: event log (write pointer 3003, buffer 3900), camera pictures of events (0BB0),
-// cellular module (0B72), the firmware update the panel fetches itself (4994, 5994, 4992, 5992,
-// 0993). The older panels: arming (16), bypass (1B), clearing triggered zones (1C), PGMs (19, 1E),
+// The 8000 family: event log (write pointer 3003, buffer 3900; the fence reads 3900 by pages),
+// camera pictures of events (0BB0), cellular module (0B72), connections (0B71), the firmware
+// update the panel fetches itself (4994, 5994, 4992, 5992, 0993). The older panels: the event log
+// in their memory, arming (16), bypass (1B), clearing triggered zones (1C), PGMs (19, 1E),
 // network card (31), cellular card (32), connections (30), AB-bus devices (23) and their search
 // (22), resets (39) and the firmware update (24, 25).
 using System;
@@ -12,7 +13,7 @@ namespace Amt2k.Stubs.Panel
 {
     public sealed partial class PanelStandIn
     {
-        private const ushort EventPointer = 0x3003, EventBuffer = 0x3900, CameraPicture = 0x0BB0, CellSignal = 0x0B72;
+        private const ushort EventPointer = 0x3003, EventBuffer = 0x3900, CameraPicture = 0x0BB0, CellSignal = 0x0B72, ConnectionsStatus = 0x0B71;
         private const ushort FirmwareCheck = 0x4994, FirmwareOffered = 0x5994, FirmwareDownload = 0x4992;
         private const ushort FirmwareDownloadStatus = 0x5992, FirmwareInstall = 0x0993, Nack = 0xF0FD;
 
@@ -20,6 +21,15 @@ namespace Amt2k.Stubs.Panel
         public const ushort EventZoneAlarm = 0x113A, EventSystemReset = 0x13A5;
         public const ushort EventRemoteArm = 0x34A4, EventRemoteDisarm = 0x14A4, EventAppStayArm = 0x3412;
         public const ushort EventFirmwareUpdated = 0x1416;
+
+        // The older panels' own event numbers (one byte) for the codes above and their likes; they
+        // do not log the others.
+        private static readonly Dictionary<ushort, byte> LegacyEventCodes = new Dictionary<ushort, byte>
+        {
+            [EventZoneAlarm] = 130, [0x313A] = 2, [0x1133] = 131, [0x3133] = 3, [0x157A] = 139,
+            [0x34A1] = 0, [0x14A1] = 128, [EventRemoteArm] = 20, [EventRemoteDisarm] = 148,
+            [EventAppStayArm] = 55, [EventFirmwareUpdated] = 179,
+        };
 
         private const int EventSlots = 512, PictureFragment = 512;
 
@@ -64,7 +74,27 @@ namespace Amt2k.Stubs.Panel
                     Pictures = pictures ?? new byte[0][],
                 };
                 _eventWrite = (_eventWrite + 1) % EventRing;
+                if (Options.IsLegacy && LegacyEventCodes.TryGetValue(code, out var legacyCode)) WriteLegacyEvent(legacyCode, number, partition);
             }
+        }
+
+        /// <summary>
+        /// Older panels: writes an 8-byte record at the write pointer of their event ring in memory
+        /// (256 records: at 4000, pointer in 6F1E, on the AMT 2018 E/Smart and 1000 Smart; at 1800,
+        /// pointer in 3FD, on the others) and moves the pointer on. Record: partition | event |
+        /// zone/user | month in the high nibble | seconds, minute bits 0–1 in bits 6–7 | minute
+        /// bits 2–5, hour bits 0–3 in the high nibble | hour bit 4, day in bits 1–5 | year, by the
+        /// panel clock.
+        /// </summary>
+        private void WriteLegacyEvent(byte code, int number, int partition)
+        {
+            var smart = Options.Model == "AMT 2018 E/Smart" || Options.Model == "AMT 1000 Smart";
+            int buffer = smart ? 0x4000 : 0x1800, pointer = smart ? 0x6F1E : 0x3FD;
+            var at = DateTime.Now + _clockOffset;
+            new[] { BcdByte(partition) & 0x1F, code, number, at.Month << 4, at.Second | (at.Minute & 3) << 6,
+                    at.Minute >> 2 | (at.Hour & 0x0F) << 4, at.Hour >> 4 | at.Day << 1, at.Year % 100 }
+                .Select(v => (byte)v).ToArray().CopyTo(Memory, buffer + 8 * Memory[pointer]);
+            Memory[pointer]++;
         }
 
         /// <summary>Answers of the 8000 family for this area; null when the command is not one of them.</summary>
@@ -76,6 +106,8 @@ namespace Amt2k.Stubs.Panel
                     return Reply(f, command, IsAnm24Net
                         ? new[] { data.FirstOrDefault(), (byte)_eventWrite }
                         : new[] { data.FirstOrDefault(), (byte)(_eventWrite >> 8), (byte)_eventWrite });
+                case EventBuffer when Options.IsFence: // [page] → 8 records, page 0 the newest
+                    return Reply(f, command, FenceEventPage(data.FirstOrDefault()));
                 case EventBuffer: // [slot hi lo]… → one 15-byte record per slot, from byte 8
                     var records = new List<byte>();
                     for (var i = 0; i + 1 < data.Length; i += 2) records.AddRange(EventRecord((data[i] << 8 | data[i + 1]) % EventRing));
@@ -136,8 +168,9 @@ namespace Amt2k.Stubs.Panel
                         if (percent == 100) Install();
                     }
                     return LegacyReply(0xA5, new[] { (byte)percent });
-                case 0x30: // current link (1 Ethernet: the app reached it on the LAN), no monitoring links up
-                    return LegacyReply(0xB0, new byte[] { 1, 0 });
+                case 0x30: // current link, then the links up (bits 0–1 Ethernet IP 1–2, 3–4 GPRS IP 1–2), from the 0B71 record
+                    var links = Config.Get(ConnectionsStatus, 0);
+                    return LegacyReply(0xB0, new[] { links[1], (byte)(links[0] & 0x03 | (links[0] & 0x30) >> 1) });
                 case 0x31: // IP, mask, gateway, DNS 1, DNS 2 as programmed (EEPROM 0x493), then the MAC
                     return LegacyReply(0xB1, Memory.Skip(0x493).Take(20).Concat(_mac).ToArray());
                 case 0x32: // module 0 absent / 1 present, signal in tenths, SIM in use
@@ -169,6 +202,26 @@ namespace Amt2k.Stubs.Panel
             record[13] = BcdByte(e.Partition);
             record[14] = (byte)e.Pictures.Length;
             return record;
+        }
+
+        /// <summary>
+        /// Fence: 8 records of 15 bytes, newest first: 00 00 code hi lo | 00 | partition (1 alarm,
+        /// 2 shock, 0F both) | 00 | zone/user tens, units | dd mm yy hh mm ss, all plain numbers; a
+        /// slot with no event starts with FF.
+        /// </summary>
+        private byte[] FenceEventPage(int page)
+        {
+            var records = new List<byte>();
+            for (var i = page * 8; i < page * 8 + 8; i++)
+            {
+                var e = i < EventRing ? _events[(_eventWrite + EventRing - 1 - i) % EventRing] : null;
+                records.AddRange(e == null ? Enumerable.Repeat((byte)0xFF, 15) : new[]
+                {
+                    0, 0, e.Code >> 8, e.Code & 0xFF, 0, e.Partition, 0, e.Number / 10 % 10, e.Number % 10,
+                    e.At.Day, e.At.Month, e.At.Year % 100, e.At.Hour, e.At.Minute, e.At.Second,
+                }.Select(v => (byte)v));
+            }
+            return records.ToArray();
         }
 
         /// <summary>[event hi lo, picture, fragment] → the same four bytes, 00, fragment count, then the fragment.</summary>

@@ -66,13 +66,16 @@ namespace Amt2k.Stubs.Panel
         /// <summary>Receives one line per frame in and out; null logs nothing.</summary>
         public Action<string> Log { get; set; }
 
-        // Model bytes the app's readers decode: 8000 family at reply byte 8 (CenterConstants ids),
+        // Model bytes the app's readers decode: 8000 family at reply byte 8 (Amt8000Online, AmtBuildModel),
         // older panels at reply byte 4 of the status answer (InterpreterInformation.ReadPanelModel).
         private static readonly Dictionary<string, int> Amt8000Codes = new Dictionary<string, int>
         {
             ["AMT 8000"] = 1,
             ["AMT 8000 PRO"] = 138,
             ["AMT 8000 LITE"] = 139,
+            ["ANM 24 NET"] = 2,
+            ["ANM 24 NET - G2"] = 37,
+            ["SELRENO 6012 NET"] = 0x35,
         };
 
         private static readonly Dictionary<string, int> LegacyCodes = new Dictionary<string, int>

@@ -47,6 +47,7 @@ namespace Amt2k.Stubs.Panel
             _version = Options.ResolveVersion();
             _mac = Options.ResolveMac();
             Config.Set(0x3FAA, 0, _mac);
+            Config.Set(ConnectionsStatus, 0, new byte[] { 0x00, 0x01 }); // no monitoring link up yet; on Ethernet
             SeedEventCodes();
             SeedUsersZonesAndNames();
             SeedGeneral();

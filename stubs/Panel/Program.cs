@@ -1,12 +1,17 @@
 // Stand-in for the alarm panel device: console start.
 //   dotnet run --project stubs/Panel -- --port 9010 --model "AMT 8000" --password 123456
 // Options: --host, --port, --search-port (9009 by default, 0 for none), --model, --model-code,
-// --version, --password, --mac, --zones, --quiet; online: --partitions, --latest-firmware,
-// --cell-signal (fits a cellular module), --bus-devices; --update-port P (0 = none) also starts
-// the firmware lookup server (UpdateServerStandIn, for AMT2K_UPDATE_URL) and --publish
-// path=version (repeatable) offers a version there; --wifi name:dBm (repeatable) is a network
-// the Wi-Fi scans find. Runs until Enter or Ctrl+C.
+// --version, --password, --mac, --zones, --account, --quiet; online: --partitions,
+// --latest-firmware, --cell-signal (fits a cellular module), --bus-devices, --open-zones and
+// --triggered-zones (lists such as 2,5; a triggered zone sounds the siren), --event code[:zone]
+// (repeatable, hex code as the 8000 family logs it) and --picture file (repeatable, a camera
+// picture of the --event before it); --firmware-image file is the image the cloud port hands
+// out; --update-port P (0 = none) also starts the firmware lookup server (UpdateServerStandIn,
+// for AMT2K_UPDATE_URL) and --publish path=version (repeatable) offers a version there; --wifi
+// name:dBm (repeatable) is a network the Wi-Fi scans find. Runs until Enter or Ctrl+C.
 using System;
+using System.IO;
+using System.Linq;
 using System.Threading;
 
 namespace Amt2k.Stubs.Panel
@@ -19,6 +24,8 @@ namespace Amt2k.Stubs.Panel
             var updatePort = 0;
             var published = new System.Collections.Generic.List<string>();
             var wifi = new System.Collections.Generic.List<string>();
+            string openZones = "", triggeredZones = "", image = null;
+            var events = new System.Collections.Generic.List<Tuple<string, System.Collections.Generic.List<string>>>();
             for (var i = 0; i < args.Length; i++)
             {
                 string Next() => i + 1 < args.Length ? args[++i] : throw new ArgumentException(args[i] + " needs a value");
@@ -36,6 +43,14 @@ namespace Amt2k.Stubs.Panel
                     case "--password": options.Password = Next(); break;
                     case "--mac": options.Mac = Next(); break;
                     case "--zones": options.ZonesWithSensor = int.Parse(Next()); break;
+                    case "--account": options.Account = Next(); break;
+                    case "--open-zones": openZones = Next(); break;
+                    case "--triggered-zones": triggeredZones = Next(); break;
+                    case "--event": events.Add(Tuple.Create(Next(), new System.Collections.Generic.List<string>())); break;
+                    case "--picture" when events.Count > 0:
+                        events[events.Count - 1].Item2.Add(Next());
+                        break;
+                    case "--firmware-image": image = Next(); break;
                     case "--quiet": options.Log = null; break;
                     case "--partitions": options.Partitions = int.Parse(Next()); break;
                     case "--latest-firmware": options.LatestFirmware = Next(); break;
@@ -55,8 +70,17 @@ namespace Amt2k.Stubs.Panel
             {
                 created = new PanelStandIn(options);
                 foreach (var network in wifi) created.WifiNetworks.Add(Tuple.Create(network.Split(':')[0], int.Parse(network.Split(':')[1])));
+                foreach (var zone in openZones.Split(',', StringSplitOptions.RemoveEmptyEntries)) created.SetZoneOpen(int.Parse(zone), true);
+                foreach (var zone in triggeredZones.Split(',', StringSplitOptions.RemoveEmptyEntries)) created.TriggerZone(int.Parse(zone));
+                foreach (var (code, pictures) in events)
+                {
+                    var parts = code.Split(':');
+                    created.RecordEvent(Convert.ToUInt16(parts[0], 16), parts.Length > 1 ? int.Parse(parts[1]) : 0, 0, 0,
+                        pictures.Select(File.ReadAllBytes).ToArray());
+                }
+                if (image != null) created.FirmwareImage = File.ReadAllBytes(image);
             }
-            catch (Exception e) when (e is ArgumentException || e is FormatException || e is IndexOutOfRangeException)
+            catch (Exception e) when (e is ArgumentException || e is FormatException || e is IndexOutOfRangeException || e is OverflowException || e is IOException)
             {
                 Console.Error.WriteLine(e.Message);
                 return 2;

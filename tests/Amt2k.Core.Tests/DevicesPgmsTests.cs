@@ -209,6 +209,19 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task FenceEnrolsANewSensorAtTheFirstFreePosition()
+        {
+            await using var app = await Connected("SELRENO 6012 NET");
+            ((MenuViewModel)app.Navigator.Top).GotoConfigCommand.Execute(null);
+            var add = await Tap<WirelessDevicesAddGenericViewModel>(app, await app.WaitFor<ConfigurationViewModel>(), Is("RegisterWirelessDevicesTab"));
+
+            Tap((await Loaded(app, () => add.CellsVMs)).Last()); // new sensor
+            await Saved(app, () => add.ExecuteSaveChangesCommand());
+
+            Assert.True(app.Panel.IsEnrolled(1, 0));
+        }
+
+        [Fact]
         public async Task WirelessSensorSignalLevelIsRead()
         {
             await using var app = await Connected("ANM 24 NET");

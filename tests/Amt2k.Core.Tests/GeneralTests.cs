@@ -341,17 +341,18 @@ namespace Amt2k.Core.Tests
         // ---- 45: time zone ----
 
         [Theory]
-        [InlineData(Amt8000)]
-        [InlineData(Smart2018)]
-        public async Task TimeZoneIsSaved(string model)
+        [InlineData(Amt8000, null, 0x34A5)]
+        [InlineData("ANM 24 NET", "6.5.0", 0x34A2)]
+        [InlineData(Smart2018, null, 0)]
+        public async Task TimeZoneIsSaved(string model, string version, int command)
         {
-            await using var app = await Connect(model);
+            await using var app = await Connect(model, version);
             var screen = await OpenTab<GeneralTimezoneViewModel>(app, await OpenMenu<TimingConfigViewModel>(app), "GeneralTimeZoneTab");
 
             Tap(Cell(screen, ItemKeys.TIMEZONE, "3"));
             Assert.Contains("[success]", await Save(app, screen));
 
-            Assert.Equal(3, model == Amt8000 ? app.Panel.Config.Get(0x34A5, 0)[0] : app.Panel.Memory[0x700]);
+            Assert.Equal(3, command != 0 ? app.Panel.Config.Get((ushort)command, 0)[0] : app.Panel.Memory[0x700]);
             Assert.Equal("true", Cell(screen, ItemKeys.TIMEZONE, "3").ItemValue);
             Assert.Single(Cells(screen), c => c.CurrentItemModel?.Value == "true");
         }

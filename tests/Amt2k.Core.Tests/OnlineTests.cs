@@ -19,6 +19,7 @@ using Amt2k.Core.DotnetStandard.Presentation.Online.Resets;
 using Amt2k.Core.DotnetStandard.Presentation.Online.Zones;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;
+using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Stubs.Panel;
 using MvvmCross;
 using MvvmCross.ViewModels;
@@ -29,7 +30,7 @@ namespace Amt2k.Core.Tests
     /// <summary>The screens opened from the menu's Online and Events entries.</summary>
     public class OnlineTests : IAsyncLifetime
     {
-        private const string Smart2018 = "AMT 2018 E/Smart";
+        private const string Smart2018 = "AMT 2018 E/Smart", Fence = "SELRENO 6012 NET";
         private OnlineMainViewModel _main;
         private OnlineZonesViewModel _zones;
 
@@ -60,6 +61,16 @@ namespace Amt2k.Core.Tests
             Assert.Equal(WordsAndPhrases.Desligada, main.AlarmStatusText);
             Assert.Equal(new[] { WordsAndPhrases.AtivarDesativar, "PGM's", WordsAndPhrases.ZonesViewTitle, WordsAndPhrases.MenuStatus },
                 main.CellsVMs.Select(c => c.CellDisplayText));
+        }
+
+        [Fact]
+        public async Task FenceStatusShowsItsDateAndSerial()
+        {
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = Fence });
+            var main = await OpenOnline(app);
+
+            await app.Until(() => main.PanelStatus.PanelMac == "001A2B3C4D5E");
+            Assert.StartsWith(DateTime.Now.ToString("dd/MM/yy"), main.PanelStatus.DateTime);
         }
 
         [Fact]
@@ -96,6 +107,19 @@ namespace Amt2k.Core.Tests
             await Tap(app, partitions, wholeStay);
             await app.Until(() => Cell(partitions, wholeStay)?.ItemValue == "false");
             Assert.False(app.Panel.ArmedStay);
+        }
+
+        [Fact]
+        public async Task FenceArmsAlarmAndShock()
+        {
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = Fence });
+            var partitions = await OpenTab<OnlinePartitionsViewModel>(app, await OpenOnline(app, true), WordsAndPhrases.AtivarDesativar);
+            var both = ItemKeys.ACTIVATE_ALARM_SHOCK.GiveMeTheName();
+
+            await Tap(app, partitions, both);
+
+            await app.Until(() => Cell(partitions, both)?.ItemValue == "true");
+            Assert.True(app.Panel.IsPartitionArmed(1) && app.Panel.IsPartitionArmed(2));
         }
 
         [Fact]
@@ -191,6 +215,20 @@ namespace Amt2k.Core.Tests
             await app.Until(() => Cell(pgms, pgm2)?.ItemValue == "true");
             Assert.True(app.Panel.IsPgmOn(2));
             Assert.False(app.Panel.IsPgmOn(1));
+        }
+
+        [Fact]
+        public async Task FencePgmSwitching()
+        {
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = Fence });
+            var pgms = await OpenTab<OnlinePgmViewModel>(app, await OpenOnline(app, true), "PGM's");
+            var arm = ItemKeys.PGM_ARM.GiveMeTheName();
+
+            await Tap(app, pgms, arm);
+
+            await app.Until(() => Cell(pgms, arm)?.ItemValue == "true");
+            Assert.DoesNotContain("[error]", app.Output);
+            Assert.True(app.Panel.IsPgmOn(2));
         }
 
         [Fact]
@@ -315,6 +353,19 @@ namespace Amt2k.Core.Tests
 
             Assert.Contains(events.CellsVMs, c => c.CellDisplayText.StartsWith("1 - ") && c.CellDisplayText.EndsWith(WordsAndPhrases.Zona + " 03"));
             Assert.True(events.CellsVMs.Count >= 2); // the alarm and the power-up before it
+        }
+
+        [Theory]
+        [InlineData(Smart2018)]
+        [InlineData(Fence)]
+        public async Task EventLogOfTheOlderPanelsAndTheFence(string model)
+        {
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = model });
+            app.Panel.TriggerZone(3);
+            var events = await OpenEvents(app);
+
+            Assert.Contains(" 03", events.CellsVMs[0].CellDisplayText);
+            Assert.StartsWith(DateTime.Now.ToString("dd/MM/yy"), events.CellsVMs[0].CellDisplaySubText);
         }
 
         [Fact]
