@@ -47,7 +47,10 @@ namespace Amt2k.Stubs.Panel
                     case "--open-zones": openZones = Next(); break;
                     case "--triggered-zones": triggeredZones = Next(); break;
                     case "--event": events.Add(Tuple.Create(Next(), new System.Collections.Generic.List<string>())); break;
-                    case "--picture" when events.Count > 0:
+                    case "--picture" when events.Count == 0:
+                        Console.Error.WriteLine("--picture belongs to an --event before it");
+                        return 2;
+                    case "--picture":
                         events[events.Count - 1].Item2.Add(Next());
                         break;
                     case "--firmware-image": image = Next(); break;
