@@ -18,6 +18,7 @@ using MvvmCross.Plugin.File;
 using MvvmCross.Plugin.Json;
 using MvvmCross.Plugin.WebBrowser;
 using MvvmCross.ViewModels;
+using Newtonsoft.Json;
 
 namespace Amt2k.Host
 {
@@ -32,7 +33,7 @@ namespace Amt2k.Host
             var dialogs = new ConsoleUserDialogs(Console.Out);
             var navigator = await Start(dataFolder, dialogs);
 
-            Console.WriteLine("commands: show | set <Path> <value> | run <Command> [index or path] | back | quit");
+            Console.WriteLine("commands: show | set <Path> <value> | run <Command or Method> [index, path or argument] | back | quit");
             string line;
             while ((line = Console.ReadLine()) != null)
             {
@@ -63,13 +64,13 @@ namespace Amt2k.Host
                         case "quit":
                             return;
                         default:
-                            Console.WriteLine("? show | set <Path> <value> | run <Command> [index or path] | back | quit");
+                            Console.WriteLine("? show | set <Path> <value> | run <Command or Method> [index, path or argument] | back | quit");
                             break;
                     }
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine("[failed] " + (ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex).Message);
+                    Failed(ex);
                 }
             }
         }
@@ -101,6 +102,9 @@ namespace Amt2k.Host
                 }
                 Console.WriteLine("[screen] " + top.GetType().Name);
                 top.ViewAppearing();
+                // Back on top, it reads the panel again before anything else is done on it, as
+                // the loading dialog on a phone holds the user meanwhile.
+                if (!e.Opened) Task.Run(() => Reload(top)).Wait();
             };
 
             var app = new App();
@@ -109,6 +113,31 @@ namespace Amt2k.Host
             await ioc.Resolve<IMvxAppStart>().StartAsync();
             return navigator;
         }
+
+        /// <summary>
+        /// A screen back on top after its first load (FirstTime false) reads the panel again, as the
+        /// phone views did: through its public ReloadData() (LoadData() on the key-fob buttons
+        /// screen), or else its own Initialize().
+        /// </summary>
+        private static async Task Reload(IMvxViewModel screen)
+        {
+            if (!(screen.GetType().GetProperty("FirstTime")?.GetValue(screen) is false)) return;
+            var reload = screen.GetType().GetMethod("ReloadData", Type.EmptyTypes) ?? screen.GetType().GetMethod("LoadData", Type.EmptyTypes);
+            try
+            {
+                if (reload != null)
+                    await (Task)reload.Invoke(screen, null);
+                else if (screen.GetType().GetMethod(nameof(IMvxViewModel.Initialize), Type.EmptyTypes).DeclaringType != typeof(MvxViewModel))
+                    await screen.Initialize();
+            }
+            catch (Exception ex)
+            {
+                Failed(ex);
+            }
+        }
+
+        private static void Failed(Exception ex) =>
+            Console.WriteLine("[failed] " + (ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex).Message);
 
         private static PropertyInfo[] Properties(object target) =>
             target.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
@@ -146,15 +175,22 @@ namespace Amt2k.Host
                 else if (value is ICommand)
                     Console.WriteLine("  " + property.Name + " (command)");
                 else if (value is IEnumerable items)
-                {
-                    var i = 0;
-                    foreach (var item in items)
-                        Console.WriteLine("  " + property.Name + "." + i++ + ": " + (item == null || IsSimple(item.GetType()) ? item : Describe(item)));
-                    if (i == 0) Console.WriteLine("  " + property.Name + ": (empty)");
-                }
+                    Items(property.Name, items);
                 else
                     Console.WriteLine("  " + property.Name + ": " + Describe(value));
             }
+        }
+
+        /// <summary>An item as one line: its value, a byte array's length, or its properties.</summary>
+        private static object Text(object item) =>
+            item is byte[] bytes ? bytes.Length + " bytes" : item == null || IsSimple(item.GetType()) ? item : Describe(item);
+
+        private static void Items(string name, IEnumerable items)
+        {
+            var i = 0;
+            foreach (var item in items)
+                Console.WriteLine("  " + name + "." + i++ + ": " + Text(item));
+            if (i == 0) Console.WriteLine("  " + name + ": (empty)");
         }
 
         /// <summary>The property of that name; a screen that redeclares one (new) gives its own.</summary>
@@ -181,19 +217,31 @@ namespace Amt2k.Host
             var owner = dot < 0 ? viewModel : Resolve(viewModel, path.Substring(0, dot));
             var name = path.Substring(dot + 1);
             var property = Property(owner, name);
-            var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-            var value = type.IsEnum ? Enum.Parse(type, text, true)
-                : Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
-            property.SetValue(owner, value);
+            property.SetValue(owner, Value(text, property.PropertyType));
             Console.WriteLine(path + " = " + property.GetValue(owner));
+        }
+
+        /// <summary>Typed text as a value of the type: a list or object is read as JSON.</summary>
+        private static object Value(string text, Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type.IsEnum ? Enum.Parse(type, text, true)
+                : IsSimple(type) ? Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture)
+                : JsonConvert.DeserializeObject(text, type);
         }
 
         /// <summary>
         /// Runs a command. The argument is a path on the view model (CellsVMs.3), or a bare index
-        /// into its first non-empty list, or else passed as text.
+        /// into its first non-empty list, or else passed as text. A name that is no property of
+        /// the screen calls its method.
         /// </summary>
         private static async Task Run(object viewModel, string path, string argument)
         {
+            if (!path.Contains('.') && Properties(viewModel).All(p => p.Name != path))
+            {
+                await Call(viewModel, path, argument);
+                return;
+            }
             var command = Resolve(viewModel, path) as ICommand ?? throw new ArgumentException(path + " is not a command");
             object parameter = argument;
             if (argument != null && int.TryParse(argument, out var index))
@@ -207,6 +255,29 @@ namespace Amt2k.Host
                 await asyncCommand.ExecuteAsync(parameter);
             else
                 command.Execute(parameter);
+        }
+
+        /// <summary>
+        /// Calls the screen's public method of that name, as its view would, with the argument as
+        /// its first parameter. A returned task is awaited; what the method gives is printed.
+        /// </summary>
+        private static async Task Call(object viewModel, string name, string argument)
+        {
+            var method = viewModel.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance).Where(m => m.Name == name)
+                .OrderBy(m => m.GetParameters().Length != (argument == null ? 0 : 1)).FirstOrDefault()
+                ?? throw new ArgumentException("no command or method " + name);
+            var arguments = method.GetParameters()
+                .Select((p, i) => i == 0 && argument != null ? Value(argument, p.ParameterType) : Type.Missing).ToArray();
+            var result = method.Invoke(viewModel, arguments);
+            if (result is Task task)
+            {
+                await task;
+                result = method.ReturnType.IsGenericType ? method.ReturnType.GetProperty("Result").GetValue(task) : null;
+            }
+            if (result is IEnumerable items && !(result is string) && !(result is byte[]))
+                Items(name, items);
+            else if (method.ReturnType != typeof(void) && method.ReturnType != typeof(Task))
+                Console.WriteLine("  " + name + " = " + Text(result));
         }
 
         private class ConsoleWebBrowserTask : IMvxWebBrowserTask

@@ -123,6 +123,29 @@ namespace Amt2k.Core.Tests
         private static void Toggle(CellViewModel cell) => cell.ItemCommand.Execute(cell);
 
         [Fact]
+        public async Task UsersListIsReadAgainOnReturnSoTwoEditsInOneVisitAreBothKept()
+        {
+            await using var app = await Connect(Amt8000);
+            await app.Navigator.Navigate<PasswordUsersViewModel, DetailParameters>(null);
+            var list = await app.WaitFor<PasswordUsersViewModel>();
+            await app.Until(() => !list.FirstTime);
+
+            foreach (var index in new[] { 0, 1 })
+            {
+                var cells = list.CellsVMs;
+                cells[index].ItemCommand.Execute(null);
+                var user = await app.WaitFor<PasswordGenericUserViewModel>();
+                await app.Until(() => user.CellsVMs.Count > 0);
+                Toggle(Cell(user, ItemKeys.USER_ACCESSTOBYPASS));
+                Assert.Contains("[success]", await Save(app, user));
+                await app.Navigator.Close(user);
+                await app.Until(() => list.CellsVMs != cells);
+            }
+
+            Assert.Equal(0x03, app.Panel.Config.Read(0x3260, new byte[] { 0xFF })[1]);
+        }
+
+        [Fact]
         public async Task UserCode8000AndPermissionAreReadChangedAndReadBack()
         {
             await using var app = await Connect(Amt8000);

@@ -96,7 +96,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.UserPasswords
             // The use case returns object; the cast assumes it is a PasswordWrapper.
             return (PasswordWrapper)await _passwordsUserUseCase.Execute(null);
         }
-        private async Task ReloadData()
+        public async Task ReloadData()
         {
             CellsVMs = await LoadCellVMs();
         }

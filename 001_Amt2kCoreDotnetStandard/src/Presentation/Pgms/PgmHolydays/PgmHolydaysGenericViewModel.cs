@@ -178,10 +178,10 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmHolydays
             try
             {
                 List<Item> settings = CellsVMs.Select(i => i.CurrentItemModel).ToList();
-                // Writes into the wrapper passed in at navigation, not the freshly loaded one, so
-                // other holidays are saved as they were received.
-                _pgmWrapper.Holidays[indexHoliday].Items = settings;
-                bool succeed = (bool)await _savePgmHolydaysGenericUseCase.Execute(_pgmWrapper);
+                // Writes into the wrapper this screen loaded, so other holidays are saved as the
+                // panel holds them.
+                wrapper.Holidays[indexHoliday].Items = settings;
+                bool succeed = (bool)await _savePgmHolydaysGenericUseCase.Execute(wrapper);
                 // Hides the loading dialog early so the result message is not covered;
                 // ExecuteSaveChangesCommand hides it again afterwards.
                 CrossDialogsService.HideLoading();

@@ -74,12 +74,17 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesList
             // void, so an exception thrown here is not returned to the caller.
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            CellsVMs = await LoadCellVMs();
+            await ReloadData();
             CrossDialogsService.HideLoading();
 
             // FirstTime only turns false after the cells have loaded. While it is still true, the
             // cells have not been assigned yet.
             FirstTime = false;
+        }
+
+        public async Task ReloadData()
+        {
+            CellsVMs = await LoadCellVMs();
         }
         #endregion
 
