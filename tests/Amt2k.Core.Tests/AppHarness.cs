@@ -69,6 +69,16 @@ namespace Amt2k.Core.Tests
             throw new TimeoutException("condition not met; output:\n" + Output);
         }
 
+        /// <summary>
+        /// Waits until no request has gone out for a second: a screen's round of reads has ended, so
+        /// the next command does not share the link with it.
+        /// </summary>
+        public async Task Quiet()
+        {
+            var link = Mvx.IoCProvider.Resolve<Amt2k.Core.DotnetStandard.Infra.Tcp.ISocketCommunicationService>();
+            while ((DateTime.Now - link.LastRequestTime).TotalSeconds < 1) await Task.Delay(100);
+        }
+
         /// <summary>Fills the login screen for the panel stand-in over local IP and runs the login command.</summary>
         public async Task<LoginViewModel> Login(string password = null)
         {

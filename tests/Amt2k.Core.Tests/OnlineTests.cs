@@ -423,7 +423,12 @@ namespace Amt2k.Core.Tests
             // The status polling runs while the screen is shown (a platform view stops it when
             // another screen covers it); its first round ends with the MAC.
             await app.Until(() => !string.IsNullOrEmpty(main.PanelStatus?.PanelMac));
-            if (stopPolling) main.KillRequestStatus();
+            if (stopPolling)
+            {
+                // The MAC is read with the battery, before the round's last requests: let them end.
+                main.KillRequestStatus();
+                await app.Quiet();
+            }
             return main;
         }
 
@@ -451,6 +456,7 @@ namespace Amt2k.Core.Tests
             await app.Until(() => zones.CellsVMs.Count == 64);
             // The screen re-reads after each command; its 10 s refresh would share the link with them.
             zones.KillZonesRequest();
+            await app.Quiet();
             return zones;
         }
 
