@@ -658,7 +658,7 @@ namespace Amt2k.Core.Tests
 
         private static async Task<AppHarness> Connected(string model, string version = null)
         {
-            var app = new AppHarness(new PanelOptions { Port = 0, Model = model, Version = version, ModelCode = model == "ANM 24 NET" ? 2 : model == "SELRENO 6012 NET" ? 53 : null });
+            var app = new AppHarness(new PanelOptions { Port = 0, Model = model, Version = version });
             await app.Start();
             await app.Login();
             await app.WaitFor<MenuViewModel>();

@@ -360,7 +360,7 @@ namespace Amt2k.Core.Tests
         [InlineData("ANM 24 NET", 128)]
         public async Task EventLogIsReadOnceRoundWhenTheWritePointerIsBackAtZero(string model, int slots)
         {
-            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = model, ModelCode = model == "ANM 24 NET" ? 2 : null });
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = model });
             for (var i = 1; i < slots; i++) app.Panel.RecordEvent(PanelStandIn.EventZoneAlarm, 5); // after the power-up in slot 0
             var events = await OpenEvents(app);
 

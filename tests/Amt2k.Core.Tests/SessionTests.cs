@@ -288,7 +288,7 @@ namespace Amt2k.Core.Tests
         public async Task BootModeLoginSendsTheServersImageToTheBootloader()
         {
             var frames = new List<byte[]>();
-            await using var app = new AppHarness(new PanelOptions { Port = 0, SearchPort = 9009, Model = "ANM 24 NET", ModelCode = 2, Log = l => { if (l.StartsWith("in  ")) lock (frames) frames.Add(Convert.FromHexString(l.Substring(4).Replace(" ", ""))); } });
+            await using var app = new AppHarness(new PanelOptions { Port = 0, SearchPort = 9009, Model = "ANM 24 NET", Log = l => { if (l.StartsWith("in  ")) lock (frames) frames.Add(Convert.FromHexString(l.Substring(4).Replace(" ", ""))); } });
             var image = Enumerable.Range(0, 500).Select(i => (byte)(i * 7)).ToArray();
             app.Panel.FirmwareImage = image;
             using var cloud = new Settings(("AMT2K_CLOUD_HOST", "127.0.0.1"), ("AMT2K_CLOUD_PORT", app.Panel.Port.ToString()));
@@ -474,7 +474,7 @@ namespace Amt2k.Core.Tests
         [Fact]
         public async Task FenceWifiSetupSendsTheChosenNetworkAndRestartsTheFence()
         {
-            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = "SELRENO 6012 NET", ModelCode = 53 });
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = "SELRENO 6012 NET" });
             app.Panel.WifiNetworks.Add(Tuple.Create("Office", -80));
             app.Panel.WifiNetworks.Add(Tuple.Create("Home", -60));
             using var ap = new Settings(("AMT2K_AP_HOST", "127.0.0.1"), ("AMT2K_AP_PORT", app.Panel.Port.ToString()));
@@ -508,7 +508,7 @@ namespace Amt2k.Core.Tests
         [Fact]
         public async Task FenceManualSetupShowsItsWifiAndLogsInOverTheAccessPoint()
         {
-            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = "SELRENO 6012 NET", ModelCode = 53 });
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = "SELRENO 6012 NET" });
             System.Text.Encoding.ASCII.GetBytes("Shed").CopyTo(app.Panel.Memory, 0x2C0);
             app.Panel.WifiNetworks.Add(Tuple.Create("Shed", -60)); // the scan finds it (blank records are not listed)
             using var ap = new Settings(("AMT2K_AP_HOST", "127.0.0.1"), ("AMT2K_AP_PORT", app.Panel.Port.ToString()));
