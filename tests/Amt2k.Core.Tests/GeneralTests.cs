@@ -338,6 +338,23 @@ namespace Amt2k.Core.Tests
             Assert.StartsWith(time.Substring(0, 5), Cell(screen, ItemKeys.TIME_CLOCK).ItemValue);
         }
 
+        [Fact]
+        public async Task ClockSyncIntervalIsSavedAndReadBackAfterReopening()
+        {
+            await using var app = await Connect(Amt8000);
+            var menu = await OpenMenu<TimingConfigViewModel>(app);
+            var screen = await OpenTab<GeneralDateSetViewModel>(app, menu, "GeneralDateSetTab");
+
+            foreach (var interval in new[] { "6", "12" })
+            {
+                Cell(screen, ItemKeys.PROGRAMMEDACTVDCTV_SYNCINTERVAL).ItemValue = interval;
+                Assert.Contains("[success]", await Save(app, screen));
+                await app.Navigator.Close(screen);
+                screen = await OpenTab<GeneralDateSetViewModel>(app, menu, "GeneralDateSetTab");
+                Assert.Equal(interval, Cell(screen, ItemKeys.PROGRAMMEDACTVDCTV_SYNCINTERVAL).ItemValue);
+            }
+        }
+
         // ---- 45: time zone ----
 
         [Theory]
