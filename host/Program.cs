@@ -95,16 +95,21 @@ namespace Amt2k.Host
             navigator.StackChanged += (sender, e) =>
             {
                 var top = navigator.Top;
+                IMvxViewModel left;
                 lock (ShownLock)
                 {
                     if (top == null || top == _shown) return;
+                    left = _shown;
                     _shown = top;
                 }
+                // The screen left or covered stops its status polling, as the phone view did.
+                Polling(left, "KillRequestStatus");
                 Console.WriteLine("[screen] " + top.GetType().Name);
                 top.ViewAppearing();
                 // Back on top, it reads the panel again before anything else is done on it, as
-                // the loading dialog on a phone holds the user meanwhile.
+                // the loading dialog on a phone holds the user meanwhile, then polls again.
                 if (!e.Opened) Task.Run(() => Reload(top)).Wait();
+                if (!e.Opened) Polling(top, "StartRequestStatus");
             };
 
             var app = new App();
@@ -135,6 +140,13 @@ namespace Amt2k.Host
                 Failed(ex);
             }
         }
+
+        /// <summary>
+        /// Calls the screen's public KillRequestStatus() or StartRequestStatus() (the online screen's
+        /// 10 s status reads), if it has one; a start while polling runs keeps the running timer.
+        /// </summary>
+        private static void Polling(IMvxViewModel screen, string name) =>
+            (screen?.GetType().GetMethod(name, Type.EmptyTypes)?.Invoke(screen, null) as Task)?.Wait();
 
         private static void Failed(Exception ex) =>
             Console.WriteLine("[failed] " + (ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex).Message);

@@ -64,6 +64,26 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task StatusReadsStopWhenOnlineIsCoveredOrLeftAndStartWhenItIsBackOnTop()
+        {
+            var macReads = 0; // the last read of each status round
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Log = l => { if (l.StartsWith("in  00 00 00 F1 00 03 3F AA")) System.Threading.Interlocked.Increment(ref macReads); } });
+            var main = await OpenOnline(app);
+            var status = await OpenTab<OnlineMainStatusViewModel>(app, main, WordsAndPhrases.MenuStatus);
+            await app.Quiet();
+            var covered = macReads;
+
+            await app.Navigator.Close(status);
+            await app.Until(() => macReads > covered, 3);
+            await app.Navigator.Close(main);
+            await app.Quiet();
+            var left = macReads;
+            await Task.Delay(11000);
+
+            Assert.Equal(left, macReads);
+        }
+
+        [Fact]
         public async Task FenceStatusShowsItsDateAndSerial()
         {
             await using var app = new AppHarness(new PanelOptions { Port = 0, Model = Fence });
@@ -189,7 +209,11 @@ namespace Amt2k.Core.Tests
             var partitions = await OpenTab<OnlinePartitionsViewModel>(app, main, WordsAndPhrases.AtivarDesativar);
             await Tap(app, partitions, WordsAndPhrases.Completo);
             await app.Until(() => app.Panel.ArmedAway);
+            var shown = main.PanelStatus;
             await app.Navigator.Close(partitions);
+            // Back on top, the online screen polls again: its round of reads leaves the link first.
+            await app.Until(() => main.PanelStatus != shown);
+            await app.Quiet();
             var zones = await OpenZonesFrom(app, main);
 
             AppHarness.Run(zones.ToggleButtonCommand);
