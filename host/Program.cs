@@ -103,13 +103,13 @@ namespace Amt2k.Host
                     _shown = top;
                 }
                 // The screen left or covered stops its status polling, as the phone view did.
-                Polling(left, "KillRequestStatus");
+                Polling(left, "KillRequestStatus", "KillZonesRequest");
                 Console.WriteLine("[screen] " + top.GetType().Name);
                 top.ViewAppearing();
                 // Back on top, it reads the panel again before anything else is done on it, as
                 // the loading dialog on a phone holds the user meanwhile, then polls again.
                 if (!e.Opened) Task.Run(() => Reload(top)).Wait();
-                if (!e.Opened) Polling(top, "StartRequestStatus");
+                if (!e.Opened) Polling(top, "StartRequestStatus", "StartZonesRequest");
             };
 
             var app = new App();
@@ -142,11 +142,14 @@ namespace Amt2k.Host
         }
 
         /// <summary>
-        /// Calls the screen's public KillRequestStatus() or StartRequestStatus() (the online screen's
-        /// 10 s status reads), if it has one; a start while polling runs keeps the running timer.
+        /// Calls those of the screen's public methods named that it has (the online screen's and the
+        /// online zones' 10 s status reads); a start while polling runs keeps the running timer.
         /// </summary>
-        private static void Polling(IMvxViewModel screen, string name) =>
-            (screen?.GetType().GetMethod(name, Type.EmptyTypes)?.Invoke(screen, null) as Task)?.Wait();
+        private static void Polling(IMvxViewModel screen, params string[] names)
+        {
+            foreach (var name in names)
+                (screen?.GetType().GetMethod(name, Type.EmptyTypes)?.Invoke(screen, null) as Task)?.Wait();
+        }
 
         private static void Failed(Exception ex) =>
             Console.WriteLine("[failed] " + (ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex).Message);

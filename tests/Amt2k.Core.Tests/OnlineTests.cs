@@ -66,21 +66,27 @@ namespace Amt2k.Core.Tests
         [Fact]
         public async Task StatusReadsStopWhenOnlineIsCoveredOrLeftAndStartWhenItIsBackOnTop()
         {
-            var macReads = 0; // the last read of each status round
-            await using var app = new AppHarness(new PanelOptions { Port = 0, Log = l => { if (l.StartsWith("in  00 00 00 F1 00 03 3F AA")) System.Threading.Interlocked.Increment(ref macReads); } });
+            int macReads = 0, zoneReads = 0; // the last read of each online round and of each zones round
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Log = l =>
+            {
+                if (!l.StartsWith("in  00 00 00 F1") || l.Length < 27) return;
+                if (l.Substring(22, 5) == "3F AA") System.Threading.Interlocked.Increment(ref macReads);
+                if (l.Substring(22, 5) == "0B 73") System.Threading.Interlocked.Increment(ref zoneReads);
+            } });
             var main = await OpenOnline(app);
-            var status = await OpenTab<OnlineMainStatusViewModel>(app, main, WordsAndPhrases.MenuStatus);
+            var zones = await OpenTab<OnlineZonesViewModel>(app, main, WordsAndPhrases.ZonesViewTitle);
+            await app.Until(() => zoneReads > 0);
             await app.Quiet();
             var covered = macReads;
 
-            await app.Navigator.Close(status);
+            await app.Navigator.Close(zones);
             await app.Until(() => macReads > covered, 3);
             await app.Navigator.Close(main);
             await app.Quiet();
-            var left = macReads;
+            var left = (macReads, zoneReads);
             await Task.Delay(11000);
 
-            Assert.Equal(left, macReads);
+            Assert.Equal(left, (macReads, zoneReads));
         }
 
         [Fact]
