@@ -95,16 +95,21 @@ namespace Amt2k.Host
             navigator.StackChanged += (sender, e) =>
             {
                 var top = navigator.Top;
+                IMvxViewModel left;
                 lock (ShownLock)
                 {
                     if (top == null || top == _shown) return;
+                    left = _shown;
                     _shown = top;
                 }
+                // The screen left or covered stops its status polling, as the phone view did.
+                Polling(left, "KillRequestStatus", "KillZonesRequest");
                 Console.WriteLine("[screen] " + top.GetType().Name);
                 top.ViewAppearing();
                 // Back on top, it reads the panel again before anything else is done on it, as
-                // the loading dialog on a phone holds the user meanwhile.
+                // the loading dialog on a phone holds the user meanwhile, then polls again.
                 if (!e.Opened) Task.Run(() => Reload(top)).Wait();
+                if (!e.Opened) Polling(top, "StartRequestStatus", "StartZonesRequest");
             };
 
             var app = new App();
@@ -134,6 +139,16 @@ namespace Amt2k.Host
             {
                 Failed(ex);
             }
+        }
+
+        /// <summary>
+        /// Calls those of the screen's public methods named that it has (the online screen's and the
+        /// online zones' 10 s status reads); a start while polling runs keeps the running timer.
+        /// </summary>
+        private static void Polling(IMvxViewModel screen, params string[] names)
+        {
+            foreach (var name in names)
+                (screen?.GetType().GetMethod(name, Type.EmptyTypes)?.Invoke(screen, null) as Task)?.Wait();
         }
 
         private static void Failed(Exception ex) =>

@@ -64,6 +64,32 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task StatusReadsStopWhenOnlineIsCoveredOrLeftAndStartWhenItIsBackOnTop()
+        {
+            int macReads = 0, zoneReads = 0; // the last read of each online round and of each zones round
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Log = l =>
+            {
+                if (!l.StartsWith("in  00 00 00 F1") || l.Length < 27) return;
+                if (l.Substring(22, 5) == "3F AA") System.Threading.Interlocked.Increment(ref macReads);
+                if (l.Substring(22, 5) == "0B 73") System.Threading.Interlocked.Increment(ref zoneReads);
+            } });
+            var main = await OpenOnline(app);
+            var zones = await OpenTab<OnlineZonesViewModel>(app, main, WordsAndPhrases.ZonesViewTitle);
+            await app.Until(() => zoneReads > 0);
+            await app.Quiet();
+            var covered = macReads;
+
+            await app.Navigator.Close(zones);
+            await app.Until(() => macReads > covered, 3);
+            await app.Navigator.Close(main);
+            await app.Quiet();
+            var left = (macReads, zoneReads);
+            await Task.Delay(11000);
+
+            Assert.Equal(left, (macReads, zoneReads));
+        }
+
+        [Fact]
         public async Task FenceStatusShowsItsDateAndSerial()
         {
             await using var app = new AppHarness(new PanelOptions { Port = 0, Model = Fence });
@@ -189,7 +215,11 @@ namespace Amt2k.Core.Tests
             var partitions = await OpenTab<OnlinePartitionsViewModel>(app, main, WordsAndPhrases.AtivarDesativar);
             await Tap(app, partitions, WordsAndPhrases.Completo);
             await app.Until(() => app.Panel.ArmedAway);
+            var shown = main.PanelStatus;
             await app.Navigator.Close(partitions);
+            // Back on top, the online screen polls again: its round of reads leaves the link first.
+            await app.Until(() => main.PanelStatus != shown);
+            await app.Quiet();
             var zones = await OpenZonesFrom(app, main);
 
             AppHarness.Run(zones.ToggleButtonCommand);
