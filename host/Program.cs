@@ -108,8 +108,9 @@ namespace Amt2k.Host
                 top.ViewAppearing();
                 // Back on top, it reads the panel again before anything else is done on it, as
                 // the loading dialog on a phone holds the user meanwhile, then polls again.
-                if (!e.Opened) Task.Run(() => Reload(top)).Wait();
-                if (!e.Opened) Polling(top, "StartRequestStatus", "StartZonesRequest");
+                if (e.Opened) return;
+                Task.Run(() => Reload(top)).Wait();
+                Polling(top, "StartRequestStatus", "StartZonesRequest");
             };
 
             var app = new App();

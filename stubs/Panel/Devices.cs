@@ -25,8 +25,8 @@ namespace Amt2k.Stubs.Panel
         /// movement time 3874, video channels 3878 (64 bits), zone 3873, keep-alive 3877; PGMs
         /// (16): mode and event 35A0, time on 356A, partition 3563, week days on and off 3836,
         /// 3837, times on and off 3561, 3562 (PGM × 8 + day: hh mm), holidays 3564 (PGM × 10 +
-        /// holiday: dd mm); scheduled arming per partition (16): inactivity time 346A,
-        /// partitions 3464 (16 bits), arm and disarm days 3838, 3839, times 3462, 3463
+        /// holiday: dd mm); scheduled arming per partition (16) (inactivity time 346A is a general
+        /// option byte): partitions 3464 (16 bits), arm and disarm days 3838, 3839, times 3462, 3463
         /// (partition × 8 + day), holidays 34A4 (partition × 10 + holiday).
         /// </summary>
         private static readonly int[,] DeviceTables =
@@ -39,7 +39,7 @@ namespace Amt2k.Stubs.Panel
             { 0x3874, 4, 1 }, { 0x3878, 4, 8 }, { 0x3873, 4, 1 }, { 0x3877, 1, 1 },
             { 0x35A0, 16, 2 }, { 0x356A, 16, 1 }, { 0x3563, 16, 1 }, { 0x3836, 16, 1 }, { 0x3837, 16, 1 },
             { 0x3561, 128, 2 }, { 0x3562, 128, 2 }, { 0x3564, 160, 2 },
-            { 0x346A, 1, 1 }, { 0x3464, 2, 1 }, { 0x3838, 16, 1 }, { 0x3839, 16, 1 },
+            { 0x3464, 2, 1 }, { 0x3838, 16, 1 }, { 0x3839, 16, 1 },
             { 0x3462, 128, 2 }, { 0x3463, 128, 2 }, { 0x34A4, 160, 2 },
         };
 
