@@ -1267,13 +1267,13 @@ namespace Amt2k.Core.Models.DotnetStandard
                 list.Add(new RadioOption("35", ItemKeys.EVENTOS_PUSH_PGM_TRIGGERED_RESTORED.GiveMeTheName()));
                 list.Add(new RadioOption("36", ItemKeys.EVENTOS_PUSH_RF_REGISTERED_DELETED.GiveMeTheName()));
                 list.Add(new RadioOption("37", ItemKeys.EVENTOS_PUSH_PASSWORD_REGISTERED_DELETE_CHANGED.GiveMeTheName()));
-                list.Add(new RadioOption("37", ItemKeys.EVENTOS_PUSH_ZONE_ENABLED_DISABLED.GiveMeTheName()));
-                list.Add(new RadioOption("38", ItemKeys.EVENTOS_PUSH_GPRS_KEEP_ALIVE_FAIL_EVENT.GiveMeTheName()));
-                list.Add(new RadioOption("39", ItemKeys.EVENTOS_PUSH_ETHERNET_KEEP_ALIVE_FAIL_EVENT.GiveMeTheName()));
-                list.Add(new RadioOption("40", ItemKeys.EVENTOS_PUSH_ARM_DISARM_BY_ALEXA.GiveMeTheName()));
-                list.Add(new RadioOption("41", ItemKeys.EVENTOS_PUSH_ARM_STAY_BY_ALEXA.GiveMeTheName()));
-                list.Add(new RadioOption("42", ItemKeys.EVENTOS_PUSH_PGM_ACTIVATION_BY_ALEXA.GiveMeTheName()));
-                list.Add(new RadioOption("43", ItemKeys.EVENTOS_PUSH_BYPASS_ZONE_VIA_ALEXA.GiveMeTheName()));
+                list.Add(new RadioOption("38", ItemKeys.EVENTOS_PUSH_ZONE_ENABLED_DISABLED.GiveMeTheName()));
+                list.Add(new RadioOption("39", ItemKeys.EVENTOS_PUSH_GPRS_KEEP_ALIVE_FAIL_EVENT.GiveMeTheName()));
+                list.Add(new RadioOption("40", ItemKeys.EVENTOS_PUSH_ETHERNET_KEEP_ALIVE_FAIL_EVENT.GiveMeTheName()));
+                list.Add(new RadioOption("41", ItemKeys.EVENTOS_PUSH_ARM_DISARM_BY_ALEXA.GiveMeTheName()));
+                list.Add(new RadioOption("42", ItemKeys.EVENTOS_PUSH_ARM_STAY_BY_ALEXA.GiveMeTheName()));
+                list.Add(new RadioOption("43", ItemKeys.EVENTOS_PUSH_PGM_ACTIVATION_BY_ALEXA.GiveMeTheName()));
+                list.Add(new RadioOption("44", ItemKeys.EVENTOS_PUSH_BYPASS_ZONE_VIA_ALEXA.GiveMeTheName()));
 
                 return list;
             }
