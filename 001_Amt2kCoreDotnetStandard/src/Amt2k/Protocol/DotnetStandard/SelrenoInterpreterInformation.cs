@@ -257,7 +257,7 @@ namespace Amt2k.Protocol.DotnetStandard
 
                 onlineModel.ZonesGroup = new List<Zone>();
                 // n walks the bit masks 1, 2, 4 ... 128 for zones 1 to 8 of byte 20. After the
-                // loop it equals 256, and the problem checks below multiply by it.
+                // loop it equals 256.
                 int n                  = 1;
 
                 onlineModel.ZonesGroup.Add(new Zone(n)
@@ -312,38 +312,36 @@ namespace Amt2k.Protocol.DotnetStandard
                     Value      = ((data[28] & 0x04) != 0).ToString(),
                 });
 
-                // Here n is 256, so n*0x08 = 0x800 lies outside a byte and this value is always
-                // "False"; the same holds for the n*0x10 and n*0x40 masks below.
+                // Zones in alarm and bypassed zones are bits 0x08 and 0x10 of byte 28.
                 onlineModel.Problems.CurrentProblems.Add(new Item
                 {
                     Key        = ItemKeys.ZONES_IN_ALARM,
-                    Value      = ((data[28] & (n * 0x08)) != 0).ToString(),
+                    Value      = ((data[28] & 0x08) != 0).ToString(),
                 });
 
                 onlineModel.Problems.CurrentProblems.Add(new Item
                 {
                     Key        = ItemKeys.BYPASSED_ZONES,
-                    Value      = ((data[28] & (n * 0x10)) != 0).ToString(),
+                    Value      = ((data[28] & 0x10) != 0).ToString(),
                 });
 
-                // Because n*0x40 never overlaps a byte, the "== 0" parts are always true and the
-                // "!= 0" part is always false. As a result, ALL_PARTITIONS_ARMED is never "True".
+                // Partition arm state comes from bits 0x20 and 0x40 of byte 28.
                 onlineModel.Problems.CurrentProblems.Add(new Item
                 {
                     Key        = ItemKeys.ALL_PARTITIONS_DISARMED,
-                    Value      = ((data[28] & 0x20) == 0 && (data[28] & (n * 0x40)) == 0).ToString(),
+                    Value      = ((data[28] & 0x20) == 0 && (data[28] & 0x40) == 0).ToString(),
                 });
 
                 onlineModel.Problems.CurrentProblems.Add(new Item
                 {
                     Key        = ItemKeys.AT_LEAST_ONE_PARTITION_ARMED,
-                    Value      = ((data[28] & 0x20) != 0 && (data[28] & (n * 0x40)) == 0).ToString(),
+                    Value      = ((data[28] & 0x20) != 0 && (data[28] & 0x40) == 0).ToString(),
                 });
 
                 onlineModel.Problems.CurrentProblems.Add(new Item
                 {
                     Key        = ItemKeys.ALL_PARTITIONS_ARMED,
-                    Value      = ((data[28] & 0x40) != 0 && (data[28] & (n * 0x40)) != 0).ToString(),
+                    Value      = ((data[28] & 0x40) != 0 && (data[28] & 0x40) != 0).ToString(),
                 });
 
                 onlineModel.Problems.CurrentProblems.Add(new Item
@@ -600,9 +598,8 @@ namespace Amt2k.Protocol.DotnetStandard
 
                 if (onlineModel.PGMs.Count == 0)
                 {
-                    // When PGM 1 is absent the starting index is 1, but the value is used directly
-                    // as a mask and post-incremented, so masks run 0, 1 or 1, 2 rather than over
-                    // bit positions. A mask of 0 always gives "False".
+                    // When PGM 1 is absent the starting bit position is 1, so PGM 2 still reads
+                    // its own bit of the operation mode byte.
                     pgmOffset = 1;
                 }
                 if (onlineModel.Permissions.Where(e => e.Key.Equals(ItemKeys.USER_PGM_2)).Count() > 0)
@@ -630,7 +627,7 @@ namespace Amt2k.Protocol.DotnetStandard
                     pgm.OperationMode = new Item
                     {
                         Key        = ItemKeys.PGM_OPERATIONMODE,
-                        Value      = ((data[156] & (pgmOffset++)) != 0).ToString(),
+                        Value      = ((data[156] & (1 << pgmOffset++)) != 0).ToString(),
                     };
                 });
 
