@@ -141,20 +141,20 @@ namespace Amt2k.Protocol.DotnetStandard
 			}
 
             //PGM em trigger - Gatilho
-			var tempReference = generalInfo.PgmGeneralConfigTrig[2];
+			var pgmTrig = generalInfo.PgmGeneralConfigTrig.ToList();
+			var tempReference = pgmTrig[2];
 			// Swapping entries 2 and 3 and then dropping entry 0 maps the UI list order onto the
-			// panel's index order. This mutates the caller's list, so a second call on the same
-			// wrapper reorders it again.
-			generalInfo.PgmGeneralConfigTrig[2] = generalInfo.PgmGeneralConfigTrig[3];
-			generalInfo.PgmGeneralConfigTrig[3] = tempReference;
+			// panel's index order. This works on a copy, so the caller's list keeps its order.
+			pgmTrig[2] = pgmTrig[3];
+			pgmTrig[3] = tempReference;
 
-			generalInfo.PgmGeneralConfigTrig.RemoveAt(0);
+			pgmTrig.RemoveAt(0);
 
 			// The byte holds the index of the first selected trigger. With none selected it stays
-			// 0xFF, and the First() call below then throws.
-			for (var i = 0; i < generalInfo.PgmGeneralConfigTrig.Count; i++)
+			// 0xFF.
+			for (var i = 0; i < pgmTrig.Count; i++)
 			{
-				if (bool.Parse(generalInfo.PgmGeneralConfigTrig[i].Value))
+				if (bool.Parse(pgmTrig[i].Value))
 				{
 					generalBuffer[currentIndex] = (byte) (i & 0xFF);
 					break;
@@ -166,7 +166,7 @@ namespace Amt2k.Protocol.DotnetStandard
 			// The trigger mode only applies to APP_ACCESS. Any other trigger forces mode 0, and
 			// this is also written back into the caller's data.
 			if (
-				generalInfo.PgmGeneralConfigTrig.Where(e => Convert.ToBoolean(e.Value)).First().Key !=
+				pgmTrig.Where(e => Convert.ToBoolean(e.Value)).FirstOrDefault()?.Key !=
 				ItemKeys.APP_ACCESS)
 			{
 				generalInfo.PgmGeneralTrigMode[0].Value = "0";
@@ -180,14 +180,15 @@ namespace Amt2k.Protocol.DotnetStandard
 			currentIndex++;
 
 			//PGM em trigger - Arme
-			tempReference = generalInfo.PgmGeneralConfigArmMode[2];
-			generalInfo.PgmGeneralConfigArmMode[2] = generalInfo.PgmGeneralConfigArmMode[3];
-			generalInfo.PgmGeneralConfigArmMode[3] = tempReference;
-			generalInfo.PgmGeneralConfigArmMode.RemoveAt(0);
+			var pgmArm = generalInfo.PgmGeneralConfigArmMode.ToList();
+			tempReference = pgmArm[2];
+			pgmArm[2] = pgmArm[3];
+			pgmArm[3] = tempReference;
+			pgmArm.RemoveAt(0);
 
-			for (var i = 0; i < generalInfo.PgmGeneralConfigArmMode.Count; i++)
+			for (var i = 0; i < pgmArm.Count; i++)
 			{
-				if (bool.Parse(generalInfo.PgmGeneralConfigArmMode[i].Value))
+				if (bool.Parse(pgmArm[i].Value))
 				{
 					generalBuffer[currentIndex] = (byte) (i & 0xFF);
 					break;
@@ -197,7 +198,7 @@ namespace Amt2k.Protocol.DotnetStandard
 			currentIndex++;
 
 			if (
-				generalInfo.PgmGeneralConfigArmMode.Where(i => Convert.ToBoolean(i.Value)).First().Key !=
+				pgmArm.Where(i => Convert.ToBoolean(i.Value)).FirstOrDefault()?.Key !=
 				ItemKeys.APP_ACCESS)
 			{
 				generalInfo.PgmGeneralArmMode[0].Value = "0";
