@@ -38,11 +38,6 @@ namespace Amt2k.Core.DotnetStandard.Application.Decorators
             if (clientDto == null)
                 return clientDto;
 
-            // When the panel is not kept in history, the wrapped use case is also skipped, and the
-            // DTO is returned unchanged.
-            if (!clientDto.WillBeSavedInHistory)
-                return clientDto;
-
             try
             {
                 string path = "stored_panels_list.json";
@@ -56,7 +51,9 @@ namespace Amt2k.Core.DotnetStandard.Application.Decorators
 
                 // Panels are matched by Name only. If several entries share a name, Find returns
                 // the first one.
-                var findPanel = storedPanels.Find(panel => panel.Name == clientDto.Name);
+                // When the panel is not kept in history, no conflict check is made and only the
+                // wrapped use case runs.
+                var findPanel = clientDto.WillBeSavedInHistory ? storedPanels.Find(panel => panel.Name == clientDto.Name) : null;
                 if (findPanel != null)
                 {
                     // An empty stored field means no value was recorded, so that field is not
