@@ -20,9 +20,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.Online.Firmware
 
         public async Task<object> Execute(object args = null)
         {
-            // Returns the repository result without awaiting it, so callers receive whatever
-            // ReadFirmware returns, possibly an unfinished task.
-            return _onlineFirmwareRepository.ReadFirmware();
+            // Awaits the repository read so callers receive its result.
+            return await _onlineFirmwareRepository.ReadFirmware();
         }
     }
 }
