@@ -211,6 +211,15 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationProtocol1.Present
             }
             catch (Exception)
             {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                try
+                {
+                    await ReloadData();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
     }
