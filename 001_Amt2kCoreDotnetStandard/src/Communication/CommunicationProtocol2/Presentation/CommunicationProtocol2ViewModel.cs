@@ -108,9 +108,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationProtocol2.Present
                 else
                     protocolList = RadioOption.CommunicationProtocol;
             }
-            // 4010 Smart panels from version 50 lose the last two protocol options. The lists are
-            // shared references, so the removal is permanent for the list, and each reload removes
-            // two more.
+            // 4010 Smart panels from version 50 lose the last two protocol options. Each
+            // RadioOption list property builds a new list, so the removal affects only this load.
             if (_centralService.ConnectedAlarmPanel.Model == "AMT 4010 Smart" && Convert.ToInt32(_centralService.ConnectedAlarmPanel.Version) >= 50)
             {
                 protocolList.RemoveAt(protocolList.Count - 1);
@@ -201,6 +200,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationProtocol2.Present
             }
             catch (Exception)
             {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
