@@ -222,6 +222,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationRemoteAccess.Pres
             }
             catch (Exception)
             {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
