@@ -72,10 +72,10 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationTelephones.Presen
         {
             var sbErros = new StringBuilder();
 
-            // Cells without a CurrentItemModel are skipped. Only cells that hold an item are
-            // validated.
+            // Cells without a CurrentItemModel are skipped. Only cells that hold a non-flag item
+            // are validated.
             var itens = CellsVMs.Select(e => e.CurrentItemModel).ToList();
-            itens.RemoveAll(e => e == null);
+            itens.RemoveAll(e => e == null || e.TargetType == ItemType.Flag);
             
             foreach (var item in itens)
             {
