@@ -65,7 +65,7 @@ namespace Amt2k.Core.DotnetStandard
             }
             catch (Exception)
             {
-                return wrapper;
+                throw;
             }
         }
         public async Task<bool> SaveData(Object comm)
