@@ -68,13 +68,13 @@ namespace Amt2k.Core.DotnetStandard
             var wrapper = (CommunicationWrapper)comm;
             try
             {
-                // The save always writes eight entries of "0000"; the numbers in the passed
-                // wrapper are not used.
+                // The save writes eight entries taken from the passed wrapper; missing entries
+                // are written as "0000".
                 List<Item> phoneNumList = new List<Item>();
                 for (int i = 0; i < 8; i++)
                 {
                     var phoneNum = new Item();
-                    phoneNum.Value = "0000";
+                    phoneNum.Value = i < wrapper.PhoneNumbers.Count ? wrapper.PhoneNumbers[i].Value : "0000";
                     phoneNumList.Add(phoneNum);
                 }
 
