@@ -172,8 +172,8 @@ namespace Amt2k.Core.DotnetStandard.Devices.Controls.Presentation
                 var selectedItem = items.Find(x => x.Value == "true");
 
                 // The item is matched by Key inside control number controlNumber; if none is
-                // checked or the key is absent, the resulting null reference is swallowed by the
-                // catch below.
+                // checked or the key is absent, the resulting null reference is reported as a save
+                // error by the catch below.
                 _controlsWrapper.Controls[controlNumber].Items.Find(x => x.Key == selectedItem.Key).Value = selectedItem.Id;
 
                 bool response = (bool)await _saveGeneralDevicesControlsUseCase.Execute(_controlsWrapper);
@@ -193,7 +193,8 @@ namespace Amt2k.Core.DotnetStandard.Devices.Controls.Presentation
             }
             catch (Exception e)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
