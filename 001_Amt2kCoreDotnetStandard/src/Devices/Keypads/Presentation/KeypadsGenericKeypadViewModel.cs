@@ -179,7 +179,7 @@ namespace Amt2k.Core.DotnetStandard.Devices.Keypads.Presentation
 
                 // The chosen Id is always written to the KEYPAD_PARTITION item, whichever group it
                 // came from; if that key is missing, Find returns null and the exception is
-                // swallowed below.
+                // reported below.
                 _keypadsWrapper.Keypads[keypadNumber].Items.Find(x => x.Key == ItemKeys.KEYPAD_PARTITION).Value = selectedItem.Id;
 
                 bool response = (bool)await _saveGeneralDevicesKeypadsUseCase.Execute(_keypadsWrapper);
@@ -201,7 +201,9 @@ namespace Amt2k.Core.DotnetStandard.Devices.Keypads.Presentation
             }
             catch (Exception e)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                await ReloadData();
             }
         }
 
