@@ -215,6 +215,8 @@ namespace Amt2k.Core.DotnetStandard.Devices.RfChannel.Presentation
             }
             catch (Exception e)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 
             }
         }
