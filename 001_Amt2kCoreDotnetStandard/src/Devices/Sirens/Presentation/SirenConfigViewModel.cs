@@ -177,6 +177,8 @@ namespace Amt2k.Core.DotnetStandard.Devices.Sirens.Presentation
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
