@@ -176,7 +176,7 @@ namespace Amt2k.Core.DotnetStandard.Devices.Sirens.Presentation
                 configs.RemoveAll(e => e == null);
 
                 // The first selected option across all groups is taken; with nothing selected
-                // zoneSelected is null and the next line throws, which the catch swallows.
+                // zoneSelected is null and the next line throws, which the catch reports as an error.
                 var zoneSelected = configs.Find(x => x.Value == "true");
 
                 // Writes only the partition item of this siren; the rest of the wrapper is sent
@@ -198,6 +198,8 @@ namespace Amt2k.Core.DotnetStandard.Devices.Sirens.Presentation
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
 
