@@ -53,10 +53,19 @@ namespace Amt2k.Core.DotnetStandard.Devices.Sirens.Presentation
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            CrossDialogsService.HideLoading();
-            // Cleared only after the list is assigned, so FirstTime stays true while loading.
-            FirstTime = false;
+            try
+            {
+                await ReloadData();
+                // Cleared only after the list is assigned, so FirstTime stays true while loading.
+                FirstTime = false;
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
         }
 
         private bool _firstTime = true;
