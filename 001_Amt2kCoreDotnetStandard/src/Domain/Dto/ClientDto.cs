@@ -111,6 +111,7 @@ namespace Amt2k.Core.DotnetStandard.Domain.Dto
                 Name = _name,
                 PacketResponseTimeout = _packetResponseTimeout,
                 TimeBetweenPackets = _timeBetweenPackets,
+                WillBeSavedInHistory = _willBeSavedInHistory,
             };
         }
     }
