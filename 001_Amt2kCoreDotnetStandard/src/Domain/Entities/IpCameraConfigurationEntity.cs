@@ -11,7 +11,7 @@ namespace Amt2k.Core.DotnetStandard.Domain.Entities
         
         public IpCameraConfigurationEntity(int keepAliveTimeout)
         {
-            if (keepAliveTimeout > 9 && keepAliveTimeout < 0)
+            if (keepAliveTimeout > 9 || keepAliveTimeout < 0)
             {
                 throw new CustomMessageException(
                     WordsAndPhrases.Error
@@ -41,16 +41,22 @@ namespace Amt2k.Core.DotnetStandard.Domain.Entities
             
             try
             {
-                if (int.TryParse(keepAlive, out _keepAliveTimeout))
+                if (int.TryParse(keepAlive, out var parsedKeepAlive))
                 {
                     // Accepted range is 1 to 9 inclusive. The message shows the exclusive bounds 0
                     // and 10.
-                    if (_keepAliveTimeout <= 0 || _keepAliveTimeout > 9)
+                    if (parsedKeepAlive <= 0 || parsedKeepAlive > 9)
                     {
                         throw new CustomMessageException(Translations.TRANSLATIONS[Translations.THE_FIELD_X_MUST_BE_BIGGER_THAN_Y_AND_LOWER_THAN_Z]
                             .Replace("X", ItemKeys.KEEP_ALIVE_MINUTES.GiveMeTheName())
                             .Replace("Y", "0").Replace("Z", "10"));
                     }
+
+                    _keepAliveTimeout = parsedKeepAlive;
+                }
+                else
+                {
+                    throw new System.FormatException();
                 }
             }
             catch (System.Exception)
