@@ -88,15 +88,23 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetIpConfig.Presentation
         }
 
         /// <summary>
-        /// Async void: exceptions here are not observed. The short delay comes before the loading
-        /// dialog is shown.
+        /// Async void, so a failed load hides the loading dialog and shows an error here. The short
+        /// delay comes before the loading dialog is shown.
         /// </summary>
         public override async void Prepare()
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            CellsVMs = await LoadCellVMs();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                CellsVMs = await LoadCellVMs();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
         }
 
         /// <summary>
@@ -265,8 +273,15 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetIpConfig.Presentation
 
         public override async Task ExecuteResetChangesCommand()
         {
-            await ReloadData();
-            await base.ExecuteResetChangesCommand();
+            try
+            {
+                await ReloadData();
+                await base.ExecuteResetChangesCommand();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
         }
 
         public async Task ExecuteSaveChangesCommand()
@@ -309,7 +324,8 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetIpConfig.Presentation
             }
             catch (Exception)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
