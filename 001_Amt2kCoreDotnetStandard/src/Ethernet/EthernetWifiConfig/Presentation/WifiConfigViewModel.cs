@@ -292,15 +292,13 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
         }
 
         /// <summary>
-        /// Asks the view to scan a QR code through the interaction. The callback then replaces the
-        /// whole cell list.
+        /// Asks the view to scan a QR code through the interaction. The callback then writes the
+        /// scanned name and password into their cells.
         /// </summary>
         public void ScanQrCode()
         {
             string ssid;
             string psw;
-
-            var cellViewModels = new List<CellViewModel>();
 
             InteractionViewModel interactionViewModel = new InteractionViewModel()
             {
@@ -328,35 +326,17 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
                     ssid = values[0].Split(':').Last();
                     psw = values[2].Split(':').Last();
 
-                    var essidItem = new Item()
+                    // The scanned name and password are written into the existing cells, so all
+                    // other cells and their order are kept.
+                    foreach (var cell in CellsVMs)
                     {
-                        Key = ItemKeys.WIFI_SSID,
-                        Value = ssid
-                    };
+                        if (cell.CurrentItemModel?.Key == ItemKeys.WIFI_SSID)
+                            cell.ItemValue = ssid;
+                        else if (cell.CurrentItemModel?.Key == ItemKeys.WIFI_PASSWORD)
+                            cell.ItemValue = psw;
+                    }
 
-                    cellViewModels.Add(new CellViewModel(essidItem)
-                    {
-                        CellDisplayText = essidItem.Name,
-                    });
-
-                    var passowrdItem = new Item()
-                    {
-                        Key = ItemKeys.WIFI_PASSWORD,
-                        TargetType = ItemType.Password,
-                        Value = psw
-                    };
-
-                    cellViewModels.Add(new CellViewModel(passowrdItem)
-                    {
-                        CellDisplayText = passowrdItem.Name,
-                    });
-
-                    // The new list keeps only cells 2 and 3 from the current list. All other cells
-                    // are dropped, and the saved configuration then holds just these four items.
-                    cellViewModels.Add(CellsVMs.ElementAt(2));
-                    cellViewModels.Add(CellsVMs.ElementAt(3));
-
-                    CellsVMs = new ObservableCollection<CellViewModel>(cellViewModels);
+                    CellsVMs = new ObservableCollection<CellViewModel>(CellsVMs);
                 },
                 Message = ""
             };
@@ -424,7 +404,8 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
             }
             catch (Exception)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
