@@ -217,6 +217,8 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiList.Presentation
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 
             }
         }
