@@ -43,7 +43,7 @@ namespace Amt2k.Core.DotnetStandard
 
             catch (Exception)
             {
-                return ethernetWrapper;
+                return null;
             }
         }
 
