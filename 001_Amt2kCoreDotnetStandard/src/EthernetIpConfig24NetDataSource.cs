@@ -82,7 +82,7 @@ namespace Amt2k.Core.DotnetStandard
             }
             catch (Exception)
             {
-                return ethernetWrapper;
+                return null;
             }
         }
 
