@@ -28,7 +28,7 @@ namespace Amt2k.Core.DotnetStandard
         /// <summary>
         /// Each reply is parsed into the same wrapper in turn, and every parser after the first
         /// takes the wrapper built so far. A null from any parser stops the sequence and is
-        /// returned as is, so callers must handle a null result as well as a partly filled one.
+        /// returned as is, so callers must handle a null result.
         /// </summary>
         public async Task<object> ReadData()
         {
@@ -94,9 +94,9 @@ namespace Amt2k.Core.DotnetStandard
             }
             catch (Exception e)
             {
-                // On any exception the wrapper is returned as far as it got, possibly with only
-                // the earlier fields set, and no error is reported to the caller.
-                return ethernetWrapper;
+                // On any exception null is returned, the same as when a parser fails, so a
+                // partly read wrapper is never passed back as if it were complete.
+                return null;
             }
         }
 
