@@ -42,9 +42,9 @@ namespace Amt2k.Core.DotnetStandard
             }
             catch (Exception e)
             {
-                // An exception returns the wrapper as created, still empty, with no error
-                // reported.
-                return ethernetWrapper;
+                // An exception is logged and passed on to the caller.
+                _logWriter.WriteLog(CLASS_NAME + " ReadData: " + e.Message);
+                throw;
             }
         }
 
