@@ -19,8 +19,8 @@ namespace Amt2k.Core.DotnetStandard
         {
             _centralService = Mvx.IoCProvider.Resolve<ICentralService>();
             // Evaluated before anything reads Model. When there is a connection but no panel
-            // object, the Selreno6012Net source is chosen.
-            if (_centralService.ConnectedAlarmPanel == null && _centralService.IsConnected)         
+            // object, the Selreno6012Net source is chosen, as it is with no connection either.
+            if (_centralService.ConnectedAlarmPanel == null)         
             {
                 _ethernetWifiConfigDataSource = new EthernetWifiConfigSelreno6012NetDataSource();
             }
