@@ -30,8 +30,8 @@ namespace Amt2k.Core.DotnetStandard.Events.EventImage.Data.DataSources.Tcp
         }
 
         /// <summary>
-        /// Never throws. On failure it returns the fragments collected so far, which may be an
-        /// empty list.
+        /// Never throws. Returns an empty list if the first reply is rejected, and null on a
+        /// communication error or a rejected later fragment.
         /// </summary>
         public async Task<List<byte[]>> DownloadImage(int eventIndex, int imageIndex)
         {
@@ -103,13 +103,13 @@ namespace Amt2k.Core.DotnetStandard.Events.EventImage.Data.DataSources.Tcp
 
                     if (!InterpreterInformationAmt8000.VerifyExpectedPacket(response, CommandTypesAmt8000.CMD_READ_CAMERA_ENVIA_FOTO))
                     {
-                        // On any bad fragment the loop stops and the partial list is returned.
-                        break;
+                        // On any bad fragment the download stops and null is returned.
+                        return null;
                     }
 
                     if (response.Length < 14)
                     {
-                        break;
+                        return null;
                     }
 
                     length = (response[4] << 8) | response[5];
@@ -117,7 +117,7 @@ namespace Amt2k.Core.DotnetStandard.Events.EventImage.Data.DataSources.Tcp
 
                     if (length < 0 || length > response.Length - 14)
                     {
-                        break;
+                        return null;
                     }
 
                     fragment = new byte[length];
@@ -128,7 +128,7 @@ namespace Amt2k.Core.DotnetStandard.Events.EventImage.Data.DataSources.Tcp
             }
             catch (System.Exception ex)
             {
-                return byteList;
+                return null;
             }
         }
     }
