@@ -67,9 +67,10 @@ namespace Amt2k.Core.DotnetStandard.Events.EventsList.Presentation
 
             CrossDialogsService.HideLoading();
 
-            // Success is shown even after LoadCellVMs has already shown the download error for a
-            // null list.
-            CrossDialogsService.ShowSuccess(WordsAndPhrases.DownloadRealizadoSucesso, 1500);
+            // Success is shown only when LoadCellVMs produced rows; a null list yields none and
+            // has already shown the download error.
+            if (CellsVMs.Count > 0)
+                CrossDialogsService.ShowSuccess(WordsAndPhrases.DownloadRealizadoSucesso, 1500);
         }
         #endregion
 
