@@ -56,6 +56,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Data.Da
             }
             catch (Exception ex)
             {
+                this._logWriter.WriteLog(CLASS_NAME + "ReadData: " + ex);
                 return eventCodesInfo;
             }
         }
