@@ -297,6 +297,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Present
             }
             catch (Exception e)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
 
         }
