@@ -56,15 +56,23 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesClosedProblemReceptor.
             ShowBottomBar = true;
         }
         /// <summary>
-        /// Async void, so exceptions from loading are not seen by the caller. The short delay comes
+        /// Async void, so exceptions from loading are caught and shown here. The short delay comes
         /// before the loading dialog is shown.
         /// </summary>
         public async override void Prepare()
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
         }
         /// <summary>
         /// Each cell shows the item name followed by its Id in decimal form. For example, a name
@@ -144,8 +152,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesClosedProblemReceptor.
             }
         }
         /// <summary>
-        /// The loading dialog is hidden here and again by the caller. Any exception is swallowed,
-        /// so a failed read or save shows no message.
+        /// The loading dialog is hidden here and again by the caller. Any exception from a read
+        /// or save shows an error message.
         /// </summary>
         private async Task UpdateData()
         {
@@ -171,6 +179,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesClosedProblemReceptor.
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
