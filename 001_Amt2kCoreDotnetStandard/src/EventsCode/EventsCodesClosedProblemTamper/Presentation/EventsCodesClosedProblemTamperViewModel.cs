@@ -143,8 +143,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesClosedProblemTamper.Pr
             }
         }
         /// <summary>
-        /// The loading dialog is hidden here and again by the caller. Any exception is swallowed,
-        /// so a failed read or save shows no message.
+        /// The loading dialog is hidden here and again by the caller. Any exception during the
+        /// read or save shows the save error message.
         /// </summary>
         private async Task UpdateData()
         {
@@ -170,6 +170,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesClosedProblemTamper.Pr
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
