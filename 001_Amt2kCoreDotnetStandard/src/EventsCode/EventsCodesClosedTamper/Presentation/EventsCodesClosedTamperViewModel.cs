@@ -102,13 +102,22 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesClosedTamper.Presentat
 
 
         /// <summary>
-        /// Prepare is async void, so errors are not seen by the caller.
+        /// Prepare is async void, so errors are caught and shown here.
         /// </summary>
         public async override void Prepare()
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+                return;
+            }
             CrossDialogsService.HideLoading();
         }
 
@@ -214,8 +223,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesClosedTamper.Presentat
         }
 
         /// <summary>
-        /// A failed save still reloads from the panel. Exceptions are swallowed without any
-        /// message.
+        /// A failed save still reloads from the panel. Exceptions show a save error message.
         /// </summary>
         private async Task UpdateData()
         {
@@ -241,8 +249,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesClosedTamper.Presentat
             }
             catch (Exception)
             {
-
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
