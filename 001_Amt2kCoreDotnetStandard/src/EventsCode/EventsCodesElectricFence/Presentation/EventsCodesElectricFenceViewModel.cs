@@ -176,6 +176,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesElectricFence.Presenta
             }
             catch (Exception e)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }    
