@@ -80,10 +80,19 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOpenProblemReceptor.Pr
         public override async void Prepare()
         {
             // The delay comes before the loading dialog. Prepare is async void, so exceptions are
-            // not seen by the caller.
+            // caught here and shown.
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+                return;
+            }
             CrossDialogsService.HideLoading();
         }
 
@@ -108,7 +117,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOpenProblemReceptor.Pr
         {
             var result = await _eventsCodesOpenProblemReceptorUseCase.Execute();
             eventCodesWrapper = (EventCodesWrapper)result;
-            // A null result from the read makes this line throw.
+            // A null result from the read makes this line throw, and Prepare shows the error.
             return eventCodesWrapper.ReceiverProblemOpening;
         }
 
