@@ -81,10 +81,19 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOpenProblemTamper.Pres
         public override async void Prepare()
         {
             // The delay comes before the loading dialog. Prepare is async void, so exceptions are
-            // not seen by the caller.
+            // caught here and shown.
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+                return;
+            }
             CrossDialogsService.HideLoading();
         }
 
@@ -189,6 +198,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOpenProblemTamper.Pres
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
             
         }
