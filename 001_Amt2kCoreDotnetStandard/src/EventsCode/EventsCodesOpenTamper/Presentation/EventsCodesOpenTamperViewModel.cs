@@ -81,12 +81,22 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOpenTamper.Presentatio
         public override async void Prepare()
         {
             // The short delay comes before the loading dialog is shown. Prepare is async void, so
-            // any exception here is not seen by the caller.
+            // any exception here is caught and shown.
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
 
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
         }
 
         async Task<ObservableCollection<CellViewModel>> LoadCellVMs()
@@ -238,6 +248,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOpenTamper.Presentatio
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
 
         }
