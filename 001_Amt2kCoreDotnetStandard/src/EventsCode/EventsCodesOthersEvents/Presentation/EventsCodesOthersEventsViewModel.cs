@@ -176,6 +176,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOthersEvents.Presentat
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
