@@ -117,8 +117,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesRestoration.Presentati
         }
 
         /// <summary>
-        /// async void, so callers cannot await the load and any exception escapes to the
-        /// synchronization context.
+        /// async void, so callers cannot await the load; any exception is caught and shown.
         /// </summary>
         public override async void Prepare()
         {
@@ -126,9 +125,18 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesRestoration.Presentati
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
             
-            await ReloadData();
-
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
         }
         
         async Task<ObservableCollection<CellViewModel>> LoadCellVMs()
@@ -272,6 +280,14 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesRestoration.Presentati
             }
             catch (Exception)
             {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                try
+                {
+                    await ReloadData();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
     }
