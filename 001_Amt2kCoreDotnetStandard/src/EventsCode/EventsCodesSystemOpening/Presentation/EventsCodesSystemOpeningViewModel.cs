@@ -71,11 +71,21 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesSystemOpening.Presenta
         public override async void Prepare()
         {
             // The short delay runs before the loading dialog is shown. Prepare is async void, so
-            // exceptions are not observed by the caller.
+            // exceptions are handled here.
             await Task.Delay(200);
-            this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados); 
-            await ReloadData();
-            this.CrossDialogsService.HideLoading();
+            try
+            {
+                this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados); 
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                this.CrossDialogsService.ShowError(ex.Message, 3000);
+            }
+            finally
+            {
+                this.CrossDialogsService.HideLoading();
+            }
 
         }
 
@@ -244,13 +254,13 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesSystemOpening.Presenta
                     this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
                 }
 
-                // A reload shows the panel's stored state. Exceptions are swallowed without any
-                // message.
+                // A reload shows the panel's stored state. Exceptions show an error message.
                 await ReloadData();
             }
             catch (Exception)
             {
-
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
 
         }
