@@ -259,12 +259,13 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesSystemRestoration.Pres
                 }
 
                 // A reload after saving shows what the panel actually holds. Any exception is
-                // swallowed, and no message is shown for it.
+                // reported with the save error message.
                 await ReloadData();
             }
             catch (Exception)
             {
-
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
 
         }
