@@ -118,8 +118,18 @@ namespace Amt2k.Core.DotnetStandard.EventsPush.Presentation
             // has rebuilt the cells.
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
         }
 
         /// <summary>
