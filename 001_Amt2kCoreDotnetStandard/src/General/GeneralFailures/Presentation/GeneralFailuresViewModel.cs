@@ -12,7 +12,7 @@ using MvvmCross.Commands;
 namespace Amt2k.Core.DotnetStandard.General.GeneralFailures.Presentation
 {
     /// <summary>
-    /// Screen for failure reporting; every item is shown as a toggle and the pulse count is range
+    /// Screen for failure reporting; every flag item is shown as a toggle and the pulse count is range
     /// checked before saving.
     /// </summary>
     public class GeneralFailuresViewModel : BaseViewModel
@@ -46,13 +46,14 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralFailures.Presentation
             var loadData = await LoadData();
             foreach (var item in loadData)
             {
-                // Each item gets a toggle, including the pulse count item, whose tap flips it
-                // between "true" and "false".
+                // Each flag item gets a toggle whose tap flips it between "true" and "false"; the
+                // numeric pulse count item is left as it is.
                 cells.Add(new CellViewModel(item)
                 {
                     CellDisplayText = item.Name,
                     ItemCommand = new MvxCommand<CellViewModel>(cell =>
                     {
+                        if (cell.CurrentItemModel.Key.Equals(ItemKeys.FAILD_PULSES)) return;
                         cell.ItemValue = cell.ItemValue == "true" ? "false" : "true";
                     })
                 });
@@ -153,7 +154,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralFailures.Presentation
             // If there is no pulse item, there is nothing to check.
             if (value == null) return true;
             // The allowed range is 5 to 24 inclusive: 5 and 24 pass, 4 and 25 fail. A non-numeric
-            // value makes int.Parse throw, and the save ends with no message.
+            // value makes int.Parse throw, and the save ends with an error message.
             if (int.Parse(value.CurrentItemModel.Value) < 5 || int.Parse(value.CurrentItemModel.Value) > 24)
             {
                 // X, Y and Z in the message template are replaced with the field name and the two
@@ -199,7 +200,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralFailures.Presentation
             }
             catch (Exception e)
             {
-                //ignored
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
         
