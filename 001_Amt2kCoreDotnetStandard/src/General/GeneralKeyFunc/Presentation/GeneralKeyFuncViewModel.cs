@@ -165,7 +165,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralKeyFunc.Presentation
                 var items = newItems.Where(e => e.TargetType == ItemType.RadioButton).ToList();
                 if (items != null && items.Count > 0)
                 {
-                    // If no option is checked, First throws and the save is skipped with no
+                    // If no option is checked, First throws and the save is skipped with an error
                     // message; a non-numeric id makes int.Parse fail the same way. With option id
                     // "3" checked, CoercionDigit becomes 3.
                     generalWrapper.CoercionDigit = int.Parse(items.First(j => j.Value.ToLower() == "true").Id);
@@ -187,7 +187,8 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralKeyFunc.Presentation
             }
             catch (Exception e)
             {
-                //ignored
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
         
