@@ -201,6 +201,8 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralSmartSupervisionTime.Presenta
 			}
 			catch (Exception)
 			{
+				CrossDialogsService.HideLoading();
+				CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 			}
 		}
 
