@@ -66,15 +66,23 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTimezone.Presentation
 		#region Override Methods
 
 		/// <summary>
-		/// async void, so an exception here is not observed by the caller; the loading dialog stays
-		/// up if the load throws.
+		/// async void, so an exception here is not observed by the caller; a failed load hides the
+		/// loading dialog and shows an error.
 		/// </summary>
 		public override async void Prepare()
 		{
 			await Task.Delay(200);
 			CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-			CellsVMs = await LoadCellVMs();
-			CrossDialogsService.HideLoading();
+			try
+			{
+				CellsVMs = await LoadCellVMs();
+				CrossDialogsService.HideLoading();
+			}
+			catch (Exception ex)
+			{
+				CrossDialogsService.HideLoading();
+				CrossDialogsService.ShowError(ex.Message, 3000);
+			}
 		}
 
 		#endregion
@@ -180,7 +188,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTimezone.Presentation
 
 		/// <summary>
 		/// Saves every row with a model, so the panel receives one entry per option, each "true" or
-		/// "false". Any exception is swallowed, with no error shown and no reload.
+		/// "false". Any exception shows the save error message, with no reload.
 		/// </summary>
 		private async Task UpdateData()
 		{
@@ -211,6 +219,8 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTimezone.Presentation
 			}
 			catch (Exception)
 			{
+				CrossDialogsService.HideLoading();
+				CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 			}
 		}
 
