@@ -118,13 +118,12 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTiming.Presentation
             }
             else if (_centralService.ConnectedAlarmPanel.Model.Equals("ANM 24 NET") || _centralService.ConnectedAlarmPanel.Model.Equals("ANM 24 NET - G2"))
             {
-                // For the 24 Net models, int.Parse throws on non-numeric text, and the exception
-                // is not caught here.
+                // For the 24 Net models, non-numeric text counts as -1 and fails the range check.
                 var item = cells.FirstOrDefault(e => e.Key == ItemKeys.TIMING_SIRENTIME);
                 var value = 0;
                 if (item != null)
                 {
-                    value = int.Parse(item.Value);
+                    if (!int.TryParse(item.Value, out value)) value = -1;
                 }
                 // This runs even when no siren item exists. value stays 0, so it fails, and
                 // item.Name then throws because item is null.
@@ -139,7 +138,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTiming.Presentation
                  item = cells.FirstOrDefault(e => e.Key == ItemKeys.TIMING_ENTRYTIME);
                 if (item != null)
                 {
-                    value = int.Parse(item.Value);
+                    if (!int.TryParse(item.Value, out value)) value = -1;
                 }
 
                 if (item != null)
@@ -154,7 +153,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTiming.Presentation
                 item = cells.FirstOrDefault(e => e.Key == ItemKeys.TIMING_EXITTIME);
                 if (item != null)
                 {
-                    value = int.Parse(item.Value);
+                    if (!int.TryParse(item.Value, out value)) value = -1;
                 }
                 if (item != null)
                 {
@@ -174,7 +173,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTiming.Presentation
                 var value = 0;
                 if (item != null)
                 {
-                    value = int.Parse(item.Value);
+                    if (!int.TryParse(item.Value, out value)) value = -1;
                 }
                 if (item != null)
                 {
@@ -188,7 +187,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTiming.Presentation
                 item = cells.FirstOrDefault(e => e.Key == ItemKeys.TIMING_ENTRYTIMEB);
                 if (item != null)
                 {
-                    value = int.Parse(item.Value);
+                    if (!int.TryParse(item.Value, out value)) value = -1;
                 }
                 if (item != null)
                 {
@@ -202,7 +201,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTiming.Presentation
                 item = cells.FirstOrDefault(e => e.Key == ItemKeys.TIMING_ENTRYTIMEC);
                 if (item != null)
                 {
-                    value = int.Parse(item.Value);
+                    if (!int.TryParse(item.Value, out value)) value = -1;
                 }
                 if (item != null)
                 {
@@ -216,7 +215,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTiming.Presentation
                 item = cells.FirstOrDefault(e => e.Key == ItemKeys.TIMING_ENTRYTIMED);
                 if (item != null)
                 {
-                    value = int.Parse(item.Value);
+                    if (!int.TryParse(item.Value, out value)) value = -1;
                 }
                 if (item != null)
                 {
@@ -232,7 +231,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTiming.Presentation
                 item = cells.FirstOrDefault(e => e.Key == ItemKeys.SIREN_TIME || e.Key == ItemKeys.TIMING_SIRENTIME);
                 if (item != null)
                 {
-                    value = int.Parse(item.Value);
+                    if (!int.TryParse(item.Value, out value)) value = -1;
                 }
                 if (item != null)
                 {
@@ -246,7 +245,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTiming.Presentation
                 item = cells.FirstOrDefault(e => e.Key == ItemKeys.TIMING_EXITTIME);
                 if (item != null)
                 {
-                    value = int.Parse(item.Value);
+                    if (!int.TryParse(item.Value, out value)) value = -1;
                 }
                 if (item != null)
                 {
@@ -350,6 +349,15 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralTiming.Presentation
             }
             catch (System.Exception ex)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                try
+                {
+                    await ReloadData();
+                }
+                catch (System.Exception)
+                {
+                }
             }
 
         }
