@@ -63,9 +63,10 @@ namespace Amt2k.Core.DotnetStandard
                 controlsWrapper = info;
                 return controlsWrapper;
             }
-            catch (Exception)
+            catch (Exception e)
             {
-                return controlsWrapper;
+                _logWriter.WriteLog($"CANT READ CONTROLS (8000): {e}");
+                return null;
             }
         }
 
