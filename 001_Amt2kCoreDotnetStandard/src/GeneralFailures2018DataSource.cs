@@ -40,7 +40,7 @@ namespace Amt2k.Core.DotnetStandard
             var generalInfo = new GeneralWrapper();
 
             // Sections are created before the read so the interpreter has somewhere to store
-            // values, and a failed read still returns non-null sections.
+            // values; a failed read returns null.
             generalInfo.Fails = new Fails();
             generalInfo.GeneralConfig = new GeneralConfig();
             generalInfo.Blockade = new Blockade();
@@ -90,7 +90,7 @@ namespace Amt2k.Core.DotnetStandard
             catch (Exception ex)
             {
                 #pragma warning disable CS0162 // Foi detectado cï¿½digo nï¿½o acessï¿½vel
-                return generalInfo;
+                return null;
                 #pragma warning restore CS0162 // Foi detectado cï¿½digo nï¿½o acessï¿½vel
             }
 
