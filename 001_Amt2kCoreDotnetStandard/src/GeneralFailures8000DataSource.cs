@@ -57,6 +57,7 @@ namespace Amt2k.Core.DotnetStandard
             }
             catch (Exception ex)
             {
+                throw;
                 #pragma warning disable CS0162 // Foi detectado cï¿½digo nï¿½o acessï¿½vel
                 return generalInfo;
                 #pragma warning restore CS0162 // Foi detectado cï¿½digo nï¿½o acessï¿½vel
