@@ -93,8 +93,9 @@ namespace Amt2k.Core.DotnetStandard
             }
             catch (Exception ex)
             {
+                _logWriter.WriteLog(CLASS_NAME + "ReadData: " + ex.Message);
                 #pragma warning disable CS0162 // Foi detectado cï¿½digo nï¿½o acessï¿½vel
-                return generalInfo;
+                return null;
                 #pragma warning restore CS0162 // Foi detectado cï¿½digo nï¿½o acessï¿½vel
             }
         }
