@@ -78,9 +78,9 @@ namespace Amt2k.Core.DotnetStandard
             }
             catch (Exception e)
             {
-                // An exception returns the last wrapper assigned, which may be partly filled or
-                // null.
-                return gprsWrapper;
+                // An exception returns null, so the caller sees the read as stopped.
+                _logWriter.WriteLog(CLASS_NAME + "ReadData: " + e);
+                return null;
             }
 
         }
