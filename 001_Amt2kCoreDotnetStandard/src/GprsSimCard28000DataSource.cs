@@ -75,9 +75,9 @@ namespace Amt2k.Core.DotnetStandard
             }
             catch (Exception e)
             {
-                // On an exception the caller gets the last wrapper assigned, which may be partial
-                // or null.
-                return gprsWrapper;
+                // On an exception the caller gets null, as when a reply cannot be parsed.
+                _logWriter.WriteLog(CLASS_NAME + " ReadData: " + e);
+                return null;
             }
 
         }
