@@ -95,9 +95,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.Blocks
                 {
                     busConfig = WriteInformationBuilder.WriteBlocksData(generalWrapper, new byte[1], _centralService.ConnectedAlarmPanel);
                     packBusConf = mem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_4, busConfig.Length, busConfig);
-                    // The answer for the byte-4 write is not checked, so its failure does not
-                    // affect the return value.
+                    // The answer for the byte-4 write is checked, so its failure stops the save.
                     byteReceived = await _socketCommunicationService.SendAndReceive(packBusConf.FullPacket, 1024, 0);
+                    if (!mem.CheckWriteAnswer(byteReceived, RegionToRead.BITS_CONFIG_BYTE_4))
+                        return false;
                 }
 
                 if (_centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart") || _centralService.ConnectedAlarmPanel.Model.Equals("AMT 2018 E/Smart"))
