@@ -49,16 +49,18 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralAutoActivat
 
                 Packet pkt = readMem.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_1, 1);
                 bytesReceived = await _socketCommunicationService.SendAndReceive(pkt.FullPacket, 1024, 0);
-                var autoActivationData = wrapper = InterpreterInformation.ReadAutoActivationData(bytesReceived, _centralService.ConnectedAlarmPanel, wrapper);
+                var autoActivationData = InterpreterInformation.ReadAutoActivationData(bytesReceived, _centralService.ConnectedAlarmPanel, wrapper);
                 if (autoActivationData == null)
                     return wrapper;
+                wrapper = autoActivationData;
 
                 pkt = readMem.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_4, 1);
                 bytesReceived = await _socketCommunicationService.SendAndReceive(pkt.FullPacket, 1024, 0);
-                // A null result replaces the wrapper as well, so the early return hands back null.
-                var autoActivationData4010 = wrapper = InterpreterInformation.ReadAutoActivationData4010(bytesReceived, _centralService.ConnectedAlarmPanel, wrapper);
+                // A null result leaves the wrapper as it was, so the early return hands it back.
+                var autoActivationData4010 = InterpreterInformation.ReadAutoActivationData4010(bytesReceived, _centralService.ConnectedAlarmPanel, wrapper);
                 if (autoActivationData4010 == null)
                     return wrapper;
+                wrapper = autoActivationData4010;
 
                 if(_centralService.ConnectedAlarmPanel.Version <= 23)
                 {
