@@ -86,8 +86,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig
                 var bitConfig8 = InterpreterInformationAmt8000.ReadBitAsString(dados, 9, 6);
                 bool.TryParse(bitConfig8, out var bitConfig8FalhaEnergia);
 
-                // Byte 0 and every bit of byte 1 except bits 1 and 2 are sent as zero, so the
-                // panel's other general options are cleared on save.
+                // Byte 0 and every bit of byte 1 except bits 1, 2, 5 and 6 are sent as zero; bits
+                // 5 and 6 carry the values read above.
                 var bits = new byte[2];
                 bits[0] = 0x00;
                 bits[1] = 0x00;
@@ -99,6 +99,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig
                 bits[1] = WriteInformationBuilder.InsertBitIntoByte(bits[1], 2,
                     Convert.ToBoolean(generalWrapper.GeneralConfig.Items
                         .Find(x => x.Key == ItemKeys.GENERALCONFIG_ARMDISARMBEEP).Value));
+                bits[1] = WriteInformationBuilder.InsertBitIntoByte(bits[1], 5, bitConfig7SilenciarFalha);
+                bits[1] = WriteInformationBuilder.InsertBitIntoByte(bits[1], 6, bitConfig8FalhaEnergia);
                 packet = new Packet(CommandTypesAmt8000.CMD_WRITE_OPCOES_GERAIS, bits,
                     _centralService.IsRemoteConnection);
                 if (
