@@ -138,9 +138,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig
                     data = WriteInformationBuilder.WriteGeneralAutoActivation4010(generalWrapper, new byte[1],
                         _centralService.ConnectedAlarmPanel);
                     packet = mem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_4, data.Length, data);
-                    // This write's reply is not checked; a rejected auto-activation write still
-                    // lets the rest of the save go ahead.
+                    // A rejected auto-activation write stops the save here.
                     buffer = await _socketCommunicationService.SendAndReceive(packet.FullPacket);
+                    if (!mem.CheckWriteAnswer(buffer, RegionToRead.BITS_CONFIG_BYTE_4))
+                        return false;
 
                     //0x02A6
                     var data4 = WriteInformationBuilder.WriteGeneralBitConfig6(generalWrapper, _centralService.ConnectedAlarmPanel);
