@@ -95,11 +95,11 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig
                 // is passed straight back to the caller.
                 return wrapper;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Exceptions are not logged here; the caller gets the wrapper as filled before the
-                // failure.
-                return wrapper;
+                // Exceptions are logged and the read is reported as failed with a null result.
+                _logWriter.WriteLog(CLASS_NAME + ": " + ex.Message);
+                return null;
             }
         }
 
