@@ -81,7 +81,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig
             }
             catch (Exception e)
             {
-                return generalWrapper;
+                return null;
             }
         }
 
