@@ -99,6 +99,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Messages.MessagesDevicesNa
             var startingAddress = 0;
             var offset = 0;
             var messagesModel = (MessagesWrapper)message;
+            var placeholdersAdded = false;
             try
             {
                 startingAddress = 4112;
@@ -125,6 +126,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Messages.MessagesDevicesNa
                         // read only when the list holds exactly 6 items.
                         messagesModel.BusDevicesNames.Add(new Item() { Id = i.ToString(), Value = i.ToString() });
                     }
+                    placeholdersAdded = true;
                 }
 
                 List<byte[]> messageToWrite = WriteInformationBuilder.WriteMessages(messagesModel.BusDevicesNames,
@@ -146,19 +148,21 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Messages.MessagesDevicesNa
                     offset += 128;
                 }
 
-                // These removals are skipped when a write fails or throws, so the caller's list
-                // keeps the placeholders in that case.
-                if (_centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart"))
-                {
-                    messagesModel.BusDevicesNames.RemoveRange(2, 2);
-                    messagesModel.BusDevicesNames.RemoveRange(4, 2);
-                }
-
                 return true;
             }
             catch (Exception)
             {
                 return false;
+            }
+            finally
+            {
+                // These removals also run when a write fails or throws, so the caller's list
+                // never keeps the placeholders.
+                if (placeholdersAdded)
+                {
+                    messagesModel.BusDevicesNames.RemoveRange(2, 2);
+                    messagesModel.BusDevicesNames.RemoveRange(4, 2);
+                }
             }
         }
     }
