@@ -112,9 +112,11 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Messages.MessagesFire
 
             try
             {
-                // Unlike ReadData, this has no firmware check, so a 2018 E/Smart from version 140
-                // is still written at 26192.
-                if (!_centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart"))
+                // As in ReadData, the 1000 Smart and the 2018 E/Smart from version 140 write
+                // nothing.
+                if (!_centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart") &&
+                    !(_centralService.ConnectedAlarmPanel.Model.Equals("AMT 2018 E/Smart") &&
+                      _centralService.ConnectedAlarmPanel.Version >= 140))
                 {
                     startingAddress = 4880;
                     var packetSize = 128;
