@@ -109,17 +109,19 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Messages.MessagesZones
 				}
 
 				// The AMT 1000 Smart pads twelve empty labels at index 12 so the written layout
-				// matches the one read, where those slots were removed.
+				// matches the one read, where those slots were removed. A copy is padded, so the
+				// caller's list is left as it was.
+				List<Item> zonesNames = new List<Item>(messagesModel.ZonesNames);
 				if (_centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart"))
 				{
 					for (int i = 12; i < 24; i++)
 					{
-						messagesModel.ZonesNames.Insert(i, new Item() { Id = i.ToString(), Value = "" });
+						zonesNames.Insert(i, new Item() { Id = i.ToString(), Value = "" });
 					}
 				}
 
 				int offset = 0;
-				var msgData = WriteInformationBuilder.WriteMessages(messagesModel.ZonesNames, _centralService.ConnectedAlarmPanel.Model);
+				var msgData = WriteInformationBuilder.WriteMessages(zonesNames, _centralService.ConnectedAlarmPanel.Model);
 				foreach (var item in msgData)
 				{
 					RegionToRead regionToWrite = (RegionToRead)((ushort)(startingAddress + offset));
@@ -140,13 +142,6 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Messages.MessagesZones
 					// Each written block moves the address on by 128 bytes, whatever length the
 					// builder gave that block.
 					offset += 0x80;
-				}
-
-				// The padding is taken out again so the caller's list is left as it was; an early
-				// return or exception above skips this and leaves the padding in.
-				if (_centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart"))
-				{
-					messagesModel.ZonesNames.RemoveRange(12, 12);
 				}
 
 				return true;
