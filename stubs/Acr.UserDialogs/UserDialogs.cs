@@ -62,7 +62,7 @@ namespace Acr.UserDialogs
         public string Message { get; set; }
     }
 
-    public interface IProgressDialog
+    public interface IProgressDialog : IDisposable
     {
         string Title { get; set; }
         int PercentComplete { get; set; }
@@ -262,6 +262,11 @@ namespace Acr.UserDialogs
             if (!_showing) return;
             _showing = false;
             _dialogs.Write("[progress done] " + Title);
+        }
+
+        public void Dispose()
+        {
+            Hide();
         }
     }
 }

@@ -135,6 +135,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
         /// </summary>
         public async Task<bool> UpdateFirmware()
         {
+            IProgressDialog progress = null;
             try
             {
                 // Command 36 starts the update; a null reply means the panel did not accept it and
@@ -150,7 +151,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                 int percentage = 0;
 
                 UserDialogs.Instance.HideLoading();
-                IProgressDialog progress = UserDialogs.Instance.Progress(WordsAndPhrases.BaixandoAtualizacao, null, null, true);
+                progress = UserDialogs.Instance.Progress(WordsAndPhrases.BaixandoAtualizacao, null, null, true);
 
                 // The panel is polled every 5 s with command 37; byte 4 of each reply gives the
                 // percentage.
@@ -159,10 +160,11 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                     var packetPercentage = PacketBuilder.CreateUpdatePackage(37);
                     status = await _tcpSocketClient.SendAndReceive(packetPercentage.FullPacket, 1024);
 
-                    // A null poll ends polling, but the method still goes on to report success.
+                    // A null poll ends the update and reports failure.
                     if (status == null)
                     {
-                        break;
+                        progress.Dispose();
+                        return false;
                     }
 
                     // The progress value only ever rises, so a lower or repeated reading cannot
@@ -178,6 +180,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                 }
 
 
+                progress.Dispose();
+                progress = null;
                 UserDialogs.Instance.HideLoading();
                 UserDialogs.Instance.ShowLoading(WordsAndPhrases.FinalizandoAtualizacao);
 
@@ -191,8 +195,9 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
             }
             catch (Exception ex)
             {
-                // Exceptions return false, but a progress dialog that is already open is not
+                // Exceptions return false, and a progress dialog that is already open is
                 // closed here.
+                progress?.Dispose();
                 return false;
             }
         }
