@@ -195,10 +195,12 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                     progress.PercentComplete  =(int)Math.Round(numerador); ;
                     if (!await SendFragmentAnm24Net(i, fragmentList))
                     {
+                        progress.Dispose();
                         UserDialogs.Instance.HideLoading();
                         throw new CustomMessageException(WordsAndPhrases.ProblemaDuranteAtualizacao+" \n "+WordsAndPhrases.VerifiqueCentralLigadaRedeAC+" \n "+WordsAndPhrases.VerifiqueCentralConectadaEthernet+" \n"+WordsAndPhrases. PorFavorTenteNovamente);
                     }
                 }
+                progress.Dispose();
                  UserDialogs.Instance.HideLoading();
                 UserDialogs.Instance.ShowLoading(WordsAndPhrases.FinalizandoAtualizacao);
                 await Task.Delay(10000);
