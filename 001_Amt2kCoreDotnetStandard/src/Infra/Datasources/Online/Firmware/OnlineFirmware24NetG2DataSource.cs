@@ -153,8 +153,9 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
             }
            int status = await RequestFirmwareStatus(_centralService.ConnectedAlarmPanel);
             _crossDialogsService.ShowLoading(WordsAndPhrases.PreparandoAtualizacao);
-            while (status == -1)
+            while (status == -1 && _tcpSocketClient.IsConnected)
             {
+                await Task.Delay(5000);
                 status = await RequestFirmwareStatus(_centralService.ConnectedAlarmPanel);
             }
             _crossDialogsService.HideLoading();
@@ -164,7 +165,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                 status = await RequestFirmwareStatus(_centralService.ConnectedAlarmPanel);
                 _crossDialogsService.UpdateProgress( status);
                 await Task.Delay(5000);
-                if(status == 0x39 || status == 0xF0 || status == -2)
+                if(status == 0x39 || status == 0xF0 || status == -2 || status == -1)
                 {
                     break;
                 }
@@ -172,7 +173,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
             }
             _crossDialogsService.HideProgress();
             _crossDialogsService.HideLoading();
-            if (status ==0x39 || status == 0xF0 || status == -2)
+            if (status ==0x39 || status == 0xF0 || status == -2 || status == -1)
             {
                 _crossDialogsService.ShowError(WordsAndPhrases.OcorreuProblemaDuranteAtualizacao,3000);
                 return false;
