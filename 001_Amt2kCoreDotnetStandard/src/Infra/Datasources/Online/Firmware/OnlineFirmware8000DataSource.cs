@@ -178,6 +178,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
 
             IUserDialogs dialog = UserDialogs.Instance;
 
+            IProgressDialog progress = dialog.Progress(WordsAndPhrases.AtualizandoCentral, null, null, true, null);
+
             // At most 20 polls, each one waiting at least 5 seconds inside
             // StatusDownloadFirmwareAmt8000. A status of 20 or more ends the loop, whether it is
             // completion or an error code.
@@ -185,8 +187,6 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
             {
 
                 statusDonwload = await StatusDownloadFirmwareAmt8000();
-
-                IProgressDialog progress = dialog.Progress(WordsAndPhrases.AtualizandoCentral, null, null, true, null);
 
                 // A status of 0 or less after progress was seen means the status read failed. It
                 // is recorded as the no-connection error.
@@ -213,6 +213,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
 
                 count++;
             }
+
+            progress.Dispose();
 
             // Only 60 counts as a finished download. Any other final value, including running out
             // of polls, becomes an error message, with a generic one for unknown codes.
