@@ -123,14 +123,14 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
 
             IUserDialogs dialog = UserDialogs.Instance;
 
+            IProgressDialog progress = dialog.Progress(WordsAndPhrases.AtualizandoCentral, null, null, true, null);
+
             // Same polling limits as the 8000 source: 20 polls, each with a 5-second delay. Here a
             // status of 0 does not count as a lost connection.
             while (statusDonwload < 20 && count < 20 )
             {
 
                 statusDonwload = await StatusDownloadFirmwareAmt8000();
-
-                IProgressDialog progress = dialog.Progress(WordsAndPhrases.AtualizandoCentral, null, null, true, null);
 
                 if (statusDonwload >= 20)
                 {
@@ -146,6 +146,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                 
                 count++;
             }
+
+            progress.Dispose();
 
             // 60 is the only success value. Other values go through the shared error code table.
             if (statusDonwload != 60)
