@@ -330,9 +330,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
             var outIndex = 0;
             for (var index = 4; index < 10; ++index)
             {
-                // A zero byte is skipped without advancing outIndex. The zones of every later byte
-                // therefore shift down by eight. For example, if byte 4 is zero, bits in byte 5
-                // update zones 1 to 8.
+                // A zero byte is skipped, but outIndex still advances by eight. For example, if
+                // byte 4 is zero, bits in byte 5 update zones 9 to 16.
                 if (data[index] != 0)
                 {
                     for (var bitIndex = 0; bitIndex < 8; ++bitIndex)
@@ -343,6 +342,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
                         }
                         ++outIndex;
                     }
+                }
+                else
+                {
+                    outIndex += 8;
                 }
             }
 
@@ -359,6 +362,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
                         }
                         ++outIndex;
                     }
+                }
+                else
+                {
+                    outIndex += 8;
                 }
             }
             status.UpdateZones(zones);
