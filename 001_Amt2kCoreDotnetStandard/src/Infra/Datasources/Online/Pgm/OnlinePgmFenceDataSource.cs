@@ -65,7 +65,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Pgm
                 // argument is not used.
                 byte[] data = SelrenoWriteInformationBuilder.WriteTogglePgm(index, isActivating);
 
-                var packet = new Packet(CommandTypesAmt8000.CMD_EXEC_LIGA_DESLIGA_PGM, data);
+                var packet = new Packet(CommandTypesAmt8000.CMD_EXEC_LIGA_DESLIGA_PGM, data, _centralService.IsRemoteConnection);
 
                 byte[] readData = await _socketCommunicationService.SendAndReceive(packet.FullPacket, 1024);
 
