@@ -236,6 +236,12 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.DefaultPasswords
         private async Task<List<Item>> LoadData()
         {
             var objMar = await _passwordsDefaultsUseCase.Execute(null);
+            // A failed read gives null: the error is shown and no cells are listed.
+            if (objMar == null)
+            {
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+                return new List<Item>();
+            }
             _wrapper = (PasswordWrapper)objMar;
 
             // Se for AMT-24 tem senha de seis caracteres

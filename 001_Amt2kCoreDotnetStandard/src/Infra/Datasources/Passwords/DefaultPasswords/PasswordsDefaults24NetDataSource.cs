@@ -72,7 +72,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.DefaultPasswords
             }
             catch (Exception)
             {
-                return passwordWrapper;
+                return null;
             }
         }
 
