@@ -67,7 +67,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.DefaultPasswords
                     if (sixDigitsItem != null)
                     {
                         // bool.Parse throws on anything other than "True" or "False"; the catch
-                        // then returns a wrapper without passwords.
+                        // then returns null.
                         isSixDigitPassword = bool.Parse(sixDigitsItem.Value);
                     }
                     if (isSixDigitPassword)
@@ -105,7 +105,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.DefaultPasswords
             }
             catch (Exception)
             {
-                return passwordWrapper;
+                return null;
             }
         }
 
