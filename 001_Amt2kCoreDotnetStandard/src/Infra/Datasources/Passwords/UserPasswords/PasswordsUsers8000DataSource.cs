@@ -165,9 +165,9 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.UserPasswords
 
                 if (!_centralService.IsMasterConnection)
                 {
-                    // Partitions are written only when changedUser holds more than one entry; the
+                    // Partitions are written only when changedUser holds at least one entry; the
                     // list is cleared after a successful write so a later save skips this step.
-                    if (passwordInfo.changedUser != null && passwordInfo.changedUser.Count > 1)
+                    if (passwordInfo.changedUser != null && passwordInfo.changedUser.Count > 0)
                     {
                         usersPasswords = WriteInformationBuilder.WriteUsersPasswordsPartitionAmt8000(passwordInfo);
 
