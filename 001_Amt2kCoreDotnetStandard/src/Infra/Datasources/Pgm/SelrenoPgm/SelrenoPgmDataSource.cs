@@ -29,9 +29,12 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
             GeneralWrapper generalWrapper = null;
             try
             {
-                // If this read fails, an empty GeneralWrapper comes back instead of null, and the
-                // save goes on with it.
+                // If this read fails, null comes back and the save stops without writing.
                 generalWrapper = await ReadGeneralWrapper();
+                if (generalWrapper == null)
+                {
+                    return false;
+                }
 
                 // Relies on the layout built by PgmsListSelrenoDataSource: the first four operations
                 // are the trigger configs and the last one is the trigger mode. Fewer than four
@@ -57,6 +60,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
             try
             {
                 generalWrapper = await ReadGeneralWrapper();
+                if (generalWrapper == null)
+                {
+                    return false;
+                }
 
                 // Same layout rule as SaveTrigMode, applied to PGM 2's arm mode.
                 generalWrapper.PgmGeneralConfigArmMode = pgm.PGMs[1].Operations.GetRange(0, 4);
@@ -73,7 +80,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
         }
 
         /// <summary>
-        /// Never returns null: a parse failure or an exception returns an empty wrapper instead.
+        /// Returns null on a parse failure or an exception.
         /// </summary>
         private async Task<GeneralWrapper> ReadGeneralWrapper()
         {
@@ -93,7 +100,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
                 GeneralWrapper readGeneralWrapper = SelrenoInterpreterInformation.ReadGeneral(await _socketCommunicationService.SendAndReceive(generalPackage.FullPacket, 1024), _centralService.ConnectedAlarmPanel);
                 if (readGeneralWrapper == null)
                 {
-                    return generalWrapper;
+                    return null;
                 }
 
 
@@ -101,7 +108,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
             }
             catch (System.Exception)
             {
-                return generalWrapper;
+                return null;
             }
         }
 
