@@ -56,8 +56,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.ProgrammedActivation.Progr
                 var programmedActivationDayPacket4 = new byte[64];
                 var programmedActivationDayPacket5 = new byte[64];
 
-                // An exception returns prgmdInfo as filled so far, while a null from an
-                // interpreter returns null.
+                // An exception, like a null from an interpreter, returns null.
                 var offset = 0;
 
                 //GET ARM WEEK RECORDS
@@ -161,9 +160,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.ProgrammedActivation.Progr
 
                 return prgmdInfo;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                return prgmdInfo;
+                System.Diagnostics.Debug.WriteLine(CLASS_NAME + ".ReadData: " + ex);
+                return null;
             }
         }
         /// <summary>
