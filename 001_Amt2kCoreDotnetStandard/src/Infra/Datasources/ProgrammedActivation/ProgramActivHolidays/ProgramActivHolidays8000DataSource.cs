@@ -74,7 +74,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.ProgrammedActivation.Progr
                     var programmedActivationTimeData1a4 = await _socketCommunicationService.SendAndReceive(programmedActivationTimePacket1a4.FullPacket, 1024, 0);
                     programmedWrapper = InterpreterInformationAmt8000.ReadHolydaysAmt80001a4(programmedActivationTimeData1a4, programmedWrapper);
                     // A null from the interpreter ends the read early and returns null. An
-                    // exception instead returns the wrapper as filled so far.
+                    // exception also returns null.
                     if (programmedWrapper == null)
                     {
                         return programmedWrapper;
@@ -116,9 +116,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.ProgrammedActivation.Progr
 
                     return programmedActvDctvWrapper;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                return programmedWrapper;
+                System.Diagnostics.Debug.WriteLine(CLASS_NAME + " ReadData: " + ex);
+                return null;
             }
         }
         public async Task<bool> SaveData(object programmedActvData)
