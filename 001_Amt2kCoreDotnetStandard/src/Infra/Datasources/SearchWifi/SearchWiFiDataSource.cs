@@ -76,11 +76,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.SearchWifi
             PacketFence numberNetworksAvailablesPacket = new PacketFence(CommandTypesAmt8000.CMD_READ_NUMBER_NETWORKS_NETWORK_SCAN, data);
             byte[] answerNumbersAvailablesNetWorks = await _socketCommunicationService.SendAndReceive(numberNetworksAvailablesPacket.FullPacket, 1024);
 
-            if (answerNumbersAvailablesNetWorks != null)
+            if (answerNumbersAvailablesNetWorks != null && answerNumbersAvailablesNetWorks.Length > 8)
             {
                 // Byte 8 of the count reply is sent back unchanged as the argument of the list
-                // request. A reply shorter than 9 bytes throws here, and there is no catch in this
-                // method.
+                // request. A reply shorter than 9 bytes is treated as no answer.
                 data = new byte[] { answerNumbersAvailablesNetWorks[8] };
 
                 PacketFence networksAvailablesPacket = new PacketFence(CommandTypesAmt8000.CMD_READ_WIFI_LISTA_SSID_REDES_DISPONIVEIS, data);
@@ -121,11 +120,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.SearchWifi
 
             byte[] data = new byte[] { 0x72, 0x65, 0x73, 0x74, 0x61, 0x72, 0x74 };
 
-            await _socketCommunicationService.SendAndReceive(data, 1024);
+            answer = await _socketCommunicationService.SendAndReceive(data, 1024);
 
-            // The reply of SendAndReceive is not kept; this check reads the zero-filled local
-            // buffer.
-            if (Encoding.ASCII.GetString(answer).Contains("OK"))
+            // The reply of SendAndReceive is checked for the OK acknowledgement.
+            if (answer != null && Encoding.ASCII.GetString(answer).Contains("OK"))
             {
 
                 return true;
