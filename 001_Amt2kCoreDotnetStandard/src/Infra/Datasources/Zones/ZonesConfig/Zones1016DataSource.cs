@@ -84,7 +84,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                 var populateConfigurations = await _socketCommunicationService.SendAndReceive(memConfigurations.FullPacket);
 
                 // Bits 2 to 5 of config byte 7 are decoded here. Bits 0 and 1 are not read on this
-                // family, and SaveData writes them back as 0.
+                // family, and SaveData keeps their current value.
                 zonesWrapper.Configurations.Add(new Item()
                 {
                     Key = ItemKeys.GENERALCONFIG_BIP_IN_ACTV_DCTV_BY_XAC,
@@ -171,9 +171,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                     RegionToRead.PARTITION_D_PASSWORD))
                     return false;
 
-                // The byte starts at 0 and is not read first, so every bit other than 2 to 5 is
-                // written as 0.
-                byte valueConfiguration = 0;
+                // The byte is read first, so every bit other than 2 to 5 keeps its current value.
+                var currentConfigurations = await _socketCommunicationService.SendAndReceive(
+                    memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_7, 1).FullPacket);
+                byte valueConfiguration = currentConfigurations[4];
 
                 // If no item has this key, Find returns null and reading .Value throws; the catch
                 // then makes the save return false.
