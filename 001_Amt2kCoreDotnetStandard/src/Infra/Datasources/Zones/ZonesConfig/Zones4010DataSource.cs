@@ -226,7 +226,9 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                     await Task.Delay(150);
 
                     //ATV PARAMETERS
-                    byte atvWrite = 0;
+                    var atvReadPacket = memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_9, 1);
+                    var atvCurrent = await _socketCommunicationService.SendAndReceive(atvReadPacket.FullPacket);
+                    byte atvWrite = atvCurrent[4];
                     atvWrite = WriteInformationBuilder.InsertBitIntoByte(atvWrite, 0, Convert.ToBoolean(zonesInfo.Configurations.Find(e => e.Key == ItemKeys.BLOCKADE_BLOCK_EASY_ADD_WIRELLES_DEVICE).Value));
                     atvWrite = WriteInformationBuilder.InsertBitIntoByte(atvWrite, 1, Convert.ToBoolean(zonesInfo.AtvLeagueEntry.Value));
                     atvWrite = WriteInformationBuilder.InsertBitIntoByte(atvWrite, 2, Convert.ToBoolean(zonesInfo.DtvLeagueEntry.Value));
