@@ -83,8 +83,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                 mensagemRecebida = await _socketCommunicationService.SendAndReceive(packetLocal.FullPacket);
 
                 // The interpreters here return the wrapper to use; a null ends the read.
-                if ((zonesWrapper = InterpreterInformationAmt8000.ReadZoneEntradaLiga(mensagemRecebida, zonesWrapper)) == null)
+                var lido = InterpreterInformationAmt8000.ReadZoneEntradaLiga(mensagemRecebida, zonesWrapper);
+                if (lido == null)
                     return zonesWrapper;
+                zonesWrapper = lido;
 
                 //|--PARTICAO ZONAS DE ENTRADA LIGA--|
 
@@ -92,15 +94,19 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                 packetLocal = new Packet(CommandTypesAmt8000.CMD_READ_ENTRADA_LIGA_PARTICAO, data, _centralService.IsRemoteConnection);
                 mensagemRecebida = await _socketCommunicationService.SendAndReceive(packetLocal.FullPacket);
 
-                if ((zonesWrapper = InterpreterInformationAmt8000.ReadZoneEntradaLigaParticao(mensagemRecebida, zonesWrapper)) == null)
+                lido = InterpreterInformationAmt8000.ReadZoneEntradaLigaParticao(mensagemRecebida, zonesWrapper);
+                if (lido == null)
                     return zonesWrapper;
+                zonesWrapper = lido;
 
                 //|--PERMISSAO ZONAS DE EMTRADA LIGA--|
 
                 data[0] = 0xFF;
                 packetLocal = new Packet(CommandTypesAmt8000.CMD_READ_ENTRADA_LIGA_PERMISSAO, data, _centralService.IsRemoteConnection);
                 mensagemRecebida = await _socketCommunicationService.SendAndReceive(packetLocal.FullPacket);
-                zonesWrapper = InterpreterInformationAmt8000.ReadZoneEntradaLigaPermissao(mensagemRecebida, zonesWrapper);
+                lido = InterpreterInformationAmt8000.ReadZoneEntradaLigaPermissao(mensagemRecebida, zonesWrapper);
+                if (lido != null)
+                    zonesWrapper = lido;
 
                 return zonesWrapper;
             }
