@@ -137,7 +137,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesList
         private async Task<ObservableCollection<ZoneCellViewModel>> LoadCellVMs()
         {
             var cells = new List<ZoneCellViewModel>();
-            foreach (var zone in (await LoadData()).Zones)
+            var zonesWrapper = await LoadData();
+            // A failed read gives no wrapper or no zones: the error is shown and no cells are listed.
+            if (zonesWrapper?.Zones == null)
+            {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+                return new ObservableCollection<ZoneCellViewModel>(cells);
+            }
+            foreach (var zone in zonesWrapper.Zones)
             {
                 if (_centralService.ConnectedAlarmPanel.IsFence)
                 {

@@ -98,16 +98,16 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesList
                 // zones than NumberOfZones. Given 24 parsed entries, 12 remain.
                 if (_centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart"))
                 {
-                    // Throws if fewer than 24 zones were parsed; the catch below then returns the
-                    // wrapper without this trim.
+                    // Throws if fewer than 24 zones were parsed; the catch below then returns
+                    // null.
                     zonesWrapper.Zones.RemoveRange(12, 12);
                 }
             }
             catch (Exception ex)
             {
-                // On error the wrapper returned may be partial, or null if an interpreter step
-                // returned null.
-                return zonesWrapper;
+                // On error null is returned, the same as when an interpreter step fails.
+                System.Diagnostics.Debug.WriteLine(CLASS_NAME + "ReadData: " + ex);
+                return null;
             }
 
             return zonesWrapper;
