@@ -119,6 +119,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesList
             }
             catch (Exception e)
             {
+                zonesWrapper.Zones = null;
                 return zonesWrapper;
             }
         }
