@@ -13,6 +13,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Tcp
         private NetworkStream _stream;
         string CLASS_NAME = "TcpSocketClient";
         private readonly object _lock = new object();
+        private Task<int> _pendingRead;
 
         /// <summary>
         /// A dual-mode socket, IPv6 with IPv6Only turned off, so IPv4 addresses can connect as
@@ -66,10 +67,11 @@ namespace Amt2k.Core.DotnetStandard.Infra.Tcp
                     }
                     catch (Exception)
                     {
+                        throw new CustomMessageException(CLASS_NAME + ": Erro ao abrir socket - " + "IP:" + ip);
                     }
 
-                    // Runs even when the connect timed out or failed, because the catch above
-                    // discards that error.
+                    // Runs only when the connect succeeded; the catch above reports a timeout or
+                    // failure as an error.
                     _stream = _instance.GetStream();
                 });
             }
@@ -85,16 +87,28 @@ namespace Amt2k.Core.DotnetStandard.Infra.Tcp
             _instance.Client.SetSocketOption(SocketOptionLevel.IPv6, SocketOptionName.IPv6Only, 0);
             _instance.Client.ReceiveTimeout = 10000;
             _instance.Client.SendTimeout = 10000;
+            _pendingRead = null;
         }
 
         public async Task<byte[]> Receive(int size = 1024, int responseTimeout = 10000)
         {
             byte[] response = new byte[size];
 
-            // The read is not cancelled at the timeout; an all-zero buffer counts as no reply, so
-            // a real reply made only of zero bytes reads as empty.
-            var readTask = _stream.ReadAsync(response, 0, response.Length);
-            await Task.WhenAny(readTask, Task.Delay(responseTimeout));
+            // A read still pending from a timed-out call is finished first and its late reply,
+            // to a request already given up, is dropped, so two reads never overlap and the next
+            // reply goes to this call. The reply comes in a buffer of the asked size, padded with
+            // zero bytes; an all-zero buffer counts as no reply, so a real reply made only of zero
+            // bytes reads as empty.
+            if (_pendingRead != null && _pendingRead != await Task.WhenAny(_pendingRead, Task.Delay(responseTimeout)))
+            {
+                return new byte[0];
+            }
+            _pendingRead = _stream.ReadAsync(response, 0, response.Length);
+            if (_pendingRead != await Task.WhenAny(_pendingRead, Task.Delay(responseTimeout)))
+            {
+                return new byte[0];
+            }
+            _pendingRead = null;
 
             if (response.Where(e => e != 0).Count() <= 0)
             {
@@ -114,11 +128,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Tcp
             {
                 lock (_lock)
                 {
-                    // The lock covers only starting the write and the flush, not the write's
-                    // completion, which the caller awaits.
-                    var task = _stream.WriteAsync(data, 0, data.Length);
+                    // The lock covers the whole write and the flush.
+                    _stream.Write(data, 0, data.Length);
                     _stream.Flush();
-                    return task;
+                    return Task.CompletedTask;
                 }
                 
             }
