@@ -229,13 +229,14 @@ namespace Amt2k.Core.DotnetStandard
                 if (dataPath.Length < 4 || dataPath[1] != 0xE7 || dataPath[3] != 0x92)
                     continue;
 
-                // The first byte of each reply is its total length. The event payload starts at
-                // offset 4 and is that length minus 7 bytes long.
-                int payloadLength = dataPath[0] - 7;
+                // The first byte of each reply counts the bytes after it but the checksum (E7, n,
+                // 92, payload, CRC16). The event payload starts at offset 4 and is that length
+                // minus 5 bytes long.
+                int payloadLength = dataPath[0] - 5;
                 if (payloadLength < 0 || payloadLength > dataPath.Length - 4)
                     continue;
 
-                byte[] len = new byte[dataPath[0] - 5];
+                byte[] len = new byte[payloadLength];
                 Array.Copy(dataPath, 4, len, 0, payloadLength);
 
                 // Stop once the buffer is full, so surplus replies cannot overrun the 2048-byte
@@ -433,7 +434,7 @@ namespace Amt2k.Core.DotnetStandard
             i = 0;
             // The loop index and i advance together by 16, so i is always the start of the current
             // record.
-            for (int index = 0; index < byte_data.Length; index += 16)
+            for (int index = 0; index + 14 <= byte_data.Length; index += 16)
             {
                 // Swaps panel character codes for their ISO-8859-1 counterparts in place, before
                 // decoding, using the two parallel lists.
