@@ -347,28 +347,28 @@ namespace Amt2k.Core.DotnetStandard
 
                             // A stay item is shown when its stay bit is set, or when its partition
                             // is disarmed and stay is enabled for it.
-                            if (Convert.ToBoolean(itemStayA.Value) || (!Convert.ToBoolean(itemStayA.Value) && !Convert.ToBoolean(itemUser.Value) && stayByPartiton[0]))
+                            if (Convert.ToBoolean(itemStayA.Value) || (!Convert.ToBoolean(itemStayA.Value) && !Convert.ToBoolean(itemUser.Value) && stayByPartiton != null && stayByPartiton[0]))
                             {
                                 onlineWrapper.Partitions.PartitionsList.Insert(indexStay, itemStayA);
                                 indexStay++;
                             }
                             indexStay++;
 
-                            if (Convert.ToBoolean(itemStayB.Value) || (!Convert.ToBoolean(itemStayB.Value) && !Convert.ToBoolean(itemStyle.Value) && stayByPartiton[1]))
+                            if (Convert.ToBoolean(itemStayB.Value) || (!Convert.ToBoolean(itemStayB.Value) && !Convert.ToBoolean(itemStyle.Value) && stayByPartiton != null && stayByPartiton[1]))
                             {
                                 onlineWrapper.Partitions.PartitionsList.Insert(indexStay, itemStayB);
                                 indexStay++;
                             }
                             indexStay++;
 
-                            if (Convert.ToBoolean(itemStayC.Value) || (!Convert.ToBoolean(itemStayC.Value) && !Convert.ToBoolean(itemEstillo.Value) && stayByPartiton[2]))
+                            if (Convert.ToBoolean(itemStayC.Value) || (!Convert.ToBoolean(itemStayC.Value) && !Convert.ToBoolean(itemEstillo.Value) && stayByPartiton != null && stayByPartiton[2]))
                             {
                                 onlineWrapper.Partitions.PartitionsList.Insert(indexStay, itemStayC);
                                 indexStay++;
                             }
                             indexStay++;
 
-                            if (Convert.ToBoolean(itemStayD.Value) || (!Convert.ToBoolean(itemStayD.Value) && !Convert.ToBoolean(itemAccess.Value) && stayByPartiton[3]))
+                            if (Convert.ToBoolean(itemStayD.Value) || (!Convert.ToBoolean(itemStayD.Value) && !Convert.ToBoolean(itemAccess.Value) && stayByPartiton != null && stayByPartiton[3]))
                             {
                                 onlineWrapper.Partitions.PartitionsList.Insert(indexStay, itemStayD);
                                 indexStay++;
