@@ -36,9 +36,10 @@ namespace Amt2k.Core.DotnetStandard
 					ItemKeys.STAYPARTITION16
 				};
 				// Starts at 1 and stops at Count - 1, so list entry 0 is skipped and stayArmed[i -
-				// 1] lines up with entry i. The bound is read on every pass while items are
-				// appended, so the loop also visits items it adds itself.
-				for (int i = 1; i <= liveInfo.Partitions.PartitionsList.Count - 1; i++)
+				// 1] lines up with entry i. The bound is taken before the loop, so items appended
+				// here are not visited.
+				int partitionCount = liveInfo.Partitions.PartitionsList.Count;
+				for (int i = 1; i <= partitionCount - 1; i++)
 				{
 					// Bit j of the current bitmap byte decides whether this partition is reported.
 					// After 8 bits the bitmap moves to the next byte, e.g. the ninth pass tests
@@ -134,8 +135,7 @@ namespace Amt2k.Core.DotnetStandard
 				}
 
 				// Bytes 145 and 146 give 16 output bits, bit 0 first, e.g. byte 146 bit 2 maps to
-				// PGMs[10]. A model with fewer than 16 outputs makes the indexer throw partway,
-				// which ends the method.
+				// PGMs[10]. Bits beyond the model's output count are skipped.
 				int pgm = 0;
 				//PGM STATUS
 				for (int i = 145; i < 147; i++)
@@ -146,7 +146,11 @@ namespace Amt2k.Core.DotnetStandard
 						{
 							Value = Convert.ToBoolean(data[i] & (1 << bit)).ToString(),
 						};
-						liveInfo.PGMs[pgm++].Active = PgmStatusItem;
+						if (pgm < liveInfo.PGMs.Count)
+						{
+							liveInfo.PGMs[pgm].Active = PgmStatusItem;
+						}
+						pgm++;
 					}
 				}
 				//Partition status type
@@ -446,11 +450,9 @@ namespace Amt2k.Core.DotnetStandard
 						{
 							index = 3;
 						}
-						// Only the 24-zone models clear the list first. For other models new Zone
-						// objects are appended every call, while ZonesGroup[i - 1] keeps writing
-						// to the first 64 entries.
-						liveInfo.ZonesGroup.Clear();
 					}
+					// The list is cleared first for every model, so each call rebuilds the zones.
+					liveInfo.ZonesGroup.Clear();
 					int i = 1;
 					// Zone bitmaps start at byte 9, and bit k of each byte is zone 8*b + k + 1.
 					int j = 9;
