@@ -324,9 +324,10 @@ namespace Amt2k.Core.DotnetStandard
 
                     for (int i = 0; i < numberOfPgms; i++)
                     {
-                        // A new Pgm is appended on every pass, but the time is written to PGMs[i].
-                        // That is the i-th entry of the list as it stands after this append.
-                        pgmInfo.PGMs.Add(new Pgm(i));
+                        // A new Pgm is appended only when the list does not yet hold entry i. The
+                        // time is written to PGMs[i].
+                        if (pgmInfo.PGMs.Count <= i)
+                            pgmInfo.PGMs.Add(new Pgm(i));
                         //Tempo ligada
                         var itemTempo = new Item(ItemKeys.PGM_TIME, string.Empty, ItemType.Number);
                         itemTempo.Value = Convert.ToString(data[startByte++]);
@@ -359,9 +360,10 @@ namespace Amt2k.Core.DotnetStandard
 
                     for (int i = 0; i < 16; i++)
                     {
-                        // The same append-then-index pattern applies here. The partition goes to
-                        // PGMs[i] of the list after the append.
-                        pgmInfo.PGMs.Add(new Pgm(i));
+                        // The same pattern applies here: append only when entry i is missing. The
+                        // partition goes to PGMs[i].
+                        if (pgmInfo.PGMs.Count <= i)
+                            pgmInfo.PGMs.Add(new Pgm(i));
                         //Partições
                         var itemParticoes = new Item(ItemKeys.PGM_PARTITION, string.Empty,
                                 ItemType.RadioButton);
@@ -396,9 +398,10 @@ namespace Amt2k.Core.DotnetStandard
 
                     for (int i = 0; i < 16; i++)
                     {
-                        // Every pass appends a Pgm, and the days and flags are then added to
-                        // PGMs[i], not to the entry just added.
-                        pgmInfo.PGMs.Add(new Pgm(i));
+                        // A Pgm is appended only when entry i is missing, and the days and flags
+                        // are then added to PGMs[i].
+                        if (pgmInfo.PGMs.Count <= i)
+                            pgmInfo.PGMs.Add(new Pgm(i));
                         // The order of these eight Day entries must match the bit order read below
                         // and the j index used by the time and auto-off readers.
                         pgmInfo.PGMs[i].ScheduledOnOff.Add(new Day(ItemKeys.SUNDAY.GiveMeTheName()));
