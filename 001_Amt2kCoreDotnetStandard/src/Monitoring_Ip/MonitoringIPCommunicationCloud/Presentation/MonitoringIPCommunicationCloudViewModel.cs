@@ -141,8 +141,8 @@ namespace Amt2k.Core.DotnetStandard.Monitoring_Ip.MonitoringIPCommunicationCloud
         {
             try
             {
-                // The screen holds a single cell; First throws on an empty list and the empty
-                // catch then ends the save with no message.
+                // The screen holds a single cell; First throws on an empty list and the
+                // catch then reports a save error.
                 List<Item> items = CellsVMs.Select(i => { return i.CurrentItemModel; }).ToList();
                 ipMonitoringWrapper.Cloud = items.First();
 
@@ -162,6 +162,8 @@ namespace Amt2k.Core.DotnetStandard.Monitoring_Ip.MonitoringIPCommunicationCloud
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
 
