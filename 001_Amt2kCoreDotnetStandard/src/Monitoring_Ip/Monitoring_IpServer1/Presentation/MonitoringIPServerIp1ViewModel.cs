@@ -248,6 +248,8 @@ namespace Amt2k.Core.DotnetStandard.Monitoring_Ip.Monitoring_IpServer1.Presentat
 			}
 			catch (Exception)
 			{
+				CrossDialogsService.HideLoading();
+				CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 			}
 		}
 	}
