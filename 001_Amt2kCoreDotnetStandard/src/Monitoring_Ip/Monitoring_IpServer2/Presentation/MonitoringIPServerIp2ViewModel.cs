@@ -263,6 +263,8 @@ namespace Amt2k.Core.DotnetStandard.Monitoring_Ip.Monitoring_IpServer2.Presentat
 			}
 			catch (Exception)
 			{
+				CrossDialogsService.HideLoading();
+				CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 			}
 		}
 	}
