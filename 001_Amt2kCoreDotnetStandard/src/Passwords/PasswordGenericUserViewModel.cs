@@ -31,6 +31,7 @@ namespace Amt2k.Core.DotnetStandard.Passwords
         private ICentralService _centralService;
         private PasswordWrapper _passwordWrapper;
         private PasswordWrapper _passwordWrapperBkp;
+        private string _serializedPasswordWrapper;
         private UseCase _passwordsUserUseCase;
         private UseCase _savePasswordsUserUseCase;
         private ICommand _bottomBarSaveChangesCommand;
@@ -76,6 +77,7 @@ namespace Amt2k.Core.DotnetStandard.Passwords
             // The same payload is deserialized a second time so the backup starts as a separate
             // object graph from the one being edited.
             _passwordWrapperBkp = _jsonSerializer.DeserializeObject<PasswordWrapper>(parameters.SerializedObject);
+            _serializedPasswordWrapper = parameters.SerializedObject;
             await ReloadData();
         }
 
@@ -88,6 +90,7 @@ namespace Amt2k.Core.DotnetStandard.Passwords
             // On this model cells 1 and 2 must not both be "false", so at least one arm option is
             // set. This depends on those flags staying at positions 1 and 2 in CellsVMs.
             if (_centralService.ConnectedAlarmPanel.Model == "ANM 24 NET"
+                && !_centralService.IsMasterConnection
                 && CellsVMs[1].ItemValue == "false"
                 && CellsVMs[2].ItemValue == "false")
             {
@@ -375,6 +378,7 @@ namespace Amt2k.Core.DotnetStandard.Passwords
         public override async Task ExecuteResetChangesCommand()
         {
             _passwordWrapper = _passwordWrapperBkp;
+            _passwordWrapperBkp = _jsonSerializer.DeserializeObject<PasswordWrapper>(_serializedPasswordWrapper);
             await ReloadData();
             await base.ExecuteResetChangesCommand();
         }
@@ -415,7 +419,7 @@ namespace Amt2k.Core.DotnetStandard.Passwords
                 _passwordWrapper.changedUser = userNew.UserInfo;
                 _passwordWrapper.indexChangedUser = index;
                 // The result of the use case is cast to bool. A value of another type throws and
-                // is swallowed by the catch, so no message is shown.
+                // is handled by the catch, which shows an error message.
                 var response = (bool)await _savePasswordsUserUseCase.Execute(_passwordWrapper);
                 CrossDialogsService.HideLoading();
                 if (response)
@@ -431,7 +435,7 @@ namespace Amt2k.Core.DotnetStandard.Passwords
             }
             catch (System.Exception)
             {
-
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
