@@ -88,7 +88,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.Blocks
         {
             await Task.Delay(200);
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            this.CellsVMs = await LoadCellVMs();
+            try
+            {
+                this.CellsVMs = await LoadCellVMs();
+            }
+            catch (Exception ex)
+            {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(ex.Message, 3000);
+                return;
+            }
             this.CrossDialogsService.HideLoading();
         }
 
@@ -168,8 +177,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.Blocks
         }
 
         /// <summary>
-        /// The loading dialog is hidden here and again by the caller; exceptions are swallowed, so
-        /// a failed cast or null wrapper shows nothing.
+        /// The loading dialog is hidden here and again by the caller; exceptions, such as a failed
+        /// cast or null wrapper, show the save error.
         /// </summary>
         private async Task UpdateData()
         {
@@ -178,7 +187,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.Blocks
                 var model = CellsVMs.Select(i => i.CurrentItemModel).ToList();
                 wraper.Blockade.Items = model;
                 // The save use case is expected to return a boxed bool; any other result throws
-                // and is silently caught.
+                // and shows the save error.
                 var response = (bool)await _saveGeneralBlocksUseCase.Execute(wraper);
                 CrossDialogsService.HideLoading();
                 if (response)
@@ -205,6 +214,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.Blocks
             }
             catch (Exception ex)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
