@@ -184,7 +184,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralActivateSensors
             try
             {
                 // Takes the first selected option; when nothing is selected val is null, the next
-                // line throws and the empty catch hides the failure.
+                // line throws and the catch reports the failure.
                 var val = CellsVMs
                  .Where(i => Convert.ToBoolean(i.ItemValue))
                  .FirstOrDefault();
@@ -212,6 +212,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralActivateSensors
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
 
