@@ -196,9 +196,12 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralAutoActivate
                 }
                 else if (_centralService.ConnectedAlarmPanel.Model.Equals("AMT 2018 E/Smart") || _centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart"))
                 {
-                    // int.Parse throws on non-numeric text, for example "1a", and the exception is
-                    // not caught here.
-                    var intInativityValue = int.Parse(InativityValue);
+                    // Non-numeric text, for example "1a", is reported as an invalid value.
+                    int intInativityValue;
+                    if (!int.TryParse(InativityValue, out intInativityValue))
+                    {
+                        errorsText.AppendLine(WordsAndPhrases.TempoInatividadeMenorIgual99);
+                    }
 
                     // On these two models the unit flags decide the limit: hours allow 0 to 18,
                     // minutes allow 0 to 99. Find returns null when a flag item is absent, which
@@ -219,9 +222,9 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralAutoActivate
                 else
                 {
                     // Every other model allows 0 to 99 with no unit flag.
-                    var intInativityValue = int.Parse(InativityValue);
+                    int intInativityValue;
 
-                    if (intInativityValue < 0 || intInativityValue > 99)
+                    if (!int.TryParse(InativityValue, out intInativityValue) || intInativityValue < 0 || intInativityValue > 99)
                     {
                         errorsText.AppendLine(WordsAndPhrases.TempoInatividadeMenorIgual99);
                     }
@@ -338,7 +341,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralAutoActivate
                 var listAutoActivateItems = CellsVMs.Select(i => i.CurrentItemModel).ToList();
 
                 // Unlike Validate, null item models are not removed here, so a null entry throws
-                // and the empty catch swallows it.
+                // and the catch reports a save error.
                 var hourItem = listAutoActivateItems.FirstOrDefault(e => e.Key == ItemKeys.AUTOACTIVATION_HOUR);
 
                 if (hourItem != null)
@@ -369,6 +372,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralAutoActivate
             }
             catch (Exception)
             {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+
+                try
+                {
+                    await ReloadData();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
