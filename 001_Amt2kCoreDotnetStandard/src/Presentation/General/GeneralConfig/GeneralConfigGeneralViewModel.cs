@@ -262,7 +262,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralConfig
                 object cfg = await _saveGeneralConfigUseCase.Execute(general);
                 CrossDialogsService.HideLoading();
                 // The save use case is expected to return a bool; any other result throws into the
-                // empty catch, leaving no message.
+                // catch, which shows the save error.
                 if ((bool)cfg == true)
                 {
                     CrossDialogsService.ShowSuccess(WordsAndPhrases.SalvoComSucesso, 1500);
@@ -276,7 +276,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralConfig
             }
             catch (Exception)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
