@@ -159,7 +159,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralCurrentSet
                 // not hidden behind it.
                 CrossDialogsService.HideLoading();
                 // The save use case is expected to return a bool; any other type throws and ends
-                // in the empty catch with no message shown.
+                // in the catch, which shows the save error.
                 if ((bool)cfg == true)
                 {
                     CrossDialogsService.ShowSuccess(WordsAndPhrases.SalvoComSucesso, 1500);
@@ -175,7 +175,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralCurrentSet
             }
             catch (Exception)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
 
         }
