@@ -329,8 +329,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralTiming
                         new ProgrammedActivationGeneralHolydaysTab(
                                                                     Translations.TRANSLATIONS[Translations.HOLIDAYS_FOR_AUTO_ACTIVATION]
                                                                 ),
-                        new GeneralDateSetTab(),
-                        new GeneralTimeZoneTab()
+                        new GeneralDateSetTab()
                     );
                 }
             }
