@@ -44,7 +44,13 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsLigacaoTelephone
             await Task.Delay(200);
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
             
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (System.Exception)
+            {
+            }
             
             this.CrossDialogsService.HideLoading();
         }
@@ -150,7 +156,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsLigacaoTelephone
                 gprsWrapper.Connection = connections;
                 
                 // The save result is cast to bool, so a non-bool result throws and is caught below
-                // without any message.
+                // with an error message.
                 var responseUpdate = (bool) await _saveGprsLigacaoTelephoneUseCase.Execute(gprsWrapper);
                 this.CrossDialogsService.HideLoading();
                 if (responseUpdate)
@@ -166,6 +172,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsLigacaoTelephone
                 await ReloadData();
             }
             catch (System.Exception) {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
         
