@@ -284,6 +284,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsLinkTest
 			}
 			catch (Exception ex)
 			{
+				this.CrossDialogsService.HideLoading();
+				this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 			}
 		}
 	}
