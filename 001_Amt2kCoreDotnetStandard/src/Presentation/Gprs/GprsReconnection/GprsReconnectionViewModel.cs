@@ -155,6 +155,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsReconnection
 			}
 			catch (Exception ex)
 			{
+				this.CrossDialogsService.HideLoading();
+				this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 			}
 		}
 	}
