@@ -259,6 +259,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsSimCard1
 			}
 			catch (Exception ex)
 			{
+				this.CrossDialogsService.HideLoading();
+				this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 			}
 		}
 
