@@ -225,7 +225,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsSimCard2
             }
             catch (Exception)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
