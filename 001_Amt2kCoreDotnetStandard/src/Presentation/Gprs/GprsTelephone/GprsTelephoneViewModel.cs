@@ -63,15 +63,25 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsTelephone
         }
 
         /// <summary>
-        /// async void, so an exception thrown here is not observed by the caller. The short delay
-        /// runs before the loading dialog is shown.
+        /// async void, so an exception from the load is caught here and shown; the loading dialog
+        /// is hidden either way. The short delay runs before the loading dialog is shown.
         /// </summary>
         public override async void Prepare()
         {
             await Task.Delay(200);
-            CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
         }
 
         /// <summary>
@@ -187,12 +197,13 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsTelephone
                 }
 
                 // Reloads from the panel so the screen shows what was actually stored. An
-                // exception skips this step and is swallowed without any message.
+                // exception skips this step and shows the save error message.
                 await ReloadData();
             }
             catch (Exception)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
