@@ -128,13 +128,21 @@ namespace Amt2k.Core.DotnetStandard.Presentation.IpCamera
             // Titles number cameras from 1 while Id starts at 0.
             Title = Translations.TRANSLATIONS[Translations.IP_CAMERA_RECORDER] + " " + (_ipCamera.Id + 1);
             await Task.Delay(200);
-            CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            // Sensors must be loaded before ReloadData, because the zone spinner is built from
-            // _sensors.
-            SensorsWrapper wrapper = (SensorsWrapper)await _sensorsUseCase.Execute(null);
-            _sensors = wrapper.Sensors;
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
+                // Sensors must be loaded before ReloadData, because the zone spinner is built from
+                // _sensors.
+                SensorsWrapper wrapper = (SensorsWrapper)await _sensorsUseCase.Execute(null);
+                _sensors = wrapper.Sensors;
+                await ReloadData();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
         }
 
         private async Task<ObservableCollection<CellViewModel>> LoadCellVMs()
