@@ -87,9 +87,17 @@ namespace Amt2k.Core.DotnetStandard.Presentation.IpCamera
             // start once this call has already yielded.
             await Task.Delay(200);
 
-            this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            this.CrossDialogsService.HideLoading();
+            try
+            {
+                this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
+                await ReloadData();
+                this.CrossDialogsService.HideLoading();
+            }
+            catch (Exception e)
+            {
+                this.CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(e.Message, 3000);
+            }
         }
 
         private async Task<IpCameraConfigurationEntity> LoadData()
