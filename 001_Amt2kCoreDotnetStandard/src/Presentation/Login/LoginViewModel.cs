@@ -292,6 +292,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Login
                             }
                             catch (MessageExceptions exception)
                             {
+                                CrossDialogsService.HideLoading();
                                 CrossDialogsService.ShowError(exception.Message, 3000);
                             }  
                         }
