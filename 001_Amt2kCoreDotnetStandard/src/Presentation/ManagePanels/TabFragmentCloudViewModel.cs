@@ -163,14 +163,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
 
             foreach (var client in _clientsCopy)
             {
-                if (!_selectedModels.Keys.Contains(client.Model))
+                string modelKey = client.Model ?? "";
+                if (!_selectedModels.Keys.Contains(modelKey))
                 {
                     cells.Add(new CellForOneTypeListViewModel(new Item { TargetType = ItemType.Flag, Key = ItemKeys.CANAL, Value = true.ToString() })
                     {
                         CellDisplayText = client.Model,
                         ItemCommand = new MvxCommand<CellForOneTypeListViewModel>((CellForOneTypeListViewModel oneTypeCell) =>
                         {
-                            _selectedModels[client.Model] = oneTypeCell.CheckboxIsChecked;
+                            _selectedModels[modelKey] = oneTypeCell.CheckboxIsChecked;
                             // "All" stays checked only while every model is selected. Unchecking
                             // any one model clears it.
                             SupportedPanels[0].CheckboxIsChecked = false;
@@ -185,7 +186,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                     });
                     // Added after the cell is built, so later clients with the same model get no
                     // second cell.
-                    _selectedModels.Add(client.Model, true);
+                    _selectedModels.Add(modelKey, true);
                 }
             }
 
@@ -290,14 +291,19 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                 {
                     if (confirmed)
                     {
+                        var removedClient = _clientsCopy[index];
                         _clientsCopy.RemoveAt(index);
+                        if (!ReferenceEquals(_clientsCopy, _clients))
+                        {
+                            _clients.Remove(removedClient);
+                        }
 
                         // The whole remaining list is written back under the same path it was read
                         // from.
                         var toSave = new RememberDataDto
                         {
                             Path = _path,
-                            Data = _clientsCopy
+                            Data = _clients
                         };
 
                         // The cells are rebuilt only when the save reports success.
@@ -340,7 +346,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
         {
             List<string> selectedModels = _selectedModels.Where(e => e.Value).Select(pair => pair.Key).ToList();
 
-            _clientsCopy = _clients.Where((client) => selectedModels.Contains(client.Model)).ToList();
+            _clientsCopy = _clients.Where((client) => selectedModels.Contains(client.Model ?? "")).ToList();
 
             ReloadData();
         }
