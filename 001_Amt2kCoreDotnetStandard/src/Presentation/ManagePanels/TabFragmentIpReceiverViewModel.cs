@@ -185,7 +185,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
             // Only one filter cell is made per distinct model, however many panels share it.
             foreach (var client in _clientsCopy)
             {
-                if (_selectedModels.Keys.Contains(client.Model))
+                var model = client.Model ?? "";
+                if (_selectedModels.Keys.Contains(model))
                 {
                     continue;
                 }
@@ -200,7 +201,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                     CellDisplayText = client.Model,
                     ItemCommand = new MvxCommand<CellForOneTypeListViewModel>(oneTypeCell =>
                     {
-                        _selectedModels[client.Model] = oneTypeCell.CheckboxIsChecked;
+                        _selectedModels[model] = oneTypeCell.CheckboxIsChecked;
 
                         // The "all" cell stays checked only while every model is selected.
                         // Unchecking one model clears it.
@@ -214,7 +215,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                 });
 
                 // Every model starts selected, which matches the "all" cell starting as checked.
-                _selectedModels.Add(client.Model, true); // default
+                _selectedModels.Add(model, true); // default
             }
 
             SupportedPanels = new ObservableCollection<CellForOneTypeListViewModel>(oneTypeListCells);
@@ -312,11 +313,13 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
 
                     if (confirmed)
                     {
-                        // The list saved below is the displayed one, _clientsCopy.
+                        // The list saved below is the full stored one, _clients.
+                        var removedClient = _clientsCopy[index];
                         _clientsCopy.RemoveAt(index);
+                        _clients.Remove(removedClient);
                         var dto = new RememberDataDto();
                         dto.Path = _path;
-                        dto.Data = _clientsCopy;
+                        dto.Data = _clients;
 
                         // The cells are rebuilt only when the save reports success.
                         if ((bool)await _saveInLocalStorage.Execute(dto))
@@ -356,7 +359,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
 
             // The filter always starts from _clients, so an earlier A–Z sort or search result is
             // replaced.
-            _clientsCopy = _clients.Where(client => selectedModels.Contains(client.Model)).ToList();
+            _clientsCopy = _clients.Where(client => selectedModels.Contains(client.Model ?? "")).ToList();
 
             ReloadData();
         }
