@@ -212,9 +212,10 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
       
             foreach (var client in _clients)
             {
-                // Each distinct model gets one filter cell. Two clients with a null Model would
-                // pass this check and then make Add throw, since Dictionary keys cannot be null.
-                if (!_selectedModels.Keys.Contains(client.Model))
+                // Each distinct model gets one filter cell. A null Model is kept under "", since
+                // Dictionary keys cannot be null.
+                var model = client.Model ?? "";
+                if (!_selectedModels.Keys.Contains(model))
                 {
                     supportedPanels.Add(
                       new CellForOneTypeListViewModel(new Item()
@@ -228,7 +229,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                           ItemCommand = new MvxCommand<CellForOneTypeListViewModel>(
                               (oneTypeCell) =>
                           {
-                              _selectedModels[client.Model] = oneTypeCell.CheckboxIsChecked;
+                              _selectedModels[model] = oneTypeCell.CheckboxIsChecked;
 
                               // Cell 0 is always the "All" cell added first in
                               // LoadSupportedPanels.
@@ -248,7 +249,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                     );
                     // Every model starts as selected, so after a reload all panels are shown
                     // again.
-                    _selectedModels.Add(client.Model, true);
+                    _selectedModels.Add(model, true);
                 }
 
             }
@@ -329,9 +330,9 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                                     _clients[i].Password = "";
                                 }
 
-                                // The client list is always written to this fixed file name here,
-                                // while delete operations write to _path.
-                                dto.Path = "stored_panels_list.json";
+                                // The client list is written back to _path, the file it was read
+                                // from, as delete operations do.
+                                dto.Path = _path;
                                 dto.Data = _clients;
                                 res = (bool)await _saveInLocalStorage.Execute(dto);
 
@@ -685,7 +686,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
 
             // This filter is recomputed inside Search as well, so the only lasting effect here is
             // re-running the saved search text.
-            _clientsCopy = _clients.Where((client) => selectedModels.Contains(client.Model)).ToList();
+            _clientsCopy = _clients.Where((client) => selectedModels.Contains(client.Model ?? "")).ToList();
 
             Search(_searchText);
         }
@@ -696,15 +697,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
 
             var selectedModels = _selectedModels.Where((e) => e.Value == true).Select((pair) => pair.Key).ToList();
 
-            _clientsCopy = _clients.Where((client) => selectedModels.Contains(client.Model)).ToList();
+            _clientsCopy = _clients.Where((client) => selectedModels.Contains(client.Model ?? "")).ToList();
 
-            // ToUpper on both sides gives a case-insensitive match. Null Name, Model or Mac throws
-            // here; a null Model also never matches selectedModels.
+            // ToUpper on both sides gives a case-insensitive match. A null Model is skipped; a null
+            // Name or Mac throws here.
             searchText = searchText.ToUpper();
 
             // An empty search text matches every entry, because Contains("") is true.
             _clientsCopy = _clientsCopy.Where(e => e.Name.ToUpper().Contains(searchText) ||
-                                         e.Model.ToUpper().Contains(searchText) ||
+                                         (e.Model != null && e.Model.ToUpper().Contains(searchText)) ||
                                          e.Mac.ToUpper().Contains(searchText)
             ).ToList();
 
