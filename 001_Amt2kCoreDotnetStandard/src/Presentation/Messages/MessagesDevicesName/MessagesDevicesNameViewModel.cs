@@ -79,11 +79,19 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Messages.MessagesDevicesName
         public override async void Prepare()
         {
             // Short delay before the loading dialog so it is shown after navigation has started;
-            // Prepare is async void, so errors here are not observed by the caller.
+            // errors from the reload are shown as an error.
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
 
         }
 
@@ -210,6 +218,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Messages.MessagesDevicesName
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
