@@ -78,11 +78,19 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Messages.MessagesFire
         public override async void Prepare()
         {
             // The short delay lets navigation finish before the loading dialog is shown;
-            // exceptions in this async void method are not observed.
+            // exceptions from the reload are shown as an error.
             await Task.Delay(200);
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await this.ReloadData();
-            this.CrossDialogsService.HideLoading();
+            try
+            {
+                await this.ReloadData();
+                this.CrossDialogsService.HideLoading();
+            }
+            catch (Exception ex)
+            {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(ex.Message, 3000);
+            }
         }
 
         public static void readData()
@@ -197,11 +205,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Messages.MessagesFire
                     this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
                 }
 
-                // The reload runs after both success and failure; any exception is swallowed, and
-                // the caller still hides the loading dialog.
+                // The reload runs after both success and failure; any exception is shown as a save
+                // error, and the caller still hides the loading dialog.
                 await this.ReloadData();
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+            }
         }
     }
 }
