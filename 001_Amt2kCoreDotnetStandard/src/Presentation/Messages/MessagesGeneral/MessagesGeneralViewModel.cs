@@ -289,7 +289,10 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Messages.MessagesGeneral
                 // now holds.
                 await this.ReloadData();
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                this.CrossDialogsService.ShowError(Translations.TRANSLATIONS[Translations.ERROR], 3000);
+            }
         }
     }
 }
