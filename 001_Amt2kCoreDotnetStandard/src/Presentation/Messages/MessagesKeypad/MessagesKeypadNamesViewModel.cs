@@ -217,7 +217,10 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Messages.MessagesKeypad
                 // the panel now holds.
                 await this.ReloadData();
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+            }
         }
     }
 }
