@@ -210,6 +210,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Messages.MessagesSiren
             }
             catch (Exception ex)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                try
+                {
+                    await ReloadData();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
     }
