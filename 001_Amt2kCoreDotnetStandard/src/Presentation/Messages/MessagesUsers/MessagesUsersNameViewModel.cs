@@ -214,6 +214,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Messages.MessagesUsers
             }
             catch (Exception ex)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 
             }
         }
