@@ -85,9 +85,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Messages.MessagesZones
 
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
 
-            await ReloadData();
-
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
 
             // The save and discard labels are read only after the first load, unlike the other
             // name screens, which read them in the constructor.
@@ -228,6 +235,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Messages.MessagesZones
             }
             catch (Exception ex)
             {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
