@@ -117,8 +117,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ModeTest
         }
 
         /// <summary>
-        /// Returns false both when the panel rejects the toggle and when the call throws; only the
-        /// rejection shows an error.
+        /// Returns false both when the panel rejects the toggle and when the call throws; both
+        /// show an error.
         /// </summary>
         private async Task<bool> UpdateData(bool willStart)
         {
@@ -139,6 +139,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ModeTest
             }
             catch (Exception e)
             {
+                CrossDialogsService.ShowError(WordsAndPhrases.ModeTestError, 3000);
                 return false;
             }
         }
