@@ -138,15 +138,25 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.BusDevices
         }
 
         /// <summary>
-        /// The loading dialog is only hidden when the use case returns; an exception leaves it
-        /// showing and propagates to the refresh command.
+        /// The loading dialog is hidden once the use case finishes; an exception is reported
+        /// to the refresh command as a failed search.
         /// </summary>
         private async Task<bool> SendSearchDevicesCommand()
         {
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.Atualizando);
-            bool confirmed = (bool)await this._searchBusDevicesUseCase.Execute();
-            this.CrossDialogsService.HideLoading();
-            return confirmed;
+            try
+            {
+                bool confirmed = (bool)await this._searchBusDevicesUseCase.Execute();
+                return confirmed;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            finally
+            {
+                this.CrossDialogsService.HideLoading();
+            }
         }
     }
 }
