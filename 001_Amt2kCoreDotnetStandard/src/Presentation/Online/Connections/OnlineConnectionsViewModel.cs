@@ -50,8 +50,18 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Connections
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception)
+            {
+                // The list keeps its previous contents when loading fails.
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
         }
 
         public static string SalvarLabel { get => _salvarLabel; set => _salvarLabel = value; }
