@@ -289,11 +289,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Firmware
                     {
                         try
                         {
-                            // The bool result is discarded; only an exception counts as failure
-                            // here.
-                            _ = (bool)await _updateFirmwareUseCase.Execute();
+                            // A false result or an exception counts as failure here.
+                            var updated = (bool)await _updateFirmwareUseCase.Execute();
                             
                             CrossDialogsService.HideLoading();
+                            if (!updated)
+                            {
+                                CrossDialogsService.ShowError(WordsAndPhrases.OcorreuProblemaDuranteAtualizacao, 5000);
+                                return;
+                            }
                             CrossDialogsService.ShowSuccess(Translations.TRANSLATIONS[Translations.SYSTEM_REBOOT], 5000);
                             // Waits as long as the reboot message is shown before clearing the
                             // navigation stack.
