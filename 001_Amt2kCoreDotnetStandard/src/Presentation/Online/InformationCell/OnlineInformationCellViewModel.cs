@@ -60,7 +60,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.InformationCell
 
         public override async void Prepare()
         {
-            CellsVMs = await LoadCellVMs();
+            try
+            {
+                CellsVMs = await LoadCellVMs();
+            }
+            catch (Exception)
+            {
+                CellsVMs = new ObservableCollection<CellViewModel>();
+            }
         }
         public static string SalvarLabel
         {
@@ -151,10 +158,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.InformationCell
             // the loading dialog.
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            var wrapper = (OnlineWrapper) await _onlineInformationCellUseCase.Execute(null);
-            // If Execute throws, this line is skipped and the loading dialog stays open.
-            CrossDialogsService.HideLoading();
-            return wrapper.CellCard.CellCardList;
+            try
+            {
+                var wrapper = (OnlineWrapper) await _onlineInformationCellUseCase.Execute(null);
+                return wrapper.CellCard.CellCardList;
+            }
+            finally
+            {
+                // The loading dialog is hidden whether or not Execute throws.
+                CrossDialogsService.HideLoading();
+            }
         }
 
         #endregion Actions_Methods
