@@ -56,9 +56,20 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.NetworkBoard
 
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
 
-            CellsVMs = await LoadCellVMs();
-
-            CrossDialogsService.HideLoading();
+            try
+            {
+                CellsVMs = await LoadCellVMs();
+            }
+            catch (Exception e)
+            {
+                // The list stays as it was when the panel data cannot be read; the error is
+                // shown.
+                CrossDialogsService.ShowError(e.Message, 5000);
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
         }
         public static string SalvarLabel
         {
@@ -107,8 +118,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.NetworkBoard
         private async Task<List<Item>> LoadData()
         {
             var wrapper = (OnlineWrapper) await _onlineNetworkBoardUseCase.Execute(null);
-            // Throws if the wrapper or its network-card data is null; Prepare does not catch it,
-            // so the loading dialog would stay open.
+            // Throws if the wrapper or its network-card data is null; Prepare catches it and
+            // closes the loading dialog.
             return wrapper.NetworkCard.NetworkCardList;
         }
 
