@@ -385,6 +385,11 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online
             }
             AlarmStatusText = WordsAndPhrases.Desativando;
             var result = await _disableAlarmUseCase.Execute();
+            if (result == null)
+            {
+                CrossDialogsService.ShowError(WordsAndPhrases.FalhaDesligarSirene, 3000);
+                return;
+            }
             PanelStatus = (Status)result;
             // The status returned by the disable request decides the outcome. If the siren is
             // still triggered, an error shows for 3000 ms and AlarmStatusColor is left unchanged.
