@@ -87,9 +87,17 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Partitions
 
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
 
-            await ReloadData();
+            try
+            {
+                await ReloadData();
 
-            CrossDialogsService.HideLoading();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception e)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(e.Message, 5000);
+            }
         }
 
         #endregion Override_Methods
@@ -141,8 +149,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Partitions
 
         private async Task<Status> LoadData()
         {
-            // A result that is not a Status throws InvalidCastException, which is not caught on
-            // the Prepare path.
+            // A result that is not a Status throws InvalidCastException, which Prepare catches and
+            // shows as an error.
             return (Domain.Entities.Status) await _getAlarmPanelStatus.Execute(null);
         }
 
