@@ -120,6 +120,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Zones
 				RaisePropertyChanged(() => TriggeredCount);
 				RaisePropertyChanged(() => CancelledCount);
 				RaisePropertyChanged(() => WithWirelessSensorCount);
+				RaisePropertyChanged(() => WithWirelessSensorOokCount);
 				RaisePropertyChanged(() => WithWirelessSensorFskCount);
 			}
 		}
@@ -587,6 +588,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Zones
 		{
 			foreach (var cell in CellsVMs)
 				cell.IsSelected = false;
+			_selectedZones.Clear();
 
 			// Cancelling clears every selection mark and then leaves selection mode through the
 			// same toggle.
@@ -715,7 +717,13 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Zones
 		{
 			// This runs on the timer thread, and the whole cell collection is replaced on each
 			// tick.
-			CellsVMs = await LoadCellVMs();
+			try
+			{
+				CellsVMs = await LoadCellVMs();
+			}
+			catch (Exception)
+			{
+			}
 		}
 
 	}
