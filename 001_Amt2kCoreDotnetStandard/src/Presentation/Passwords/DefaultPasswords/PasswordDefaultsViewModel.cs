@@ -354,6 +354,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.DefaultPasswords
             }
             catch (Exception)
             {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
         #endregion
