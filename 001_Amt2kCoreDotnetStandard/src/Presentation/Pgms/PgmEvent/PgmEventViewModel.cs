@@ -73,6 +73,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmEvent
             }
             catch (Exception e)
             {
+                CrossDialogsService.HideLoading();
                 NavigationService.Close(this);
             }
         }
@@ -163,9 +164,13 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmEvent
             items.Remove(null);
             if (_centralService.ConnectedAlarmPanel.Model.Equals("ANM 24 NET") || _centralService.ConnectedAlarmPanel.Model.Equals("ANM 24 NET - G2"))
             {
-                // Assumes one option is selected; with none, pgmEvent is null and reading its Id
-                // throws.
+                // With no option selected, pgmEvent is null and validation fails.
                 Item pgmEvent = items.Find(e => Convert.ToBoolean(e.Value));
+                if (pgmEvent == null)
+                {
+                    _error = WordsAndPhrases.ErroAoGuardarConfiguracoes;
+                    return false;
+                }
                 if (int.Parse(wrapper.PGMs[pgmId - 1].OperationMode.Value) == 0)
                 {
                     if (int.Parse(pgmEvent.Id) == 2)
@@ -245,6 +250,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmEvent
             }
             catch (Exception e)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                try
+                {
+                    await ReloadData();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
     }
