@@ -201,6 +201,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmHolydays
             }
             catch (System.Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
