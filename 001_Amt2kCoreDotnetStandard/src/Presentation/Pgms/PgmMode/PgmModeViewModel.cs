@@ -237,6 +237,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmMode
             }
             catch (System.Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
