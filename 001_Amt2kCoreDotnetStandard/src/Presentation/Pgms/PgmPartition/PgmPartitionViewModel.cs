@@ -199,6 +199,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmPartition
             }
             catch (System.Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
