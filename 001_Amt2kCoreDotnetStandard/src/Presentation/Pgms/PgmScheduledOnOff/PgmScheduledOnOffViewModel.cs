@@ -170,9 +170,10 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmScheduledOnOff
 
         private async Task UpdateData()
         {
-            // copy holds the same Item objects as fields, so the in-place time conversion below
-            // also changes the values in copy.
-            var copy = CellsVMs.Select(i => i.CurrentItemModel).ToList();
+            // copy is the day's own item list (gap items included); it holds the same Item
+            // objects as fields, so the in-place time conversion below also changes the values in
+            // copy.
+            var copy = _pgmWrapper.PGMs[pgmId - 1].ScheduledOnOff[dayId].Items;
             var fields = CellsVMs.Select(i => i.CurrentItemModel).ToList();
             // Null gap items and empty values are not sent, so a cleared time field is left out of
             // the saved day.
@@ -210,6 +211,10 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmScheduledOnOff
             }
             catch (Exception)
             {
+                _pgmWrapper.PGMs[pgmId - 1].ScheduledOnOff[dayId].Items = copy;
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(Translations.TRANSLATIONS[Translations.ERROR], 3000);
+                await ReloadData();
             }
         }
     }
