@@ -157,6 +157,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmTime
             }
             catch (Exception)
             {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
