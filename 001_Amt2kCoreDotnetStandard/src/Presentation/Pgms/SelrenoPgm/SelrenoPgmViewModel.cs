@@ -117,8 +117,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.SelrenoPgm
             {
                 return false;
             }
-            // int.Parse throws on non-numeric input; UpdateData's catch swallows it and the data
-            // reloads without a message, but the loading dialog stays open.
+            // int.Parse throws on non-numeric input; UpdateData's catch reports it and keeps the
+            // edits.
             Int32 value = int.Parse(item.Value);
             if (value == 1)
             {
@@ -176,8 +176,12 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.SelrenoPgm
             }
             catch (Exception e)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                return;
             }
-            // Runs after success or failure alike, but a validation failure returns before it.
+            // Runs after success only; a validation failure, a failed save or an exception returns
+            // before it.
             await ReloadData();
         }
     }
