@@ -308,7 +308,12 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ProgrammedActivation.ProgramAct
 					CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 				await ReloadData();
 			}
-			catch (Exception) { }
+			catch (Exception)
+			{
+				CrossDialogsService.HideLoading();
+				CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+				await ReloadData();
+			}
 		}
 	}
 }
