@@ -221,7 +221,11 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ProgrammedActivation.ProgramAct
 				// Reloads from the panel so the cells show what was stored.
 				await ReloadData();
 			}
-			catch (System.Exception) { }
+			catch (System.Exception)
+			{
+				CrossDialogsService.HideLoading();
+				CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+			}
 		}
 	}
 }
