@@ -111,7 +111,13 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ProgrammedActivation.Programmed
             await Task.Delay(200);
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
            
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (System.Exception)
+            {
+            }
             this.CrossDialogsService.HideLoading();
         }
 
@@ -227,7 +233,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ProgrammedActivation.Programmed
             }
             catch (System.Exception)
             {
-
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                try
+                {
+                    await ReloadData();
+                }
+                catch (System.Exception)
+                {
+                }
             }
 
         }
