@@ -134,7 +134,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.RemoteControl
         public async Task ExecuteSaveChangesCommand()
         {
             CrossDialogsService.ShowLoading(WordsAndPhrases.SavingMessage);
-            await UpdateData();
+            try
+            {
+                await UpdateData();
+            }
+            catch (InvalidOperationException)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+            }
             CrossDialogsService.HideLoading();
             CellsVMs = await ReloadData();
         }
