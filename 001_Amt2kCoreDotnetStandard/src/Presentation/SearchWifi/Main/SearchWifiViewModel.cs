@@ -135,10 +135,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.SearchWifi.Main
                 // Like HelpCommand, this getter creates a new command on each access.
                 _bottomBarSaveChangesCommand = new MvxCommand(async () => {
 
-                    // Takes the first cell whose ItemValue converts to true. Convert.ToBoolean
-                    // throws on text other than "true"/"false", and with no selected cell Find
-                    // returns null, so reading CellDisplayText throws.
-                    var cellSelected = CellsVMs.ToList().Find(item => Convert.ToBoolean(item.ItemValue)).CellDisplayText;
+                    // Takes the first cell whose ItemValue parses as true. Text other than
+                    // "true"/"false" counts as not selected, and with no selected cell nothing happens.
+                    var selectedCell = CellsVMs.ToList().Find(item => bool.TryParse(item.ItemValue, out var isSelected) && isSelected);
+                    if (selectedCell == null)
+                    {
+                        return;
+                    }
+                    var cellSelected = selectedCell.CellDisplayText;
 
                     // Not awaited: the stored connection is written while the view already handles
                     // "CONNECT". The view answers "OK" to close the loading dialog.
