@@ -288,12 +288,22 @@ namespace Amt2k.Core.DotnetStandard.Presentation.SearchWifi.ManualConfiguration
                     if (qrcode == string.Empty)
                         return;
 
-                    // Fields are split on ';' and each value is the text after the last ':', e.g.
-                    // "S:Home;T:WPA;P:abc" gives ssid "Home" and psw "abc". A colon inside a value
-                    // cuts it short, and fewer than three fields throws.
+                    // Fields are split on ';' and found by their "S:" and "P:" prefixes in any
+                    // order, e.g. "S:Home;T:WPA;P:abc" gives ssid "Home" and psw "abc". A code
+                    // without an "S:" field is ignored, and a missing "P:" gives an empty psw.
                     var qrc = qrcode.Split(';');
-                    string ssid = qrc[0].Split(':').Last();
-                    string psw = qrc[2].Split(':').Last();
+                    string ssid = null;
+                    string psw = "";
+                    foreach (var field in qrc)
+                    {
+                        var f = field.StartsWith("WIFI:") ? field.Substring(5) : field;
+                        if (f.StartsWith("S:"))
+                            ssid = f.Substring(2);
+                        else if (f.StartsWith("P:"))
+                            psw = f.Substring(2);
+                    }
+                    if (ssid == null)
+                        return;
                     var item = new Item { Key = ItemKeys.WIFI_SSID, Value = ssid };
                     cellVms.Add(new CellViewModel(item, null, null)
                     {
