@@ -62,8 +62,17 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Sensors
 			// The short delay lets navigation settle before the loading dialog is shown.
 			await Task.Delay(200);
 			this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-			CellsVMs = await LoadCellVMs();
-			this.CrossDialogsService.HideLoading();
+			try
+			{
+				CellsVMs = await LoadCellVMs();
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				this.CrossDialogsService.HideLoading();
+			}
 		}
 
 		private async Task<System.Collections.ObjectModel.ObservableCollection<CellViewModel>> LoadCellVMs()
@@ -150,9 +159,9 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Sensors
 						{
 							info.Value = WordsAndPhrases.Maxima;
 
-							// This branch does not check isAmt8000Plus. On any sensor with
-							// firmware 3 or higher, a raw value above 2 shows as Minima.
-							if (!sensor.FirmwareError && sensor.Firmware[0] >= 3)
+							// On these sensors with firmware 3 or higher, a raw value above 2
+							// shows as Minima.
+							if (isAmt8000Plus && !sensor.FirmwareError && sensor.Firmware[0] >= 3)
 							{
 								info.Value = WordsAndPhrases.Minima;
 							}
@@ -245,11 +254,11 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Sensors
 					{
 						info.TargetType = ItemType.DisplayText;
 
-						// The value is overwritten before it is tested. Convert.ToBoolean then
-						// parses the "Nao" text, not the original flag.
+						// The original flag is read before the value is replaced with display text.
+						var flagValue = Convert.ToBoolean(info.Value);
 						info.Value = WordsAndPhrases.Nao;
 
-						if (Convert.ToBoolean(info.Value))
+						if (flagValue)
 							info.Value = WordsAndPhrases.Sim;
 
 					}
