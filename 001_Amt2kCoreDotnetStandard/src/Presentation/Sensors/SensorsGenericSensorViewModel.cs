@@ -156,7 +156,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Sensors
 				}
 				else if (info.TargetType == ItemType.Flag)
 				{
-					cells.Add(new CellViewModel(info)
+					cells.Add(new CellViewModel(new Item() { Id = info.Id, Key = info.Key, Value = info.Value, TargetType = info.TargetType })
 					{
 						CellDisplayText = info.Name,
 						CellDisplaySubText = sensor.Type == CenterConstants.Sensors.NWK_DEVICE_TYPE_SENSOR_IVP_PET_ID && info.Key == ItemKeys.DISABLE_DIGITAL_TAMPER ? Translations.TRANSLATIONS[Translations.CHECK_WHETHER_YOUR_PANEL_HAS_MOTION_SENSOR_DIGITAL_TAMPER_CONFIG] : "",
@@ -267,8 +267,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Sensors
 							TargetType = ItemType.RadioButton
 						};
 						// Find returns null when no enabled item has this key, and the assignment
-						// then throws. The empty catch below swallows it, so nothing is saved and
-						// no error is shown.
+						// then throws. The catch below reports it, so nothing is saved and an
+						// error is shown.
 						sensor.Items.Find(e => e.Key == ItemKeys.SENSOR_SENSITIVITY && e.IsEnabled).Value = it.Value;
 					}
 					else if (items[i].Key.Equals(ItemKeys.SENSOR_LED) && items[i].Value == "true")
@@ -314,9 +314,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Sensors
 					}
 				}
 
-				// The write-back is by position _sensorId, while the lookup above is by Id. The
-				// two match only when Ids are contiguous from 1.
-				_sensorsWrapper.Sensors[_sensorId] = sensor;
+				// The write-back is at the position of the sensor found above by Id.
+				_sensorsWrapper.Sensors[_sensorsWrapper.Sensors.IndexOf(sensor)] = sensor;
 
 
 				// Atualize a informação do sensor de sensores
@@ -337,7 +336,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Sensors
 			}
 			catch (System.Exception)
 			{
-
+				this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 			}
 		}
 	}
