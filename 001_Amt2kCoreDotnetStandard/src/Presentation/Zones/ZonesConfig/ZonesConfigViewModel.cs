@@ -339,8 +339,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesConfig
         }
 
         /// <summary>
-        /// The order of items here sets the on-screen order. Null wrapper items are skipped, except
-        /// for the AMT 8000 partitions.
+        /// The order of items here sets the on-screen order. Null wrapper items are skipped.
         /// </summary>
         private async Task<List<Item>> LoadData()
         {
@@ -389,8 +388,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesConfig
                 cells.Add(_zonesWrapper.PartitionDLeagueEntry);
 
             // For the three AMT 8000 model names, partitions E to P are added without null checks.
-            // A null item then becomes a cell with no model, which Validate and UpdateData filter
-            // out.
+            // Null items are then removed from the list before it is returned.
             if (_centralService.ConnectedAlarmPanel.Model == "AMT 8000" || _centralService.ConnectedAlarmPanel.Model == "AMT 8000 LITE" || _centralService.ConnectedAlarmPanel.Model == "AMT 8000 PRO")
             {
                 cells.Add(_zonesWrapper.PartitionELeagueEntry);
@@ -405,6 +403,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesConfig
                 cells.Add(_zonesWrapper.PartitionNLeagueEntry);
                 cells.Add(_zonesWrapper.PartitionOLeagueEntry);
                 cells.Add(_zonesWrapper.PartitionPLeagueEntry);
+                cells.RemoveAll(e => e == null);
             }
 
             if (_zonesWrapper.AtvLeagueEntry != null) 
@@ -524,6 +523,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesConfig
             }
             catch (System.Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 
             }
         }
