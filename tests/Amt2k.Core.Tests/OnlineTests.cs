@@ -412,6 +412,21 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task EventLogOfAnOlderPanelReadsEventsPastItsFirstReply()
+        {
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = Smart2018 });
+            for (var zone = 1; zone <= 30; zone++) app.Panel.TriggerZone(zone);
+            var events = await OpenEvents(app);
+
+            // 189 bytes come per reply, so events 24 to 30 lie in the second one.
+            for (var zone = 30; zone >= 1; zone--)
+            {
+                Assert.Contains($" {zone:D2}", events.CellsVMs[30 - zone].CellDisplayText);
+                Assert.StartsWith(DateTime.Now.ToString("dd/MM/yy"), events.CellsVMs[30 - zone].CellDisplaySubText);
+            }
+        }
+
+        [Fact]
         public async Task EventDetailAndCameraImage()
         {
             await using var app = new AppHarness();
