@@ -233,6 +233,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationMonitoredAccount.
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
         #endregion
