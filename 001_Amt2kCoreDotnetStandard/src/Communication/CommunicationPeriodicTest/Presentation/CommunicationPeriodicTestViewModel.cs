@@ -325,6 +325,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationPeriodicTest.Pres
             }
             catch (Exception)
             {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
 
