@@ -229,6 +229,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Presen
             }
             catch (Exception)
             {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
