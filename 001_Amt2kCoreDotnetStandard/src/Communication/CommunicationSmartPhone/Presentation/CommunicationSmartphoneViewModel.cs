@@ -139,7 +139,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationSmartPhone.Presen
             }
             catch (Exception)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
            
         }
