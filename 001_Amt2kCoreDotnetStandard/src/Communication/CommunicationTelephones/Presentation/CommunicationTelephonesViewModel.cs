@@ -171,7 +171,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationTelephones.Presen
             }
             catch (Exception)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
