@@ -193,7 +193,7 @@ namespace Amt2k.Core.DotnetStandard.Monitoring_Ip.MonitoringIPCommunicationPrior
                 List<Item> items = CellsVMs.Select(i => { return i.CurrentItemModel; }).ToList();
                 items.RemoveAll(e => e == null);
                 // Find returns null when no cell is "true"; the next line then throws, and the
-                // empty catch below ends the save with no message.
+                // catch below shows the save error.
                 ipMonitoringWrapper.CommunicationPriority = items.Find(x => x.Value == "true");
                 // The panel takes the chosen option's Id as the stored value, matching how
                 // LoadCellVMs compares option Id with Value.
@@ -216,6 +216,8 @@ namespace Amt2k.Core.DotnetStandard.Monitoring_Ip.MonitoringIPCommunicationPrior
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
 
