@@ -247,8 +247,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Communication
             {
                 var model = CellsVMs.Select(i => i.CurrentItemModel).ToList();
                 communication.General = model;
-                // A non-bool result throws and is swallowed by the empty catch, leaving no
-                // message.
+                // A non-bool result throws and is caught below, which shows the save error.
                 var response = (bool)await _saveCommunicationGeneralUseCase.Execute(communication);
                 CrossDialogsService.HideLoading();
                 if (response)
@@ -262,6 +261,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Communication
             }
             catch (Exception ex)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
