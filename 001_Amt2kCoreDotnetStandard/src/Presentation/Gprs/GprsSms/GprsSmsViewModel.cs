@@ -132,7 +132,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsSms
             }
             catch (Exception)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
