@@ -124,13 +124,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsSmsEvents
                     CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
                 }
 
-                // Re-reads the panel after saving. A failure anywhere in the try block is
-                // swallowed, so the user then sees only the loading dialog close.
+                // Re-reads the panel after saving. A failure anywhere in the try block shows the
+                // save error.
                 await ReloadData();
             }
             catch (Exception)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
