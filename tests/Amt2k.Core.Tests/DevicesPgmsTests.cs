@@ -149,6 +149,24 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task WirelessSensorFlagChangeIsDiscarded()
+        {
+            await using var app = await Connected("AMT 8000");
+            app.Panel.Enrol(1, 4); // sensor 5
+            var list = await Tap<SensorsListViewModel>(app, await Devices(app), Is("SensorsTab"));
+            var sensor = await Tap<SensorViewModel>(app, list, (await Loaded(app, () => list.CellsVMs)).Single());
+            var settings = await Tap<SensorsGenericSensorViewModel>(app, sensor, (await Loaded(app, () => sensor.CellsVMs))[1]);
+            CellViewModel Tamper() => settings.CellsVMs.Single(c => c.CurrentItemModel?.Key == ItemKeys.DISABLE_ZONE_TAMPER);
+            await Loaded(app, () => settings.CellsVMs);
+            var before = Convert.ToBoolean(Tamper().ItemValue);
+
+            Tap(Tamper());
+            await settings.ExecuteResetChangesCommand();
+
+            Assert.Equal(before, Convert.ToBoolean(Tamper().ItemValue));
+        }
+
+        [Fact]
         public async Task SensorTestModeIsStartedAndStoppedOnThePanel()
         {
             await using var app = await Connected("AMT 8000");
@@ -601,6 +619,7 @@ namespace Amt2k.Core.Tests
         [InlineData("pgm time", "0")]
         [InlineData("pgm holiday", "32/13")]
         [InlineData("ip camera keep-alive", "12")]
+        [InlineData("ip camera keep-alive", "5.")]
         [InlineData("fence timed zone", "1")]
         [InlineData("anm pgm on/off with audible trigger", null)]
         public async Task OutOfRangeValueIsRefusedWithItsMessage(string screen, string value)
