@@ -128,7 +128,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmHolydays
                 var p = await _pgmHolydaysGenericUseCase.Execute(_pgmWrapper);
                 this.CrossDialogsService.HideLoading();
                 // The use case result is cast straight to bool, so any other type throws and the
-                // catch below swallows it with no message.
+                // catch below reports it as a save error.
                 if ((Boolean)p)
                 {
                     this.CrossDialogsService.ShowSuccess(WordsAndPhrases.SalvoComSucesso, 1500);
@@ -142,6 +142,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmHolydays
             }
             catch (Exception)
             {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
