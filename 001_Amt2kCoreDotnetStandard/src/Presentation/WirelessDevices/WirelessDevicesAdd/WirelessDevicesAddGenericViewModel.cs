@@ -396,6 +396,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevices
             }
             catch (Exception)
             {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.NaoFoiPossivelLerDispositivo, 3000);
             }
         }
 
