@@ -310,6 +310,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevices
             }
             catch (System.Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.NaoFoiPossivelRemoverDispositivo, 3000);
             }
         }
 
@@ -331,7 +333,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevices
             var answerObject = await _wirelessDevicesDeleteUseCase.Execute(dto);
 
             // The use-case result is cast straight to CommandTypes; a result of another type
-            // throws, and UpdateData's catch swallows it with no message.
+            // throws, and UpdateData's catch reports that the device could not be removed.
             answer = (CommandTypes)answerObject;
 
             //ligado ao aguarde
