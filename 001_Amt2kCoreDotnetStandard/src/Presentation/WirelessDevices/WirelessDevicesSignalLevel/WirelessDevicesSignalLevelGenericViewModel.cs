@@ -310,6 +310,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevices
             }
             catch (Exception e)
             {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.NaoFoiPossivelLerDispositivo, 3000);
             }
         }
 
