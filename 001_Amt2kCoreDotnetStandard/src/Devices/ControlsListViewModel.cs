@@ -47,8 +47,17 @@ namespace Amt2k.Core.DotnetStandard.Devices
             // The short delay lets the screen appear before the loading dialog is shown.
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            CellsVMs = await LoadCellVMs();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                CellsVMs = await LoadCellVMs();
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
             // Cleared only after the list is assigned, so FirstTime stays true while loading.
             FirstTime = false;
         }
