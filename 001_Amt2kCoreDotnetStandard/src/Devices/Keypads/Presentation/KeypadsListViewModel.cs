@@ -72,8 +72,17 @@ namespace Amt2k.Core.DotnetStandard.Devices.Keypads.Presentation
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
             // Set only after the first load finishes; nothing in this class reads it.
             FirstTime = false;
         }
