@@ -43,8 +43,17 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmList
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            CellsVMs = await LoadCellVMs();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                CellsVMs = await LoadCellVMs();
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
             // Stays true until the first load has completed.
             FirstTime = false;
 
