@@ -67,8 +67,17 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmEvent
             pgmId = detailParameters.Index;
             await Task.Delay(200);
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            this.CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                this.CrossDialogsService.HideLoading();
+            }
         }
 
 
