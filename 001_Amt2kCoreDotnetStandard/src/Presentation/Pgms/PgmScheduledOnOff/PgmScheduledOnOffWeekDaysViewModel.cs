@@ -65,8 +65,17 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmScheduledOnOff
             pgmId = detailParameters.Index;
             await Task.Delay(200);
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            this.CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                this.CrossDialogsService.HideLoading();
+            }
             FirstTime = false;
         }
 
