@@ -93,8 +93,17 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Sensors
 		public override async void Prepare() {
 			await Task.Delay(200);
 			this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-			await ReloadData();
-			this.CrossDialogsService.HideLoading();
+			try
+			{
+				await ReloadData();
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				this.CrossDialogsService.HideLoading();
+			}
 			FirstTime = false;
 		}
 
