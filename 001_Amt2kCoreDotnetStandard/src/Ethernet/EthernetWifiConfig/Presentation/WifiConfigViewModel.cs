@@ -116,15 +116,23 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
         public static string DescartarAlteracoesLabel { get => _descartarAlteracoes; set => _descartarAlteracoes = value; }
 
         /// <summary>
-        /// Async void: exceptions here are not observed by the caller. The short delay comes before
-        /// the loading dialog is shown.
+        /// Async void, so a failed load hides the loading dialog and shows an error here. The short
+        /// delay comes before the loading dialog is shown.
         /// </summary>
         public override async void Prepare()
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            CellsVMs = await LoadCellVMs();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                CellsVMs = await LoadCellVMs();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
         }
 
         /// <summary>
@@ -358,8 +366,15 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
 
         public override async Task ExecuteResetChangesCommand()
         {
-            await ReloadData();
-            await base.ExecuteResetChangesCommand();
+            try
+            {
+                await ReloadData();
+                await base.ExecuteResetChangesCommand();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
         }
 
         public async Task ExecuteSaveChangesCommand()
