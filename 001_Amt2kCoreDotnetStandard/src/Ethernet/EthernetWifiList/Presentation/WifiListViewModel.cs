@@ -77,8 +77,16 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiList.Presentation
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            CellsVMs = await LoadCellVMs();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                CellsVMs = await LoadCellVMs();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+            }
         }
 
         private async Task<ObservableCollection<CellViewModel>> LoadCellVMs()
