@@ -230,16 +230,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                     }),
                     EditPanelCommand = new MvxCommand(async () =>
                     {
-                        // The index is looked up when the command runs, so it matches the current
-                        // _clientsCopy rather than its order when the cell was built. The whole
-                        // list is sent along with that index and the storage path.
+                        // The index is looked up when the command runs, in the full _clients,
+                        // which is sent along with that index and the storage path, so the save
+                        // keeps panels hidden by a filter or search.
                         DetailParameters parameter = new DetailParameters
                         {
-                            Index = _clientsCopy.IndexOf(client),
+                            Index = _clients.IndexOf(client),
                             Name = _path,
                         };
 
-                        parameter.SerializedObject = (string)await _serializeObjectUseCase.Execute(_clientsCopy);
+                        parameter.SerializedObject = (string)await _serializeObjectUseCase.Execute(_clients);
 
                         GoToAddPanelView(parameter);
                     }),
