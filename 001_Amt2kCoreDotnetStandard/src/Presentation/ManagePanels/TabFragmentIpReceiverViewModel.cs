@@ -259,10 +259,10 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
 
                         EditPanelCommand = new MvxCommand(async () =>
                         {
-                            // The add view receives the whole displayed list and this client's
+                            // The add view receives the whole stored list and this client's
                             // position in it, plus the storage path.
-                            var parameters = new DetailParameters { Index = _clientsCopy.IndexOf(client), Name = _path };
-                            parameters.SerializedObject = (string)await _serializeObjectUseCase.Execute(_clientsCopy);
+                            var parameters = new DetailParameters { Index = _clients.IndexOf(client), Name = _path };
+                            parameters.SerializedObject = (string)await _serializeObjectUseCase.Execute(_clients);
 
                             GoToAddPanelView(parameters);
                         }),
