@@ -319,20 +319,27 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
                     if (qrcode == string.Empty)
                         return;
 
-                    // Fields are split on ';' and each value is taken after its last ':'. Field 0
-                    // becomes the name and field 2 the password, e.g. "A:net;B:x;C:pw;" gives
-                    // "net" and "pw". A ':' inside a value would cut it.
+                    // Fields are split on ';' and found by their "S:" and "P:" prefixes in any
+                    // order, e.g. "WIFI:T:WPA;S:net;P:pw;;" gives "net" and "pw". A code without
+                    // an "S:" field is refused, and a missing "P:" gives an empty password.
                     var values = qrcode.Split(';');
-                    if (values.Length < 3)
+                    ssid = null;
+                    psw = "";
+                    foreach (var value in values)
+                    {
+                        var field = value.StartsWith("WIFI:") ? value.Substring(5) : value;
+                        if (field.StartsWith("S:"))
+                            ssid = field.Substring(2);
+                        else if (field.StartsWith("P:"))
+                            psw = field.Substring(2);
+                    }
+                    if (ssid == null)
                     {
                         // The delay comes before the error is shown, after the scanner returns.
                         await Task.Delay(1000);
                         CrossDialogsService.ShowError(Translations.TRANSLATIONS[Translations.INVALID_QR_CODE], 3000);
                         return;
                     }
-
-                    ssid = values[0].Split(':').Last();
-                    psw = values[2].Split(':').Last();
 
                     // The scanned name and password are written into the existing cells, so all
                     // other cells and their order are kept.
