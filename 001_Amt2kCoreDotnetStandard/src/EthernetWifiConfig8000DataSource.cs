@@ -106,10 +106,11 @@ namespace Amt2k.Core.DotnetStandard
             catch (Exception e)
             {
                 // Unlike the wired sources, this failure is logged with the exception and the
-                // class name before the partial wrapper is returned.
+                // class name; null is returned, so a partly read wrapper is never passed back as
+                // if it were complete.
                 _logWriter.WriteLog("cant read wifi config from 8000: " + e + " " + CLASS_NAME);
 
-                return ethernetWrapper;
+                return null;
             }
         }
 
