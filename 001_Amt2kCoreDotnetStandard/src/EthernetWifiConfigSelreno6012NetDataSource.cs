@@ -61,7 +61,7 @@ namespace Amt2k.Core.DotnetStandard
             }
             catch (Exception e)
             {
-                return ethernetWrapper;
+                return null;
             }
         }
 
