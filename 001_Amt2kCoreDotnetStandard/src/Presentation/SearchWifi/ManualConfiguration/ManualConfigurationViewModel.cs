@@ -116,8 +116,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.SearchWifi.ManualConfiguration
                         this.CrossDialogsService.ShowError(Translations.TRANSLATIONS[Translations.ERROR], 3000);
                         return;
                     }
-                    // Settings are saved before the restart; UpdateData swallows its own errors,
-                    // so the restart goes ahead even if saving failed.
+                    // Settings are saved before the restart; UpdateData shows its own errors, and
+                    // the restart goes ahead even if saving failed.
                     await UpdateData();
                     this.CrossDialogsService.ShowLoading(WordsAndPhrases.ReconectandoAguarde);
                     await _sendRestartUseCase.Execute(null);
@@ -366,6 +366,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.SearchWifi.ManualConfiguration
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
 
