@@ -386,6 +386,26 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task APanelStoredWithANullModelIsListedAndStaysWhenAnotherIsDeleted()
+        {
+            await using var app = new AppHarness();
+            // A panel stored with no model (null) in the list.
+            app.WriteFile("stored_panels_list.json",
+                "[{\"Name\":\"A\",\"Ip\":\"127.0.0.1\",\"Model\":null,\"Port\":9010},{\"Name\":\"B\",\"Ip\":\"127.0.0.2\",\"Model\":\"AMT 8000\",\"Port\":9010}]");
+            await app.Start();
+            AppHarness.Run((await app.WaitFor<LoginViewModel>()).GoToManagePanelsPage);
+            var panels = await app.WaitFor<TabFragmentViewModel>();
+            await app.Until(() => panels.StoredPanelsCells?.Count == 2);
+
+            AppHarness.Run(panels.StoredPanelsCells[1].DeletePanelCommand);
+            await app.Until(() => app.Dialogs.IsWaiting);
+            app.Dialogs.Answer("y");
+            await app.Until(() => !app.ReadFile("stored_panels_list.json").Contains("\"B\""));
+            await app.Until(() => panels.StoredPanelsCells.Count != 2);
+            Assert.Equal(new[] { "A" }, panels.StoredPanelsCells.Select(c => c.PanelName));
+        }
+
+        [Fact]
         public async Task AddedPanelsAreAppendedToTheSavedListOrStartIt()
         {
             await using var app = new AppHarness();
