@@ -11,6 +11,7 @@ using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;
 using Amt2k.Stubs.Panel;
+using MvvmCross.ViewModels;
 using Xunit;
 
 namespace Amt2k.Core.Tests
@@ -206,6 +207,28 @@ namespace Amt2k.Core.Tests
             Assert.Equal("home", Cell(screen, ItemKeys.WIFI_SSID).ItemValue);
             Assert.Equal("secret12", Cell(screen, ItemKeys.WIFI_PASSWORD).ItemValue);
             if (model != Fence) Assert.Equal("1", Selected(screen));
+        }
+
+        [Theory]
+        [InlineData("WIFI:S:home;T:WPA;P:secret12;;")]
+        [InlineData("WIFI:T:WPA;S:home;P:secret12;;")]
+        public async Task AScannedWifiCodeFillsNameAndPasswordAndKeepsTheOtherSettings(string code)
+        {
+            await using var app = await Connected(Amt8000);
+
+            var screen = await Change(app, s =>
+            {
+                var count = Cells(s).Count;
+                // The view scans the code and answers the interaction with its text.
+                ((IMvxInteraction<InteractionViewModel>)((dynamic)s).Interaction).Requested += (_, e) => e.Value.Action(code);
+                ((dynamic)s).ScanQrCode();
+                Assert.Equal(count, Cells(s).Count);
+                Tap(Option(s, "1"));
+            }, Comm, "EthernetWifiTab", "EthernetWiFiConfigTab");
+
+            Assert.Equal("home", Cell(screen, ItemKeys.WIFI_SSID).ItemValue);
+            Assert.Equal("secret12", Cell(screen, ItemKeys.WIFI_PASSWORD).ItemValue);
+            Assert.Equal("1", Selected(screen));
         }
 
         [Fact]
