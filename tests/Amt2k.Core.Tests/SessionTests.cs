@@ -526,6 +526,25 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task ConnectWithNoHotspotFoundOrChosenStaysOnTheSearch()
+        {
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = "SELRENO 6012 NET" });
+            await app.Start();
+            AppHarness.Run((await app.WaitFor<LoginViewModel>()).ClickSearchWifiCommand);
+            var hotspots = await app.WaitFor<SearchWifiViewModel>();
+
+            AppHarness.Run(hotspots.SaveChangesCommand); // nothing scanned yet
+            hotspots.CellsVMs = await hotspots.LoadCellVMs(new List<WifiModel>()); // only the refresh cell
+            AppHarness.Run(hotspots.SaveChangesCommand);
+            hotspots.CellsVMs = await hotspots.LoadCellVMs(new List<WifiModel> { new WifiModel { Ssid = "WiFiConnect_001A2B3C4D5E" } });
+            AppHarness.Run(hotspots.SaveChangesCommand); // found but not chosen
+            await Task.Delay(500);
+
+            Assert.Same(hotspots, app.Navigator.Top);
+            Assert.Equal("", ReadOrEmpty(app, "remember_data.json"));
+        }
+
+        [Fact]
         public async Task FenceManualSetupShowsItsWifiAndLogsInOverTheAccessPoint()
         {
             await using var app = new AppHarness(new PanelOptions { Port = 0, Model = "SELRENO 6012 NET" });
