@@ -67,7 +67,16 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Present
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            CellsVMs = await LoadCellVMs();
+            try
+            {
+                CellsVMs = await LoadCellVMs();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+                return;
+            }
 
             CrossDialogsService.HideLoading();
         }
@@ -181,7 +190,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Present
         }
         /// <summary>
         /// Keeps the wrapper for UpdateData. If the data source returned null, the cast gives null
-        /// and reading UserActivation throws.
+        /// and reading UserActivation throws; Prepare shows the error.
         /// </summary>
         private async Task<List<Item>> LoadData()
         {
