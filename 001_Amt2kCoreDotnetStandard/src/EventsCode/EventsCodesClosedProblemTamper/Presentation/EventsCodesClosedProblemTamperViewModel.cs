@@ -55,14 +55,23 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesClosedProblemTamper.Pr
             ShowBottomBar = true;
         }
         /// <summary>
-        /// Async void, so exceptions from loading are not seen by the caller. The short delay comes
+        /// Async void, so exceptions from loading are caught and shown here. The short delay comes
         /// before the loading dialog is shown.
         /// </summary>
         public async override void Prepare()
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+                return;
+            }
             CrossDialogsService.HideLoading();
         }
         /// <summary>
