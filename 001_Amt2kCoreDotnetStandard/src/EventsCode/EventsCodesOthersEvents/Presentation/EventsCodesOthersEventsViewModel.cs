@@ -68,7 +68,16 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOthersEvents.Presentat
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
             
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+                return;
+            }
 
             CrossDialogsService.HideLoading();
         }
