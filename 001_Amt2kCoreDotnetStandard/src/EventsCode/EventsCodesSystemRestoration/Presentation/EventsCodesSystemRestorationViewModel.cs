@@ -80,10 +80,19 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesSystemRestoration.Pres
         public override async void Prepare()
         {
             // The short delay runs before the loading dialog is shown. Prepare is async void, so
-            // an exception thrown here does not reach the caller.
+            // an exception thrown here is caught and shown.
             await Task.Delay(200);
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados); 
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(ex.Message, 3000);
+                return;
+            }
             this.CrossDialogsService.HideLoading();
             
         }
