@@ -56,14 +56,23 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesByPass.Presentation
         }
 
         /// <summary>
-        /// Async void, so exceptions from loading are not seen by the caller. The short delay comes
+        /// Async void, so exceptions from loading are caught and shown here. The short delay comes
         /// before the loading dialog is shown.
         /// </summary>
         public async override void Prepare()
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+                return;
+            }
             CrossDialogsService.HideLoading();
         }
         /// <summary>
@@ -144,8 +153,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesByPass.Presentation
             }
         }
         /// <summary>
-        /// The loading dialog is hidden here and again by the caller. Any exception is swallowed,
-        /// so a failed read or save shows no message.
+        /// The loading dialog is hidden here and again by the caller. Any exception from a read
+        /// or save shows the save error message.
         /// </summary>
         private async Task UpdateData()
         {
@@ -172,6 +181,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesByPass.Presentation
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
 
         }
