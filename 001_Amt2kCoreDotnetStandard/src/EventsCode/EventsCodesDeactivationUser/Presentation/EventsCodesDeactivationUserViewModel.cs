@@ -83,14 +83,23 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesDeactivationUser.Prese
 
 
         /// <summary>
-        /// Prepare is async void, so a failure here is not seen by the caller. The short delay runs
+        /// Prepare is async void, so a failure here is caught and shown. The short delay runs
         /// before the loading dialog is shown.
         /// </summary>
         public async override void Prepare()
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+                return;
+            }
             CrossDialogsService.HideLoading();
         }
 
@@ -282,7 +291,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesDeactivationUser.Prese
         /// <summary>
         /// Writes the rows back into the wrapper from the last read and sends the whole wrapper. A
         /// failed save still reloads, so the screen shows what the panel actually holds. Exceptions
-        /// are swallowed without a message.
+        /// show the save error message.
         /// </summary>
         private async Task UpdateData()
         {
@@ -309,8 +318,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesDeactivationUser.Prese
             }
             catch (Exception)
             {
-
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
