@@ -67,7 +67,16 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesTriggered.Presentation
             // The short wait before the loading dialog is shown is kept as is.
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception ex)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(ex.Message, 3000);
+                return;
+            }
             CrossDialogsService.HideLoading();
         }
 
@@ -202,7 +211,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesTriggered.Presentation
             try
             {
                 // Assumes a load has already set eventCodesWrapper; otherwise the next line throws
-                // and the empty catch hides it.
+                // and the catch shows the save error.
                 var items = CellsVMs.Select(i => i.CurrentItemModel).ToList();
                 eventCodesWrapper.ZoneWarning = items;
                 var result = (bool)await _saveEventsCodesTriggeredUseCase.Execute(eventCodesWrapper);
@@ -226,7 +235,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesTriggered.Presentation
             }
             catch(Exception e)
             {
-
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
                
         }  
