@@ -196,6 +196,8 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOpenProblemReceptor.Pr
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
             
 
