@@ -248,6 +248,8 @@ namespace Amt2k.Core.DotnetStandard.EventsPush.Presentation
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
 
