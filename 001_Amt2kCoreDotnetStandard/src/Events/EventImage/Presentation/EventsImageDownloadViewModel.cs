@@ -57,8 +57,8 @@ namespace Amt2k.Core.DotnetStandard.Events.EventImage.Presentation
         }
 
         /// <summary>
-        /// The data source returns an empty list rather than null on failure, so the error branch
-        /// is reached only if null comes back.
+        /// The data source returns null on a communication error or a refused later fragment, and
+        /// the error branch shows it; a refused first fragment gives an empty list.
         /// </summary>
         public async Task<List<byte[]>> DownloadImage()
         {
