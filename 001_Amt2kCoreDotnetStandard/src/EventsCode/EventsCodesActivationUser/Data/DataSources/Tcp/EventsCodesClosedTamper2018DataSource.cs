@@ -46,6 +46,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Data.Da
             }
             catch (Exception e)
             {
+                _logWriter.WriteLog(CLASS_NAME + "ReadData: " + e);
                 return eventCodesInfo;
             }
         }
