@@ -52,8 +52,9 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Data.Da
                 eventCodesInfo = InterpreterInformation.ReadEventCodesWrapper(packetAnswer);
                 return eventCodesInfo;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                _logWriter.WriteLog(CLASS_NAME + "ReadData: " + ex);
                 // Any failure yields an empty wrapper rather than an exception.
                 return eventCodesInfo;
             }
