@@ -53,8 +53,9 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Data.Da
                 eventCodesInfo = InterpreterInformation.ReadEventCodesWrapper(packetAnswer);
                 return eventCodesInfo;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                _logWriter.WriteLog(CLASS_NAME + "ReadData: " + ex);
                 // Exceptions yield an empty wrapper, not null.
                 return eventCodesInfo;
             }
