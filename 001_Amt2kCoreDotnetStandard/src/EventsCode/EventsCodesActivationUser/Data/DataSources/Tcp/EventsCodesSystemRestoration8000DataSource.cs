@@ -49,8 +49,9 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Data.Da
                 eventCodesInfo = InterpreterInformationAmt8000.ReadSystemRestoreAmt8000(packetAnswer, eventCodesInfo, _centralService.ConnectedAlarmPanel);
                 return eventCodesInfo;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                _logWriter.WriteLog(CLASS_NAME + "ReadData: " + ex);
                 // Any failure yields an empty wrapper rather than an exception.
                 return eventCodesInfo;
             }
