@@ -49,6 +49,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Data.Da
             }
             catch (System.Exception ex)
             {
+                this._logWriter.WriteLog(CLASS_NAME + "ReadData: " + ex);
                 return eventCodesInfo;
             }
         }
