@@ -51,8 +51,9 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesDeactivationUser.Data.
 
                 return eventCodesInfo;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                _logWriter.WriteLog(CLASS_NAME + "ReadData: " + ex);
                 return eventCodesInfo;
             }
         }
