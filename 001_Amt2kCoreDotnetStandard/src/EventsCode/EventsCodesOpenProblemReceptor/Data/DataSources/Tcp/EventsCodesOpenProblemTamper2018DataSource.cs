@@ -42,6 +42,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOpenProblemReceptor.Da
             }
             catch (Exception e)
             {
+                _logWriter.WriteLog(CLASS_NAME + "ReadData: " + e);
                 // Callers get an empty EventCodesWrapper here, so they can read its lists without
                 // a null check on the wrapper.
                 return eventCodesInfo;
