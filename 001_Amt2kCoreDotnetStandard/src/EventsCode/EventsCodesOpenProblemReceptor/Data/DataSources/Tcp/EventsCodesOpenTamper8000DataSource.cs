@@ -45,6 +45,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesOpenProblemReceptor.Da
             }
             catch (Exception e)
             {
+                _logWriter.WriteLog(CLASS_NAME + "ReadData: " + e);
                 return eventCodesInfo;
             }
         }
