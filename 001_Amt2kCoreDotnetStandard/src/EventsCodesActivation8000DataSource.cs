@@ -42,8 +42,9 @@ namespace Amt2k.Core.DotnetStandard
 
                 return eventCodesInfo;
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				_logWriter.WriteLog(CLASS_NAME + "ReadData: " + ex);
 				return eventCodesInfo;
 			}
 		}
