@@ -104,13 +104,16 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralAutoActivat
             {
                 byte[] bitConfigAutoActivation = WriteInformationBuilder.WriteGeneralAutoActivation(generalWrapper, new byte[1], _centralService.ConnectedAlarmPanel);
                 var pkt = mem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_1, bitConfigAutoActivation.Length, bitConfigAutoActivation);
-                // Neither configuration-byte write below has its answer checked; only the time
-                // regions can make the save return false.
+                // A rejected configuration-byte write stops the save here.
                 var bytesReceived = await _socketCommunicationService.SendAndReceive(pkt.FullPacket, 1024, 0);
+                if (!mem.CheckWriteAnswer(bytesReceived, RegionToRead.BITS_CONFIG_BYTE_1))
+                    return false;
 
                 bitConfigAutoActivation = WriteInformationBuilder.WriteGeneralAutoActivation4010(generalWrapper, new byte[1], _centralService.ConnectedAlarmPanel);
                 pkt = mem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_4, bitConfigAutoActivation.Length, bitConfigAutoActivation);
                 bytesReceived = await _socketCommunicationService.SendAndReceive(pkt.FullPacket, 1024, 0);
+                if (!mem.CheckWriteAnswer(bytesReceived, RegionToRead.BITS_CONFIG_BYTE_4))
+                    return false;
                 
                 if (_centralService.ConnectedAlarmPanel.Version <= 23)
                 {
