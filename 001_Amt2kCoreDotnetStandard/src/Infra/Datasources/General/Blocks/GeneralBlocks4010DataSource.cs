@@ -123,9 +123,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.Blocks
 					byte[] bufferLocal = WriteInformationBuilder.WriteBlocksData(wrapper, new byte[1], _centralService.ConnectedAlarmPanel);
 					Packet packetLocal = readMem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_4, bufferLocal.Length, bufferLocal);
 					byte[] bufferAnswerConfting = await _socketCommunicationService.SendAndReceive(packetLocal.FullPacket, 1024);
-					// Only this write is accepted on any non-empty answer instead of
-					// CheckWriteAnswer, so a panel rejection of byte 4 is not detected here.
-					if (bufferAnswerConfting == null || bufferAnswerConfting.Length == 0) return false;
+					if (!readMem.CheckWriteAnswer(bufferAnswerConfting, RegionToRead.BITS_CONFIG_BYTE_4)) return false;
 				}
 
 				byte[] buffer = WriteInformationBuilder.WriteGeneralBitConfig6(wrapper, _centralService.ConnectedAlarmPanel);
