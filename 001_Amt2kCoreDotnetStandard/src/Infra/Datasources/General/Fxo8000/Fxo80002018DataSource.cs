@@ -71,8 +71,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.Fxo8000
                 var packRegisterFxo8000 = readMem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_4, 1, new[] { bytesReceived[4] });
                 var byteReceived = await _socketCommunicationService.SendAndReceive(packRegisterFxo8000.FullPacket, 1024, 0);
 
-                // Only a null reply counts as failure; the write answer is not validated.
-                if (byteReceived == null)
+                if (!readMem.CheckWriteAnswer(byteReceived, RegionToRead.BITS_CONFIG_BYTE_4))
                     return false;
 
                 return true;
