@@ -100,6 +100,20 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task GeneralOptionsOfAnAnm24NetAreSavedAndItsFailureBitsKept()
+        {
+            await using var app = await Connect("ANM 24 NET", "6.5.0");
+            app.Panel.Config.Set(0x351A, 0, new byte[] { 0x60 }); // silence failure, power failure
+            app.Panel.Config.Set(0x6001, 0, new byte[] { 0x00, 0x00 }); // 24 Net config: flags, modulation
+            var screen = await OpenTab<GeneralConfigGeneralViewModel>(app, await OpenMenu<GeneralViewModel>(app), "GeneralConfigsTab");
+
+            Tap(Cell(screen, ItemKeys.GENERALCONFIG_ONEKEYACTIVATION));
+            Assert.Contains("[success]", await Save(app, screen));
+
+            Assert.Equal(0x62, app.Panel.Config.Get(0x351A, 0)[0]);
+        }
+
+        [Fact]
         public async Task FenceGeneralOptionsAreSavedAndFailedPulsesBelow3AreRefused()
         {
             await using var app = await Connect("SELRENO 6012 NET", modelCode: 53);
