@@ -163,6 +163,8 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralDeviceBusAb.Presentation
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
