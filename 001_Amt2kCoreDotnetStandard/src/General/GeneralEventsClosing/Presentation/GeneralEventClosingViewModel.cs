@@ -171,6 +171,8 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralEventsClosing.Presentation
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
