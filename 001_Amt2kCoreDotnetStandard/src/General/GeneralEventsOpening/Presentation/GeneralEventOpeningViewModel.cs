@@ -189,6 +189,8 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralEventsOpening.Presentation
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
