@@ -173,7 +173,8 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralPanic.Presentation
             }
             catch (Exception e)
             {
-                //ignored
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
         
