@@ -154,7 +154,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralSensors.Presentation
 
 		/// <summary>
 		/// Writes every row's model back with no null filter, since each row here is built from a
-		/// loaded item. Exceptions are swallowed silently.
+		/// loaded item. An exception shows the save error.
 		/// </summary>
 		private async Task UpdateData()
 		{
@@ -186,6 +186,8 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralSensors.Presentation
 			}
 			catch (Exception)
 			{
+				CrossDialogsService.HideLoading();
+				CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 			}
 		}
 
