@@ -212,6 +212,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralDateSet
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
