@@ -182,6 +182,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralAutoActivate24Ne
             }
             catch (Exception e)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
