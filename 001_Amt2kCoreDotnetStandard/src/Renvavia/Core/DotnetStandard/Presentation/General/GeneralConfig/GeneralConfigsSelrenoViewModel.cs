@@ -414,8 +414,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralConfig
 
 				//Timezone
 				var timezoneItem = items.Find(x => x != null && x.Key == ItemKeys.TIMEZONE && Convert.ToBoolean(x.Value));
-				// If no time zone cell is "true", timezoneItem is null. The exception is swallowed
-				// by the catch below and the save never runs.
+				// If no time zone cell is "true", timezoneItem is null. The catch below shows the
+				// save error and the save never runs.
 				wrapper.TimezoneConfiguration
 					.Find(x => x.Key == ItemKeys.TIMEZONE).Value = timezoneItem.Id;
 
@@ -449,8 +449,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralConfig
 			}
 			catch (Exception e)
 			{
-				
-
+				CrossDialogsService.HideLoading();
+				CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
 			}
 		}
 		public void ShowTitleClicksConfirm(string message)
