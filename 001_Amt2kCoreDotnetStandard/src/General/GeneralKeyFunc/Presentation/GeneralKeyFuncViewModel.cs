@@ -36,8 +36,16 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralKeyFunc.Presentation
             // The short delay lets the page appear before the loading dialog opens over it.
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+            }
         }
 
         async Task<ObservableCollection<CellViewModel>> LoadCellVMs()
