@@ -67,8 +67,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralConfig
             // The short delay lets navigation finish before the loading dialog is shown.
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+            }
         }
 
         async Task<ObservableCollection<CellViewModel>> LoadCellVMs()
