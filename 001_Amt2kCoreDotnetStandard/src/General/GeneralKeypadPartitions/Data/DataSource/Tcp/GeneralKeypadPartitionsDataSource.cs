@@ -95,8 +95,7 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralKeypadPartitions.Data.DataSou
                 var writeFunctionResponsePacket =
                     await _socketCommunicationService.SendAndReceive(writeFunctionPacket.FullPacket, 1024, 0);
 
-                // Any non-empty reply counts as success. Its content is not inspected.
-                if (writeFunctionResponsePacket == null || writeFunctionResponsePacket.Length == 0)
+                if (!eprom.CheckWriteAnswer(writeFunctionResponsePacket, RegionToRead.KEYPAD_PARTITION))
                 {
                     return false;
                 }
