@@ -134,11 +134,12 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralAutoActivat
             {
                 byte[] bytesReceived = new byte[0];
 
-                // The answer to this first write is not checked, so a rejected write to
-                // BITS_CONFIG_BYTE_1 does not stop the save.
+                // A rejected write to BITS_CONFIG_BYTE_1 stops the save.
                 byte[] data = WriteInformationBuilder.WriteGeneralAutoActivation(generalWrapper, new byte[1], _centralService.ConnectedAlarmPanel);
                 var pkt = mem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_1, data.Length, data);
                 bytesReceived = await _socketCommunicationService.SendAndReceive(pkt.FullPacket, 1024, 0);
+                if (!mem.CheckWriteAnswer(bytesReceived, RegionToRead.BITS_CONFIG_BYTE_1))
+                    return false;
 
                 if(!_centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart") &&
                     !_centralService.ConnectedAlarmPanel.Model.Equals("AMT 2018 E/Smart"))
@@ -173,9 +174,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralAutoActivat
                     var packByte = mem.WriteEEPROM(RegionToRead.BITS_02AC, 1, new byte[] { bitConfigByte2 });
 
                     var byteReceived = await _socketCommunicationService.SendAndReceive(packByte.FullPacket, 1024, 0);
-                    // Only a null reply counts as failure here; the answer is not checked with
-                    // CheckWriteAnswer.
-                    if (byteReceived == null)
+                    if (!mem.CheckWriteAnswer(byteReceived, RegionToRead.BITS_02AC))
                         return false;
                 }
                 return true;
