@@ -575,6 +575,11 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online
                             // throws and the error is shown by the catch below.
                             bool restarted = (bool)result;
                             CrossDialogsService.HideLoading();
+                            if (!restarted)
+                            {
+                                CrossDialogsService.ShowError(WordsAndPhrases.OcorreuProblemaDuranteAtualizacao, 5000);
+                                return;
+                            }
                             // This gives the loading dialog 200 ms to close before the success
                             // toast appears.
                             await Task.Delay(200);
