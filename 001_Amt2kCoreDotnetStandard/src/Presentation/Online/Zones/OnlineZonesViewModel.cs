@@ -696,6 +696,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Zones
 
 				foreach (var cell in CellsVMs)
 					cell.IsSelected = false;
+				_selectedZones.Clear();
 
 				if (rc)
 				{
