@@ -193,6 +193,28 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task CancelledSelectionIsNotBypassedAfterARefresh()
+        {
+            await using var app = new AppHarness();
+            var zones = await OpenZones(app);
+            AppHarness.Run(zones.ToggleButtonCommand);
+            zones.CellCommand.Execute(Zone(zones, 4));
+            AppHarness.Run(zones.CancelButtonCommand);
+            var before = zones.CellsVMs;
+            zones.StartZonesRequest();
+            await app.Until(() => zones.CellsVMs != before);
+            zones.KillZonesRequest();
+            await app.Quiet();
+
+            AppHarness.Run(zones.ToggleButtonCommand);
+            zones.CellCommand.Execute(Zone(zones, 5));
+            await zones.ExecuteNullifyCommand();
+
+            Assert.True(app.Panel.IsZoneBypassed(5));
+            Assert.False(app.Panel.IsZoneBypassed(4));
+        }
+
+        [Fact]
         public async Task ClearTriggeredZones()
         {
             await using var app = new AppHarness();
@@ -344,6 +366,25 @@ namespace Amt2k.Core.Tests
             await app.WaitFor<LoginViewModel>(90);
             Assert.Equal("3.2.0", app.Panel.FirmwareVersion);
             Assert.Contains(WordsAndPhrases.CentralAtualizadaSucesso, app.Output);
+        }
+
+        [Fact]
+        public async Task FirmwareUpdateOfTheOlderPanelsClosesItsProgress()
+        {
+            using var server = StartUpdateServer();
+            server.Publish("firmware/amt-2018-e-smart", "5.3.0");
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Model = Smart2018, Version = "5.2", LatestFirmware = "5.3.0" });
+            var main = await OpenOnline(app);
+            await app.Until(() => main.PanelStatus.PanelModel == Smart2018);
+            main.KillRequestStatus();
+
+            AppHarness.Run(main.UpdateFirmwareCommand);
+            await app.Until(() => app.Output.Contains(Translations.TRANSLATIONS[Translations.UPDATE_ALARM_PANEL_QUESTION]));
+            app.Dialogs.Answer("y");
+
+            await app.WaitFor<LoginViewModel>(120);
+            Assert.Equal("5.3.0", app.Panel.FirmwareVersion);
+            Assert.Contains("[progress done] " + WordsAndPhrases.BaixandoAtualizacao, app.Output);
         }
 
         [Theory]
