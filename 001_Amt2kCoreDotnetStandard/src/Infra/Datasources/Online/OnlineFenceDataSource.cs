@@ -37,8 +37,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
             try
             {
                 byte[] data = SelrenoWriteInformationBuilder.WriteEnableParition(partition, isActivating ? (stay ? 2 : 1) : 0);
-                // Built without the remote connection flag, like the other fence commands.
-                Packet packet = new Packet(CommandTypesAmt8000.CMD_EXEC_ARMA_DESARMA_CENTRAL_ALARME, data);
+                Packet packet = new Packet(CommandTypesAmt8000.CMD_EXEC_ARMA_DESARMA_CENTRAL_ALARME, data, _centralService.IsRemoteConnection);
                 byte[] answer = await _socketCommunicationService.SendAndReceive(packet.FullPacket, 1024, 0);
 
                 return InterpreterInformationAmt8000.VerifyExpectedPacket(answer, CommandTypesAmt8000.CMD_READ_STATUS_CENTRAL_ALARME_COMPLETO_AMT8000);
@@ -124,7 +123,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
         {
             try
             {
-                Packet packet = new Packet(CommandTypesAmt8000.CMD_EXEC_STOP_SIREN, new byte[0]);
+                Packet packet = new Packet(CommandTypesAmt8000.CMD_EXEC_STOP_SIREN, new byte[0], _centralService.IsRemoteConnection);
                 byte[] answer = await _socketCommunicationService.SendAndReceive(packet.FullPacket, 1024, 0);
 
                 if (InterpreterInformationAmt8000.VerifyExpectedPacket(answer, CommandTypesAmt8000.CMD_READ_STATUS_CENTRAL_ALARME_COMPLETO_AMT8000))
