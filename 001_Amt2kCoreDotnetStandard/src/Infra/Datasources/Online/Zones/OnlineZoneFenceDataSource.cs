@@ -41,8 +41,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Zones
             try
             {
                 byte[] dataZone = SelrenoWriteInformationBuilder.WriteZoneCancelling(zones);
-                // This packet is built without the remote connection flag, unlike the 8000 source.
-                Packet packageBypass = new Packet(CommandTypesAmt8000.CMD_EXEC_BYPASS_ZONA, dataZone);
+                Packet packageBypass = new Packet(CommandTypesAmt8000.CMD_EXEC_BYPASS_ZONA, dataZone, _centralService.IsRemoteConnection);
                 byte[] data = await _socketCommunicationService.SendAndReceive(packageBypass.FullPacket, 1024, 0);
                 // The panel is expected to answer a bypass with a full status packet; any other
                 // reply gives false.
