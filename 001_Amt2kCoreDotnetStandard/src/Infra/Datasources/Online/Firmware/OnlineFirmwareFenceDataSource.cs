@@ -64,9 +64,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
             try
             {
                 byte[] data = new byte[0];
-                // This packet is built without the remote-connection flag, unlike the commands
-                // used by the other methods.
-                Packet packetReadStatusCentralAlarme = new Packet(CommandTypesAmt8000.CMD_READ_STATUS_CENTRAL_ALARME_COMPLETO_AMT8000, data);
+                Packet packetReadStatusCentralAlarme = new Packet(CommandTypesAmt8000.CMD_READ_STATUS_CENTRAL_ALARME_COMPLETO_AMT8000, data, _centralService.IsRemoteConnection);
 
                 byte[] retornoEstadoCentral = await _tcpSocketClient.SendAndReceive(packetReadStatusCentralAlarme.FullPacket, 1024, 0);
                 liveInfo = Amt2k.Protocol.DotnetStandard.SelrenoInterpreterInformation.ReadOnlineInfo(retornoEstadoCentral);
