@@ -123,7 +123,7 @@ namespace Amt2k.Core.DotnetStandard.Services
             {
                 var empty = new byte[] { };
 
-                var fencePacket = new Packet(CommandTypesAmt8000.CMD_READ_STATUS_CENTRAL_ALARME_COMPLETO_AMT8000, empty);
+                var fencePacket = new Packet(CommandTypesAmt8000.CMD_READ_STATUS_CENTRAL_ALARME_COMPLETO_AMT8000, empty, _centralService.IsRemoteConnection);
                 var bytes = await _socketCommunicationService.SendAndReceive(fencePacket.FullPacket);
 
                 if (bytes == null)
