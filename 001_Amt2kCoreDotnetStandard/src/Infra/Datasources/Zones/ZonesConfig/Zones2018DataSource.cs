@@ -230,10 +230,12 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                 
                 if (version >= 270)
                 {
-                    // Rebuilt from 0, so bits 4 to 7 of this byte are always written as 0. This
+                    // The byte is read first, so bits 4 to 7 keep their current value. This
                     // needs the four items ReadData adds for version 270 and up; if one is
                     // missing, Find returns null and the save fails through the catch.
-                    byte config2Ac = 0;
+                    var current2Ac = await _socketCommunicationService.SendAndReceive(
+                        memory.ReadEEPROM(RegionToRead.BITS_02AC, 1).FullPacket);
+                    byte config2Ac = current2Ac[4];
                     config2Ac = WriteInformationBuilder.InsertBitIntoByte(config2Ac,0, 
                         Convert.ToBoolean(zonesInfo.Configurations
                             .Find(x =>x.Key==ItemKeys.STAYPARTITIONA).Value));
@@ -289,7 +291,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                 // PartitionB items are null and must not be used.
                 if (_centralService.ConnectedAlarmPanel.Model != "AMT 1000 Smart")
                 {
-                    byte valueConfiguration = 0;
+                    // The byte is read first, so bits 6 and 7 keep their current value.
+                    var currentConfigurations = await _socketCommunicationService.SendAndReceive(
+                        memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_7, 1).FullPacket);
+                    byte valueConfiguration = currentConfigurations[4];
 
                     valueConfiguration =
                         WriteInformationBuilder.InsertBitIntoByte
@@ -338,9 +343,11 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                 }
 
 
-                // Built from 0, so only bits 1 and 2 can be set. This needs AtvLeagueEntry and
+                // The byte is read first, so only bits 1 and 2 change. This needs AtvLeagueEntry and
                 // DtvLeagueEntry, which ReadData fills only once the earlier reads have succeeded.
-                byte valueConfigurationBits9 = 0;
+                var currentBits9 = await _socketCommunicationService.SendAndReceive(
+                    memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_9, 1).FullPacket);
+                byte valueConfigurationBits9 = currentBits9[4];
                 valueConfigurationBits9 =
                     WriteInformationBuilder.InsertBitIntoByte(valueConfigurationBits9, 1,
                         Convert.ToBoolean(zonesInfo.AtvLeagueEntry.Value));
