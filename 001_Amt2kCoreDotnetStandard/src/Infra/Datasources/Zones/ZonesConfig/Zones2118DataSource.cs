@@ -228,9 +228,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                     }
                     await Task.Delay(150);
 
-                    // Starts from zero rather than the panel's current byte, so bits 0, 1, 6 and 7
-                    // of config byte 7 are always written as 0.
-                    byte zoneConfig7 = 0x00;
+                    // Config byte 7 is read first, so bits 0, 1, 6 and 7 are written back unchanged.
+                    packet = memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_7, 1);
+                    readResult = await _socketCommunicationService.SendAndReceive(packet.FullPacket, 1024);
+                    byte zoneConfig7 = readResult[4];
                     // Find returns null if the key was never added by ReadData, and reading .Value
                     // then throws and is caught as a failed save.
                     zoneConfig7 = WriteInformationBuilder.InsertBitIntoByte(zoneConfig7, 2, Convert.ToBoolean(zonesInfo.Configurations.Find(e => e.Key == ItemKeys.GENERALCONFIG_BIP_IN_ACTV_DCTV_BY_XAC).Value));
@@ -247,9 +248,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                     }
                     await Task.Delay(150);
 
-                    // Like byte 7, this starts from zero, so bits 3, 6 and 7 of config byte 9 are
-                    // always cleared.
-                    byte zoneConfig9 = 0x00;
+                    // Like byte 7, config byte 9 is read first, so bits 3, 6 and 7 are kept.
+                    packet = memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_9, 1);
+                    readResult = await _socketCommunicationService.SendAndReceive(packet.FullPacket, 1024);
+                    byte zoneConfig9 = readResult[4];
                     zoneConfig9 = WriteInformationBuilder.InsertBitIntoByte(zoneConfig9, 0, Convert.ToBoolean(zonesInfo.Configurations.Find(e => e.Key == ItemKeys.BLOCKADE_BLOCK_EASY_ADD_WIRELLES_DEVICE).Value));
                     zoneConfig9 = WriteInformationBuilder.InsertBitIntoByte(zoneConfig9, 1, Convert.ToBoolean(zonesInfo.AtvLeagueEntry.Value));
                     zoneConfig9 = WriteInformationBuilder.InsertBitIntoByte(zoneConfig9, 2, Convert.ToBoolean(zonesInfo.DtvLeagueEntry.Value));
