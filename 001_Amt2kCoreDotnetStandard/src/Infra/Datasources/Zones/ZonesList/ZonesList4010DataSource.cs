@@ -99,7 +99,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesList
                 }
                 catch (Exception e)
                 {
-                    return zonesWrapper;
+                    // On error null is returned, the same as when a decode fails.
+                    return null;
                 }
             }
             catch (Exception e)
