@@ -90,7 +90,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.DefaultPasswords
                         return passwordWrapper;
                     }
                     // Assumes UsersPasswords holds at least 60 entries; fewer would throw, and the
-                    // catch would return the wrapper filled so far.
+                    // catch would return null.
                     for (int i = 0; i < 60; i++)
                     {
                         Item item = new Item(ItemKeys.USER_TEMPORARYPASSWORD, string.Empty, ItemType.Number)
@@ -125,7 +125,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.DefaultPasswords
             }
             catch (Exception)
             {
-                return passwordWrapper;
+                return null;
             }
         }
 
