@@ -90,8 +90,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Zones
         }
 
         /// <summary>
-        /// Returns false on a rejected answer or on any exception. For the 1000 Smart model the
-        /// caller's list is changed in place.
+        /// Returns false on a rejected answer or on any exception. The caller's list is left as it
+        /// was.
         /// </summary>
         public async Task<bool> BypassZone(List<ZoneEntity> zones)
         {
@@ -102,6 +102,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Zones
                     // Reinserts placeholder zones 13 to 24 at indexes 12 to 23, undoing the trim
                     // done in ZonesStatus, so each zone is back at its usual position for the
                     // writer. The list must already hold at least 12 entries, or Insert throws.
+                    // A copy is padded, so a retry does not pad the caller's list again.
+                    zones = new List<ZoneEntity>(zones);
                     for (int I = 12; I < 24; I++)
                     {
                         zones.Insert(I,ZoneEntity.Create(I + 1,"", false, false, false, false, false));
