@@ -290,6 +290,23 @@ namespace Amt2k.Core.Tests
             Assert.Equal("12", Cell(again, ItemKeys.ZONES_ZONELEAGUEENTRY_2018).ItemValue);
         }
 
+        [Theory]
+        [InlineData("AMT 1016 NET", 0x2A9)] // config byte 7
+        [InlineData(Amt4010, 0x2AB)]        // config byte 9
+        [InlineData(Amt2018, 0x2A9)]
+        [InlineData(Amt2018, 0x2AB)]
+        public async Task ZoneSettingsSaveKeepsTheBitsOfAConfigByteItDoesNotShow(string model, int address)
+        {
+            await using var app = await Connect(model);
+            app.Panel.Memory[0x233] = 10;  // smart zone time, in range on each model
+            app.Panel.Memory[address] = 0xFF;
+
+            var screen = await Open<ZonesConfigViewModel>(app);
+            Assert.Contains("[success]", await Save(app, screen));
+
+            Assert.Equal(0xFF, app.Panel.Memory[address]);
+        }
+
         // ---- 53. Per-zone settings: zone list, then one zone
 
         /// <summary>Opens the zone list, then the zone at <paramref name="index"/> as tapping its cell does.</summary>
