@@ -165,6 +165,21 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task DiscardingAUsersChangesTwiceRestoresTheCodeEachTime()
+        {
+            await using var app = await Connect(Amt8000);
+            app.Panel.Config.Set(UserPasswords8000, 2, new byte[] { 0x11, 0x22, 0x00 });
+
+            var user = await OpenUser(app, 1);
+            for (var i = 0; i < 2; i++)
+            {
+                Cell(user, ItemKeys.USER_PASSWORD).ItemValue = "3344";
+                await user.ExecuteResetChangesCommand();
+                Assert.Equal("1122", Cell(user, ItemKeys.USER_PASSWORD).ItemValue);
+            }
+        }
+
+        [Fact]
         public async Task UserCodeOfAnOlderPanelIsReadChangedAndReadBack()
         {
             await using var app = await Connect(Amt2018);
