@@ -48,7 +48,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig
                 data[1] = 0xB0;
                 data[2] = 0x00;
                 data[3] = 0x10;
-                var packet = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, data);
+                var packet = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, data, _centralService.IsRemoteConnection);
                 var dados = await _socketCommunicationService.SendAndReceive(packet.FullPacket, 1024);
                 // A null from the interpreter is returned as-is, so callers may receive null and
                 // not an empty wrapper.
@@ -64,7 +64,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig
                 data[1] = 0xE0;
                 data[2] = 0x00;
                 data[3] = 0x20;
-                packet = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, data);
+                packet = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, data, _centralService.IsRemoteConnection);
                 dados = await _socketCommunicationService.SendAndReceive(packet.FullPacket, 1024);
                 var generalWrapper2 = SelrenoInterpreterInformation.ReadGeneral(dados,
                     _centralService.ConnectedAlarmPanel);
@@ -96,7 +96,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig
                 var generalWrapper = (GeneralWrapper)general;
                 var bits = SelrenoWriteInformationBuilder.WriteGeneralData(generalWrapper,
                     _centralService.ConnectedAlarmPanel);
-                var generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, bits);
+                var generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, bits, _centralService.IsRemoteConnection);
                 // The reply is checked against the sent packet, so an ACK for another packet
                 // counts as failure.
                 if (
@@ -105,7 +105,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig
                         generalPackage.FullPacket)) return false;
 
                 bits = SelrenoWriteInformationBuilder.WriteMessagesData(generalWrapper);
-                var messagesPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, bits);
+                var messagesPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, bits, _centralService.IsRemoteConnection);
                 if (
                     !SelrenoWriteInformationBuilder.VerifyExpectedAckNack(
                         await _socketCommunicationService.SendAndReceive(messagesPackage.FullPacket, 1024),
