@@ -39,7 +39,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.UserPasswords
                 data[1] = (byte)0x00;
                 data[2] = (byte)0x01;
                 data[3] = (byte)0xA4;
-                var package = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, data);
+                var package = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, data, _centralService.IsRemoteConnection);
                 var receivedInformation = await _socketCommunicationService.SendAndReceive(package.FullPacket);
 
                 if(receivedInformation == null)
@@ -76,7 +76,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.UserPasswords
 
 
 
-                var generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, writeRelayTime);
+                var generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, writeRelayTime, _centralService.IsRemoteConnection);
                 var receivedInformation = await _socketCommunicationService.SendAndReceive(generalPackage.FullPacket);
 
 
