@@ -40,7 +40,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmList
                 readDataTocentralSelreno[2] = 0x00;
                 readDataTocentralSelreno[3] = 0x20;
 
-                Packet p = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, readDataTocentralSelreno);
+                Packet p = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, readDataTocentralSelreno, _centralService.IsRemoteConnection);
 
 
                 // A null parse result ends the read early and returns a wrapper with no PGMs
@@ -88,7 +88,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmList
             {
                 var dataTosend = Amt2k.Protocol.DotnetStandard.SelrenoWriteInformationBuilder.WriteGeneralData(generalWrapper, _centralService.ConnectedAlarmPanel);
 
-                Packet generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, dataTosend);
+                Packet generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, dataTosend, _centralService.IsRemoteConnection);
 
                 // The reply is checked against the full packet that was sent, not against a fixed
                 // ACK code.
