@@ -94,7 +94,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
                 readDataTocentralSelreno[2] = 0x00;
                 readDataTocentralSelreno[3] = 0x20;
 
-                Packet generalPackage = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, readDataTocentralSelreno);
+                Packet generalPackage = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, readDataTocentralSelreno, _centralService.IsRemoteConnection);
 
 
                 GeneralWrapper readGeneralWrapper = SelrenoInterpreterInformation.ReadGeneral(await _socketCommunicationService.SendAndReceive(generalPackage.FullPacket, 1024), _centralService.ConnectedAlarmPanel);
@@ -118,7 +118,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
             {
                 var dataTosend = Amt2k.Protocol.DotnetStandard.SelrenoWriteInformationBuilder.WriteGeneralData(generalWrapper, _centralService.ConnectedAlarmPanel);
 
-                Packet generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, dataTosend);
+                Packet generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, dataTosend, _centralService.IsRemoteConnection);
 
                 // Success needs a reply that matches the sent packet; any mismatch returns false
                 // without a retry.
