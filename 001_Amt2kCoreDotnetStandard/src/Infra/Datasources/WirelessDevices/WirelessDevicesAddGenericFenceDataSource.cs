@@ -78,8 +78,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.WirelessDevices
         {
 
             byte[] data = { 255 };
-            // Unlike the 8000 source, no remote-connection flag is passed to Packet.
-            var generalPackage = new Packet(CommandTypesAmt8000.CMD_WIRELESS_DEVICE_SENSOR_8000, data);
+            var generalPackage = new Packet(CommandTypesAmt8000.CMD_WIRELESS_DEVICE_SENSOR_8000, data, _centralService.IsRemoteConnection);
             byte[] expectedReturn = await _socketCommunicationService.SendAndReceive(generalPackage.FullPacket, 1024, 0);
             // The reply is indexed at byte 8 with no length check. Anything not matched here,
             // including a failed ack check, falls through to DONE.
@@ -111,7 +110,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.WirelessDevices
         {
 
             byte[] data = { 255, (byte)deviceType };
-            var generalPackage = new Packet(CommandTypesAmt8000.CMD_WIRELESS_DEVICE_CONTROL_8000, data);
+            var generalPackage = new Packet(CommandTypesAmt8000.CMD_WIRELESS_DEVICE_CONTROL_8000, data, _centralService.IsRemoteConnection);
             byte[] expectedReturn = await _socketCommunicationService.SendAndReceive(generalPackage.FullPacket, 1024, 0);
 
             if (PacketBuilder.VerifyExpectedAckNack(expectedReturn, generalPackage.FullPacket))
