@@ -34,9 +34,9 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesList
             try
             {
                 // These four bytes are the memory-read request parameters, with 128 as the last
-                // byte. The command is built without the remote-connection flag.
+                // byte.
                 data = new byte[4] { 0, 0, 0, 128 };
-                var packet = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, data);
+                var packet = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, data, _centralService.IsRemoteConnection);
                 var zonesTypeData = await _socketCommunicationService.SendAndReceive(packet.FullPacket);
 
                 zonesWrapper.Zones = SelrenoInterpreterInformation.ReadZonesInfo(zonesTypeData);
@@ -64,7 +64,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesList
             {
                 var data = SelrenoWriteInformationBuilder.WriteZonesData(zonesInfo);
 
-                var generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, data);
+                var generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, data, _centralService.IsRemoteConnection);
                 var generalPackageData = await _socketCommunicationService.SendAndReceive(generalPackage.FullPacket);             
                 var response = PacketBuilder.VerifyExpectedAckNack(generalPackageData, generalPackage.FullPacket);
 
