@@ -199,6 +199,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Messages
             }
             catch (Exception ex)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
