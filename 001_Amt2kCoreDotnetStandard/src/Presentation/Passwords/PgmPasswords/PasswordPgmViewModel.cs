@@ -249,6 +249,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.PgmPasswords
             }
             catch (Exception)
             {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
         #endregion
