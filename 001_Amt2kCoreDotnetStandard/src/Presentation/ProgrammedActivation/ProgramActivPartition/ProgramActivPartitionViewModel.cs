@@ -209,7 +209,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ProgrammedActivation.ProgramAct
             }
             catch (System.Exception)
             {
-
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
 
         }
