@@ -559,7 +559,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesList
                         items.Insert(1, new Item() { Key = ItemKeys.ZONE_TYPE_SMART, Value = "false" });
                     }
                     // First throws when a key is missing; this is caught by the catch below, so
-                    // nothing is saved and no error is shown.
+                    // nothing is saved and the save error is shown.
                     _zonesWrapper.Zones[zoneNumber].ZoneEnabled = items.Where(e => e.Key.Equals(ItemKeys.ZONE_ENABLED_)).First();
                     _zonesWrapper.Zones[zoneNumber].SmartZone = items.Where(e => e.Key.Equals(ItemKeys.ZONE_TYPE_SMART)).First();
                     _zonesWrapper.Zones[zoneNumber].TimeredZone = items.Where(e => e.Key.Equals(ItemKeys.ZONE_TYPE_TEMP)).First();
@@ -581,8 +581,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesList
                 {
                     _zonesWrapper.Zones[zoneNumber].ZoneStatus = items.Find(e => e.Key == ItemKeys.ZONE_ACTIVE);
                     // The selected radio option is the one with this key and a true value; if none
-                    // is selected, the next line throws and the save is dropped by the catch
-                    // below.
+                    // is selected, the next line throws and the catch below shows the save
+                    // error.
                     var partition = items.Find(e => e.Key == ItemKeys.ZONE_PARTITION && Convert.ToBoolean(e.Value));
                     partition.Id = partition.Id;
                     _zonesWrapper.Zones[zoneNumber].Partition = partition;
@@ -632,6 +632,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesList
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
 
         }
