@@ -65,7 +65,7 @@ namespace Amt2k.Core.DotnetStandard
                 {
                     // An existing file is replaced by deleting it and storing again. After the
                     // delete, the nested StoreData sees no file and writes it fresh.
-                    UpdateData(data, path);
+                    return await UpdateData(data, path);
                 }
                 else
                 {
@@ -85,9 +85,9 @@ namespace Amt2k.Core.DotnetStandard
             try
             {
                 // Deletion comes first so that StoreData takes its write-new-file branch.
-                DeleteData(path);
-                StoreData(data, path);
-                return true;
+                if (!await DeleteData(path))
+                    return false;
+                return await StoreData(data, path);
             }
             catch (Exception exception)
             {
