@@ -21,6 +21,7 @@ namespace Amt2k.Core.DotnetStandard.ViewModels.Configuration.General
         private UseCase _saveKeypadPartitionsUseCase;
 
         private GeneralWrapper wrapper;
+        private readonly Dictionary<CellViewModel, string> _partitionNames = new Dictionary<CellViewModel, string>();
         private ICommand _bottomBarSaveChangesCommand;
 
         /// <summary>
@@ -61,6 +62,7 @@ namespace Amt2k.Core.DotnetStandard.ViewModels.Configuration.General
         private async Task<System.Collections.ObjectModel.ObservableCollection<CellViewModel>> LoadCellsVMs()
         {
             var cells = new List<CellViewModel>();
+            _partitionNames.Clear();
 
             var keypadsPartitionsEntities = await LoadData();
             foreach (var keypadPartitionsEntity in keypadsPartitionsEntities)
@@ -82,13 +84,15 @@ namespace Amt2k.Core.DotnetStandard.ViewModels.Configuration.General
                         TargetType = ItemType.Flag
                     };
 
-                    cells.Add(new CellViewModel(itemModel, null, null)
+                    var partitionCell = new CellViewModel(itemModel, null, null)
                     {
                         CellDisplayText = WordsAndPhrases.Particao + " " + partition.Name,
                         ItemCommand = new MvxCommand<CellViewModel>(cell => {
                             cell.ItemValue = cell.ItemValue == "true" ? "false" : "true";
                         }),
-                    });
+                    };
+                    _partitionNames[partitionCell] = partition.Name.ToString();
+                    cells.Add(partitionCell);
                 }
             }
 
@@ -144,7 +148,7 @@ namespace Amt2k.Core.DotnetStandard.ViewModels.Configuration.General
                     {
                         // Convert.ToBoolean accepts "true" and "false" in any case and throws
                         // FormatException on other text.
-                        keypadsPartitionsEntities[currentIndex].AddPartition(i.ToString(), Convert.ToBoolean(CellsVMs[i].ItemValue));
+                        keypadsPartitionsEntities[currentIndex].AddPartition(_partitionNames[CellsVMs[i]], Convert.ToBoolean(CellsVMs[i].ItemValue));
                     }
                 }
 
