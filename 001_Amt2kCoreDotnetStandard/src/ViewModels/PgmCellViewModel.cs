@@ -43,10 +43,10 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
         /// </summary>
         public bool PgmIsActive
         {
-            // Active must be non-null. Convert.ToBoolean accepts "True" or "false" in any case,
+            // A missing Active reads as false. Convert.ToBoolean accepts "True" or "false" in any case,
             // with surrounding spaces, and reads null as false. Any other text, such as "1",
             // throws.
-            get { return Convert.ToBoolean(Model.Active.Value); }
+            get { return Model.Active != null && Convert.ToBoolean(Model.Active.Value); }
         }
 
         /// <summary>
