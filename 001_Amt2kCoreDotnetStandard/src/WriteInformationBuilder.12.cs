@@ -43,9 +43,12 @@ namespace Amt2k.Core.DotnetStandard
                     }
 
                     index++;
-                    // Each column starts on a fresh byte. With 8 users the inner loop has already
-                    // advanced pos, so this skips one byte and leaves a zero gap between columns.
-                    pos++;
+                    // Each column starts on a fresh byte. When the user count is a multiple of 8 the
+                    // inner loop has already advanced pos, so no byte is skipped.
+                    if (currentBitPos != 0)
+                    {
+                        pos++;
+                    }
                     currentBitPos = 0;
                 }
             }
@@ -65,7 +68,10 @@ namespace Amt2k.Core.DotnetStandard
                     }
 
                     index++;
-                    pos++;
+                    if (currentBitPos != 0)
+                    {
+                        pos++;
+                    }
                     currentBitPos = 0;
                 }
             }
@@ -97,7 +103,10 @@ namespace Amt2k.Core.DotnetStandard
                 }
 
                 index++;
-                pos++;
+                if (currentBitPos != 0)
+                {
+                    pos++;
+                }
                 currentBitPos = 0;
             }
             return dataResult;
