@@ -107,10 +107,9 @@ namespace Amt2k.Core.DotnetStandard
             byte_06 = InsertBitIntoByte(byte_06, 3, Convert.ToBoolean(generalWrapper.Blockade.Items[3].Value));
             if (model.Model.Equals(CenterConstants.Model.AMT_1016))
             {
-                // Add appends at the end of the list, so index 3 still holds the same item and bit
-                // 3 is written with the same value again. The extra element only lengthens the
-                // list by one for the reads of indices 4 to 7.
-                generalWrapper.Blockade.Items.Add(new Item() { Value = "false" });
+                // The placeholder goes in at index 3, so bit 3 is cleared for AMT_1016 and the
+                // items that followed it move up by one for the reads of indices 4 to 7.
+                generalWrapper.Blockade.Items.Insert(3, new Item() { Value = "false" });
                 byte_06 = InsertBitIntoByte(byte_06, 3, Convert.ToBoolean(generalWrapper.Blockade.Items[3].Value));
             }
             byte_06 = InsertBitIntoByte(byte_06, 4, Convert.ToBoolean(generalWrapper.Blockade.Items[4].Value));
