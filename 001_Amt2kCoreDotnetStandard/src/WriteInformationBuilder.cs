@@ -282,10 +282,10 @@ namespace Amt2k.Core.DotnetStandard
 			return InsertBitIntoByte(InsertBitIntoByte(InsertBitIntoByte(InsertBitIntoByte(InsertBitIntoByte(InsertBitIntoByte(InsertBitIntoByte(data[1], 0, System.Convert.ToBoolean(generalWrapper.Sensors.Items.Find(delegate (Item e)
 			{
 				return e.Key == ItemKeys.SENSORS_SIRENCUTSENSOR;
-			}).Value)), 1, System.Convert.ToBoolean(generalWrapper.Blockade.Items.Find(delegate (Item e)
+			}).Value)), 1, System.Convert.ToBoolean(generalWrapper.Sensors.Items.Find(delegate (Item e)
 			{
 				return e.Key == ItemKeys.SENSORS_SIRENSHORTCIRCUITSENSOR;
-			}).Value)), 2, System.Convert.ToBoolean(generalWrapper.Blockade.Items.Find(delegate (Item e)
+			}).Value)), 2, System.Convert.ToBoolean(generalWrapper.Sensors.Items.Find(delegate (Item e)
 			{
 				return e.Key == ItemKeys.SENSORS_PHONELINECUTDETECTION;
 			}).Value)), 4, System.Convert.ToBoolean(System.Convert.ToInt16(generalWrapper.GeneralConfig.Items.Find(delegate (Item x)
