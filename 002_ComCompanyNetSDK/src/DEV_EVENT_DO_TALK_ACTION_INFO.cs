@@ -97,7 +97,7 @@ namespace Com.Company.NetSDK {
 			get {
 				// Each read fetches the field through JNI again and wraps the Java byte array it
 				// holds as a managed list.
-				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szCallID.[B", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szCallID.[B", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// Builds a Java byte array from the list and returns a local reference to it.
@@ -117,7 +117,7 @@ namespace Com.Company.NetSDK {
 		[Register ("szName")]
 		public IList<byte> SzName {
 			get {
-				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szName.[B", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szName.[B", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JavaArray<byte>.ToLocalJniHandle (value);
@@ -135,7 +135,7 @@ namespace Com.Company.NetSDK {
 			get {
 				// An object field's descriptor carries the full Java class name. The result is the
 				// managed wrapper for the Java object the field holds.
-				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_TIME_EX> ((_members.InstanceFields.GetObjectValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_TIME_EX> ((_members.InstanceFields.GetObjectValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JNIEnv.ToLocalJniHandle (value);
