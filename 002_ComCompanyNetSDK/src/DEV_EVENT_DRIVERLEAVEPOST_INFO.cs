@@ -53,7 +53,7 @@ namespace Com.Company.NetSDK {
 			get {
 				// The descriptor names the Java class of the field. The getter wraps whatever
 				// object the field holds at the time of the call.
-				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_GPS_STATUS_INFO> ((_members.InstanceFields.GetObjectValue ("stuGPSStatus.Lcom/company/NetSDK/NET_GPS_STATUS_INFO;", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_GPS_STATUS_INFO> ((_members.InstanceFields.GetObjectValue ("stuGPSStatus.Lcom/company/NetSDK/NET_GPS_STATUS_INFO;", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JNIEnv.ToLocalJniHandle (value);
@@ -75,7 +75,7 @@ namespace Com.Company.NetSDK {
 			get {
 				// Every read goes through JNI anew, so callers reading in a loop pay that cost
 				// each time.
-				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szDriverID.[B", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szDriverID.[B", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// Converts the managed list into a Java byte array and returns a local reference
@@ -93,7 +93,7 @@ namespace Com.Company.NetSDK {
 		[Register ("szName")]
 		public IList<byte> SzName {
 			get {
-				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szName.[B", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szName.[B", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JavaArray<byte>.ToLocalJniHandle (value);
@@ -109,7 +109,7 @@ namespace Com.Company.NetSDK {
 		[Register ("szVideoPath")]
 		public IList<byte> SzVideoPath {
 			get {
-				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szVideoPath.[B", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szVideoPath.[B", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JavaArray<byte>.ToLocalJniHandle (value);
@@ -125,7 +125,7 @@ namespace Com.Company.NetSDK {
 		[Register ("UTC")]
 		public global::Com.Company.NetSDK.NET_TIME_EX Utc {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_TIME_EX> ((_members.InstanceFields.GetObjectValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_TIME_EX> ((_members.InstanceFields.GetObjectValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JNIEnv.ToLocalJniHandle (value);
