@@ -197,8 +197,8 @@ namespace Com.Company.NetSDK {
 			// Creation is split into start and finish steps. The handle has to be set between them
 			// so that Java calls made during construction can reach this managed peer.
 			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			// The peer takes over the global reference, and disposing of the peer releases it.
-			SetHandle (__r.Handle, JniHandleOwnership.TransferGlobalRef);
+			// The peer takes over the local reference and keeps a global one, which disposing of the peer releases.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 	}
