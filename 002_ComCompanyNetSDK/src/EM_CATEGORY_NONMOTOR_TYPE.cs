@@ -128,8 +128,8 @@ namespace Com.Company.NetSDK {
 			// The handle must be set before the finish step, because the Java constructor may call
 			// back into this peer.
 			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			// This peer owns the global reference from this point and frees it on dispose.
-			SetHandle (__r.Handle, JniHandleOwnership.TransferGlobalRef);
+			// This peer takes the local reference from this point; it is promoted to a global one and freed on dispose.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 	}
