@@ -95,8 +95,8 @@ namespace Com.Company.NetSDK {
 			// The handle must be set before the finish step, because Java may call back during
 			// construction.
 			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			// This peer owns the global reference and releases it on dispose.
-			SetHandle (__r.Handle, JniHandleOwnership.TransferGlobalRef);
+			// This peer takes over the local reference, keeps a global one and releases it on dispose.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 	}
