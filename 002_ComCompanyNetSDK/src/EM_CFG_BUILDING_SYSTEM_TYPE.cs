@@ -84,8 +84,8 @@ namespace Com.Company.NetSDK {
 			// The handle is set between the start and finish steps so that callbacks during
 			// construction can reach this peer.
 			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			// This peer takes over the global reference and frees it on dispose.
-			SetHandle (__r.Handle, JniHandleOwnership.TransferGlobalRef);
+			// This peer replaces the local reference with a global one and frees it on dispose.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 	}
