@@ -282,7 +282,7 @@ namespace Amt2k.Core.DotnetStandard
         /// <summary>
         /// AMT 2018 E/Smart and AMT 1000 Smart: which users may switch PGM 1 and PGM 2. Laid out as
         /// WriteUsersPgmAmt2018ESmart writes it: one bit per user for PGM 1, then from the next byte
-        /// one bit per user for PGM 2 (a whole byte is skipped when the users fill the last byte
+        /// one bit per user for PGM 2 (no byte is skipped when the users fill the last byte
         /// exactly). Each user gets a USER_PGM_1 and a USER_PGM_2 flag.
         /// </summary>
         public static PasswordWrapper ReadUsersPgm2018ESmart(byte[] data, PasswordWrapper passwordInfo)
@@ -305,7 +305,8 @@ namespace Amt2k.Core.DotnetStandard
                         }
                     }
 
-                    pos++;
+                    if (bit != 0)
+                        pos++;
                     bit = 0;
                 }
             }
