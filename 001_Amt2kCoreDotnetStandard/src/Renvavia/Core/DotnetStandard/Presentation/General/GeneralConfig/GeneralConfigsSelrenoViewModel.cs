@@ -103,6 +103,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralConfig
 
 			foreach (var item in data)
 			{
+				if (item == null)
+					continue;
 				// An Id of "-1" marks a section header row added in LoadData; it becomes a gap
 				// cell with no item model.
 				if (item.Id == (-1).ToString())
@@ -188,8 +190,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralConfig
 					{
 						Id = option.Id,
 						// Repositorio is the last item on the list
-						Key = data[data.Count - 1].Key,
-						Value = (option.Id == data[data.Count - 1].Id).ToString(),
+						Key = ItemKeys.FIRMWARE_REPO,
+						Value = (option.Id == data[data.Count - 1]?.Id).ToString(),
 						TargetType = ItemType.RadioButton
 					};
 					supportedReposCells.Add(new CellViewModel(item, null)
@@ -253,7 +255,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralConfig
 			data.AddRange(wrapper.TimezoneConfiguration);
 
 
-			// Find can add null here. Readers of the cell list drop null models before using them.
+			// Find can add null here. LoadCellVMs skips null items, and readers of the cell list drop null models before using them.
 			data.Add(wrapper.GeneralConfig.Items.Find(e => e.Key == ItemKeys.FIRMWARE_REPO));
 
 
