@@ -52,7 +52,7 @@ namespace Com.Company.NetSDK {
 			get {
 				// The object descriptor names the field's Java class. The getter returns the
 				// managed wrapper for the object held at call time.
-				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_GPS_STATUS_INFO> ((_members.InstanceFields.GetObjectValue ("stuGPSStatus.Lcom/company/NetSDK/NET_GPS_STATUS_INFO;", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_GPS_STATUS_INFO> ((_members.InstanceFields.GetObjectValue ("stuGPSStatus.Lcom/company/NetSDK/NET_GPS_STATUS_INFO;", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// Makes a local JNI reference to the Java object behind value, which SetValue then
@@ -74,7 +74,7 @@ namespace Com.Company.NetSDK {
 			get {
 				// Reads go back through JNI each time and wrap the Java byte array the field
 				// holds.
-				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szDriverID.[B", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szDriverID.[B", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// Copies the list into a new Java byte array and returns a local reference to it.
@@ -91,7 +91,7 @@ namespace Com.Company.NetSDK {
 		[Register ("szName")]
 		public IList<byte> SzName {
 			get {
-				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szName.[B", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szName.[B", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JavaArray<byte>.ToLocalJniHandle (value);
@@ -107,7 +107,7 @@ namespace Com.Company.NetSDK {
 		[Register ("szVideoPath")]
 		public IList<byte> SzVideoPath {
 			get {
-				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szVideoPath.[B", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szVideoPath.[B", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JavaArray<byte>.ToLocalJniHandle (value);
@@ -123,7 +123,7 @@ namespace Com.Company.NetSDK {
 		[Register ("UTC")]
 		public global::Com.Company.NetSDK.NET_TIME_EX Utc {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_TIME_EX> ((_members.InstanceFields.GetObjectValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_TIME_EX> ((_members.InstanceFields.GetObjectValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JNIEnv.ToLocalJniHandle (value);
