@@ -53,7 +53,7 @@ namespace Com.Company.NetSDK {
 			get {
 				// The descriptor names the field's Java class. The getter wraps whatever object
 				// the field holds when it is called.
-				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_GPS_STATUS_INFO> ((_members.InstanceFields.GetObjectValue ("stuGPSStatus.Lcom/company/NetSDK/NET_GPS_STATUS_INFO;", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_GPS_STATUS_INFO> ((_members.InstanceFields.GetObjectValue ("stuGPSStatus.Lcom/company/NetSDK/NET_GPS_STATUS_INFO;", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JNIEnv.ToLocalJniHandle (value);
@@ -72,7 +72,7 @@ namespace Com.Company.NetSDK {
 		public IList<byte> SzDriverID {
 			get {
 				// Each read goes through JNI and wraps the Java byte array currently in the field.
-				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szDriverID.[B", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szDriverID.[B", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// Turns the list into a Java byte array and returns a local reference to it.
@@ -91,7 +91,7 @@ namespace Com.Company.NetSDK {
 		[Register ("szName")]
 		public IList<byte> SzName {
 			get {
-				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szName.[B", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szName.[B", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JavaArray<byte>.ToLocalJniHandle (value);
@@ -107,7 +107,7 @@ namespace Com.Company.NetSDK {
 		[Register ("szVideoPath")]
 		public IList<byte> SzVideoPath {
 			get {
-				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szVideoPath.[B", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return JavaArray<byte>.FromJniHandle ((_members.InstanceFields.GetObjectValue ("szVideoPath.[B", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JavaArray<byte>.ToLocalJniHandle (value);
@@ -123,7 +123,7 @@ namespace Com.Company.NetSDK {
 		[Register ("UTC")]
 		public global::Com.Company.NetSDK.NET_TIME_EX Utc {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_TIME_EX> ((_members.InstanceFields.GetObjectValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this)).Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_TIME_EX> ((_members.InstanceFields.GetObjectValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this)).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = JNIEnv.ToLocalJniHandle (value);
