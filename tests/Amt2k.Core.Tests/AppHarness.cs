@@ -97,7 +97,12 @@ namespace Amt2k.Core.Tests
         {
             // The keep-alive timer is static in the core: stop it so it does not tick into the next test.
             if (Navigator != null && Mvx.IoCProvider.CanResolve<Amt2k.Core.DotnetStandard.Services.IKeepAliveService>())
+            {
                 await Mvx.IoCProvider.Resolve<Amt2k.Core.DotnetStandard.Services.IKeepAliveService>().StopKeepAlive(false);
+                // A request still on the link (a keep-alive tick or a status round under way) ends
+                // against the live panel: cut off, it would reconnect through the next test's container.
+                await Quiet();
+            }
             Panel.Stop();
             await Task.Delay(10);
             try { Directory.Delete(DataFolder, true); } catch (IOException) { }

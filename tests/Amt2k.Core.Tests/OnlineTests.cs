@@ -80,7 +80,7 @@ namespace Amt2k.Core.Tests
             var covered = macReads;
 
             await app.Navigator.Close(zones);
-            await app.Until(() => macReads > covered, 3);
+            await app.Until(() => macReads > covered, 9); // before the next 10 s tick
             await app.Navigator.Close(main);
             await app.Quiet();
             var left = (macReads, zoneReads);
