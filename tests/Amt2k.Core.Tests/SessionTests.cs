@@ -358,17 +358,7 @@ namespace Amt2k.Core.Tests
         public async Task SavedPanelsAreDeletedEditedAndPicked()
         {
             await using var app = new AppHarness();
-            app.WriteFile("stored_panels_list.json",
-                "[{\"Name\":\"A\",\"Ip\":\"127.0.0.1\",\"Model\":\"AMT 8000\",\"Port\":9010},{\"Name\":\"B\",\"Ip\":\"127.0.0.2\",\"Model\":\"AMT 8000\",\"Port\":9010}]");
-            await app.Start();
-            AppHarness.Run((await app.WaitFor<LoginViewModel>()).GoToManagePanelsPage);
-            var panels = await app.WaitFor<TabFragmentViewModel>();
-            await app.Until(() => panels.StoredPanelsCells?.Count == 2);
-
-            AppHarness.Run(panels.StoredPanelsCells[1].DeletePanelCommand);
-            await app.Until(() => app.Dialogs.IsWaiting);
-            app.Dialogs.Answer("y");
-            await app.Until(() => !app.ReadFile("stored_panels_list.json").Contains("\"B\""));
+            var panels = await DeleteTheSecondOfTwoStoredPanels(app, "\"AMT 8000\"");
 
             AppHarness.Run(panels.StoredPanelsCells[0].EditPanelCommand);
             var edit = await app.WaitFor<AddPanelViewModel>();
@@ -390,17 +380,7 @@ namespace Amt2k.Core.Tests
         {
             await using var app = new AppHarness();
             // A panel stored with no model (null) in the list.
-            app.WriteFile("stored_panels_list.json",
-                "[{\"Name\":\"A\",\"Ip\":\"127.0.0.1\",\"Model\":null,\"Port\":9010},{\"Name\":\"B\",\"Ip\":\"127.0.0.2\",\"Model\":\"AMT 8000\",\"Port\":9010}]");
-            await app.Start();
-            AppHarness.Run((await app.WaitFor<LoginViewModel>()).GoToManagePanelsPage);
-            var panels = await app.WaitFor<TabFragmentViewModel>();
-            await app.Until(() => panels.StoredPanelsCells?.Count == 2);
-
-            AppHarness.Run(panels.StoredPanelsCells[1].DeletePanelCommand);
-            await app.Until(() => app.Dialogs.IsWaiting);
-            app.Dialogs.Answer("y");
-            await app.Until(() => !app.ReadFile("stored_panels_list.json").Contains("\"B\""));
+            var panels = await DeleteTheSecondOfTwoStoredPanels(app, "null");
             await app.Until(() => panels.StoredPanelsCells.Count != 2);
             Assert.Equal(new[] { "A" }, panels.StoredPanelsCells.Select(c => c.PanelName));
         }
@@ -568,6 +548,26 @@ namespace Amt2k.Core.Tests
             await app.WaitFor<MenuViewModel>();
             Assert.True(Mvx.IoCProvider.Resolve<ICentralService>().ConnectedAlarmPanel.IsFence);
             Assert.Equal(1, app.Panel.Logins);
+        }
+
+        /// <summary>
+        /// Opens the saved panels list holding A (its model the given JSON value) and B, and deletes
+        /// B through its confirm.
+        /// </summary>
+        private static async Task<TabFragmentViewModel> DeleteTheSecondOfTwoStoredPanels(AppHarness app, string modelOfA)
+        {
+            app.WriteFile("stored_panels_list.json",
+                "[{\"Name\":\"A\",\"Ip\":\"127.0.0.1\",\"Model\":" + modelOfA + ",\"Port\":9010},{\"Name\":\"B\",\"Ip\":\"127.0.0.2\",\"Model\":\"AMT 8000\",\"Port\":9010}]");
+            await app.Start();
+            AppHarness.Run((await app.WaitFor<LoginViewModel>()).GoToManagePanelsPage);
+            var panels = await app.WaitFor<TabFragmentViewModel>();
+            await app.Until(() => panels.StoredPanelsCells?.Count == 2);
+
+            AppHarness.Run(panels.StoredPanelsCells[1].DeletePanelCommand);
+            await app.Until(() => app.Dialogs.IsWaiting);
+            app.Dialogs.Answer("y");
+            await app.Until(() => !app.ReadFile("stored_panels_list.json").Contains("\"B\""));
+            return panels;
         }
 
         private static string ReadOrEmpty(AppHarness app, string name)
