@@ -25,7 +25,7 @@ namespace Amt2k.Core.Tests
         private const string Amt8000 = "AMT 8000", Pro = "AMT 8000 PRO", Smart2018 = "AMT 2018 E/Smart",
             E3G = "AMT 2018 E3G", Smart4010 = "AMT 4010 Smart", Net24 = "ANM 24 NET", Fence = "SELRENO 6012 NET", Comm = "CommunicationTab";
 
-        // ---- jobs 55–61: communication ----
+        // ---- communication ----
 
         [Theory]
         [InlineData(Amt8000)]
@@ -122,7 +122,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(Amt2k.Core.DotnetStandard.Properties.Words.AMT2K_PROTOCOL_MODELS_ACESSO_REMOTO, Cell(screen, ItemKeys.COMMUNICATION_CALLBACK).ItemName);
         }
 
-        // ---- jobs 62–67: IP monitoring, Ethernet, Wi-Fi ----
+        // ---- IP monitoring, Ethernet, Wi-Fi ----
 
         [Theory]
         [InlineData(Amt8000, "MonitoringIpServerIp1Tab")]
@@ -245,7 +245,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("Office", Encoding.ASCII.GetString(app.Panel.Config.Get(0x385A, 0)).TrimEnd('\0'));
         }
 
-        // ---- jobs 68–76: GPRS ----
+        // ---- GPRS ----
 
         [Theory]
         [InlineData(Amt8000, "SimCard1Tab")]

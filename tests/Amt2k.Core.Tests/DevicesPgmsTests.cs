@@ -48,7 +48,7 @@ namespace Amt2k.Core.Tests
     /// </summary>
     public class DevicesPgmsTests
     {
-        // ---- jobs -------------------------------------------------------------------------
+        // ---- tests ------------------------------------------------------------------------
 
         [Fact]
         public async Task RfChannelIsSavedAndReadBack()

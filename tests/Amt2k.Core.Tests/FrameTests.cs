@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Amt2k.Core.Tests
 {
-    /// <summary>The frames every job sends: length, CRC-16 of the older panels, the closing checksum.</summary>
+    /// <summary>The frames every command is sent in: length, CRC-16 of the older panels, the closing checksum.</summary>
     public class FrameTests
     {
         private static byte[] Hex(string text) => text.Split(' ').Select(h => Convert.ToByte(h, 16)).ToArray();

@@ -38,7 +38,7 @@ namespace Amt2k.Core.Tests
     {
         private const string Amt8000 = "AMT 8000", Smart2018 = "AMT 2018 E/Smart", Smart4010 = "AMT 4010 Smart";
 
-        // ---- 29, 30: names ----
+        // ---- names ----
 
         [Theory]
         [InlineData(Amt8000)]
@@ -80,7 +80,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("Garagem", Cells(screen)[1].ItemValue);
         }
 
-        // ---- 31: general options ----
+        // ---- general options ----
 
         [Theory]
         [InlineData(Amt8000)]
@@ -136,7 +136,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("true", Cell(screen, ItemKeys.TIMEZONE, "3").ItemValue);
         }
 
-        // ---- 32, 33, 34: blocks, failures, internal sensors ----
+        // ---- blocks, failures, internal sensors ----
 
         [Theory]
         [InlineData(Amt8000, "BlocksTab", ItemKeys.BLOCKADE_REMOTECONTROLBLOCKADE, 0x3512, 0x02)]
@@ -162,7 +162,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("true", Cell(screen, key).ItemValue);
         }
 
-        // ---- 35: panic (8000) ----
+        // ---- panic (8000) ----
 
         [Fact]
         public async Task PanicOptionsAndPanicKeyAreSaved()
@@ -180,7 +180,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("true", Cell(screen, ItemKeys.PANIC_KEY_FUNCTION, "3").ItemValue);
         }
 
-        // ---- 36: keyboard functions ----
+        // ---- keyboard functions ----
 
         [Theory]
         [InlineData(Smart2018)]
@@ -197,7 +197,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("true", Cell(screen, ItemKeys.KEYBOARDFUNCTIONS_AUDIBLEPANNICBYKEYTWO).ItemValue);
         }
 
-        // ---- 37, 41, 46: one choice among options (older panels) ----
+        // ---- one choice among options (older panels) ----
 
         [Theory]
         [InlineData(Smart2018, null, "GeneralViewModel", "GeneralCurrentSetTab", ItemKeys.SOBRECORRENTE_SAIDA_AUXILIAR, "2", 0x2C0, 2)]
@@ -216,7 +216,7 @@ namespace Amt2k.Core.Tests
             Assert.Single(Cells(screen), c => c.CurrentItemModel?.Value == "true");
         }
 
-        // ---- 38, 39: keypad partitions and FXO (AMT 2018 E/Smart from 2.7.0) ----
+        // ---- keypad partitions and FXO (AMT 2018 E/Smart from 2.7.0) ----
 
         [Fact]
         public async Task KeypadPartitionIsSaved()
@@ -247,7 +247,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("true", Cells(screen)[0].ItemValue);
         }
 
-        // ---- 40: opening and closing events ----
+        // ---- opening and closing events ----
 
         [Theory]
         [InlineData("EventsOpeningTab", ItemKeys.OPENINGEVENTS_DEACTIVATIONBYUSER, 0x2AD)]
@@ -264,7 +264,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("true", Cell(screen, key).ItemValue);
         }
 
-        // ---- 42: timings ----
+        // ---- timings ----
 
         [Theory]
         [InlineData(Amt8000)]
@@ -288,7 +288,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("45", Cell(screen, exit).ItemValue);
         }
 
-        // ---- 43: auto-arm ----
+        // ---- auto-arm ----
 
         [Theory]
         [InlineData(Smart2018, ItemKeys.AUTOACTIVATION_INATIVITYTIME_, "20")] // counted in hours: 0 to 18
@@ -329,7 +329,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("30", Cells(screen)[0].ItemValue);
         }
 
-        // ---- 44: date and time ----
+        // ---- date and time ----
 
         [Theory]
         [InlineData(Amt8000, "14:30:15")]
@@ -369,7 +369,7 @@ namespace Amt2k.Core.Tests
             }
         }
 
-        // ---- 45: time zone ----
+        // ---- time zone ----
 
         [Theory]
         [InlineData(Amt8000, null, 0x34A5)]
@@ -388,7 +388,7 @@ namespace Amt2k.Core.Tests
             Assert.Single(Cells(screen), c => c.CurrentItemModel?.Value == "true");
         }
 
-        // ---- 47: AB-bus devices (4010) ----
+        // ---- AB-bus devices (4010) ----
 
         [Fact]
         public async Task BusDeviceIsSaved()

@@ -72,7 +72,7 @@ namespace Amt2k.Core.Tests
 
         private static string Latin1(byte[] bytes) => Encoding.Latin1.GetString(bytes).TrimEnd('\0', ' ');
 
-        // ---- 48. Master/installer/default passwords
+        // ---- Master/installer/default passwords
 
         [Fact]
         public async Task DefaultPasswords8000AreReadChangedAndReadBack()
@@ -106,7 +106,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("9080", Cell(again, ItemKeys.PASSWORD_COERCION).ItemValue);
         }
 
-        // ---- 49. User codes and permissions
+        // ---- User codes and permissions
 
         /// <summary>Opens the users list, then the user at <paramref name="index"/> as tapping its cell does.</summary>
         private static async Task<PasswordGenericUserViewModel> OpenUser(AppHarness app, int index)
@@ -195,7 +195,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("3344", Cell(again, ItemKeys.USER_PASSWORD).ItemValue);
         }
 
-        // ---- 51. PGM passwords (AMT 4010 Smart)
+        // ---- PGM passwords (AMT 4010 Smart)
 
         [Fact]
         public async Task PgmPasswordsOf4010AreReadChangedAndReadBack()
@@ -214,7 +214,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new[] { "1357", "2468" }, again.CellsVMs.Take(2).Select(c => c.ItemValue));
         }
 
-        // ---- 50, 54, 82, 84, 85. Name lists of the 8000 family: one read command per list, 14 characters a name
+        // ---- Name lists of the 8000 family: one read command per list, 14 characters a name
 
         [Theory]
         [InlineData(typeof(MessagesUsersNameViewModel), 0x32E0)]
@@ -239,7 +239,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new[] { "Front door", "", "Garage" }, again.CellsVMs.Take(3).Select(c => c.ItemValue));
         }
 
-        // ---- 50, 54, 94, 95. Name and message lists of an older panel: 16-byte texts in its EEPROM
+        // ---- Name and message lists of an older panel: 16-byte texts in its EEPROM
 
         [Theory]
         [InlineData(typeof(MessagesUsersNameViewModel), Amt2018, 0x5C00)]
@@ -264,7 +264,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new[] { "Front door", "Hall", "Garage" }, again.CellsVMs.Take(3).Select(c => c.ItemValue));
         }
 
-        // ---- 52. Zone settings screen
+        // ---- Zone settings screen
 
         [Fact]
         public async Task ZoneSettings8000AreReadChangedAndReadBack()
@@ -322,7 +322,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(0xFF, app.Panel.Memory[address]);
         }
 
-        // ---- 53. Per-zone settings: zone list, then one zone
+        // ---- Per-zone settings: zone list, then one zone
 
         /// <summary>Opens the zone list, then the zone at <paramref name="index"/> as tapping its cell does.</summary>
         private static async Task<ZonesGenericZoneViewModel> OpenZone(AppHarness app, int index)
