@@ -122,7 +122,7 @@ namespace Amt2k.Stubs.Panel
                 case AnmControl: // [position, type, 0 add | 1 remove]
                     return AnmKinds.TryGetValue(data.ElementAtOrDefault(1), out var anmKind)
                         ? AnmEnrol(f, anmKind, data.ElementAtOrDefault(0), data.ElementAtOrDefault(2) != 0)
-                        : Reply(f, Nack8000, new[] { NoDeviceAtPosition });
+                        : Reply(f, Nack, new[] { NoDeviceAtPosition });
                 case AnmSensorSignal: // [position] → level in byte 9 (255 while nothing is heard)
                     return Reply(f, command, new[] { data.FirstOrDefault(), SignalOf(1, data.FirstOrDefault()) });
                 case AnmControlSignal: // [position, type] → level in byte 10
@@ -145,19 +145,17 @@ namespace Amt2k.Stubs.Panel
                     if (position < positions.Length) positions[position] = true;
                     return Reply(f, Ack, new[] { (byte)(position < positions.Length ? 0x01 : 0x2C) });
                 }
-                if (position >= positions.Length || !positions[position]) return Reply(f, Nack8000, new[] { NoDeviceAtPosition });
+                if (position >= positions.Length || !positions[position]) return Reply(f, Nack, new[] { NoDeviceAtPosition });
                 positions[position] = false;
                 return Reply(f, Ack, new byte[0]);
             }
             return null;
         }
 
-        private const ushort Nack8000 = 0xF0FD;
-
         private byte[] AnmEnrol(byte[] f, int kind, byte position, bool remove)
         {
             var positions = _wireless[kind];
-            if (position >= positions.Length || remove && !positions[position]) return Reply(f, Nack8000, new[] { NoDeviceAtPosition });
+            if (position >= positions.Length || remove && !positions[position]) return Reply(f, Nack, new[] { NoDeviceAtPosition });
             positions[position] = !remove;
             return Reply(f, Ack, new byte[] { 1 });
         }
