@@ -15,7 +15,7 @@ namespace Com.Company.NetSDK.Tests
 		public void StructFields_RoundTripThroughTheJavaSide ()
 		{
 			var alarm = new ALARM_TAKENAWAY_DETECTION_INFO { NPreserID = -2, Pts = 1.5 };
-			var temp = new ALARM_TEMPERATURE_INFO { FTemperature = 36.6f };
+			var temperature = new ALARM_TEMPERATURE_INFO { FTemperature = 36.6f };
 			var account = new NET_IN_INIT_DEVICE_ACCOUNT { ByPwdResetWay = -1, SzMac = new byte [] { 0xAA, 0x01 } };
 			var quick = new SDK_QUICK_QUERY_CFG_EN { IsQuickQueryEnable = 'Y' };
 			var peripherals = new [] { new NET_PERIPHERAL_VERSIONS (), new NET_PERIPHERAL_VERSIONS () };
@@ -26,7 +26,7 @@ namespace Com.Company.NetSDK.Tests
 
 			Assert.Equal ((short) -2, alarm.NPreserID);
 			Assert.Equal (1.5, alarm.Pts);
-			Assert.Equal (36.6f, temp.FTemperature);
+			Assert.Equal (36.6f, temperature.FTemperature);
 			Assert.Equal ((sbyte) -1, account.ByPwdResetWay);
 			Assert.Equal (new byte [] { 0xAA, 0x01 }, account.SzMac);
 			Assert.Equal ('Y', quick.IsQuickQueryEnable);
