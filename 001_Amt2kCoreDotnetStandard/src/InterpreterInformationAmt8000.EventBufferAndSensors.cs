@@ -428,7 +428,7 @@ namespace Amt2k.Core.DotnetStandard
                 byte[] firmware = new byte[3];
                 for (int k = 9; k < 201; k++)
                 {
-                    firmware[count] = (byte)data[k];
+                    firmware[count] = data[k];
                     count++;
 
                     if (count == 3)
@@ -441,8 +441,8 @@ namespace Amt2k.Core.DotnetStandard
                         newSensor.Items.Add(firmwareLine);
 
                         var firmwareValue = new Item() { Value = "-", Key = ItemKeys.FIRMWARE_VERSION, TargetType = ItemType.DisplayText };
-                        newSensor.FirmwareError = (!firmware.Where(e => e.Equals((byte)Byte.Parse("FE", System.Globalization.NumberStyles.HexNumber))).Count().Equals(3) &&
-                            !firmware.Where(e => e.Equals((byte)Byte.Parse("FF", System.Globalization.NumberStyles.HexNumber))).Count().Equals(3)) ? false : true;
+                        newSensor.FirmwareError = (!firmware.Where(e => e.Equals(Byte.Parse("FE", System.Globalization.NumberStyles.HexNumber))).Count().Equals(3) &&
+                            !firmware.Where(e => e.Equals(Byte.Parse("FF", System.Globalization.NumberStyles.HexNumber))).Count().Equals(3)) ? false : true;
                         if (!newSensor.FirmwareError) { firmwareValue.Value = string.Join(".", firmware); }
                         newSensor.Items.Add(firmwareValue);
                         sensorsWrapper.Sensors.Add(newSensor);

@@ -230,7 +230,7 @@ namespace Amt2k.Core.DotnetStandard
 
                     // Bit 0x10 of byte 11 marks a partitioned panel. For the AMT 8000 models this
                     // byte is also the patch digit of the version shown above.
-                    onlineRs.IsPartitioned = Convert.ToBoolean((int)(data[11] & 0x10));
+                    onlineRs.IsPartitioned = Convert.ToBoolean(data[11] & 0x10);
                 }
 
             }
@@ -255,7 +255,7 @@ namespace Amt2k.Core.DotnetStandard
                     for (int i = 9; i < 73; i++)
                     {
                         // Only the low nibble counts, scaled by 10. For example, 0x37 gives 70.
-                        status.Zones[zoneNumber].SensorEntity.UpdateSignalLevel((byte)((byte)data[i] & 0x0f) * 10);
+                        status.Zones[zoneNumber].SensorEntity.UpdateSignalLevel((byte)(data[i] & 0x0f) * 10);
                         // 0xFF would otherwise give 15 * 10 = 150, so it is overwritten with 0.
                         if (data[i] == 0xFF)
                         {
@@ -298,9 +298,9 @@ namespace Amt2k.Core.DotnetStandard
                         {
                             liveInfo.AlarmStatus = new Item(ItemKeys.ONLINE_ALARMSTATUS, string.Empty, ItemType.Flag);
                             liveInfo.AlarmStatus.Value = ReadBitAsString(data, 8, 1);
-                            var PARTITIONCOMPLETE = Convert.ToBoolean((int)(data[8] & 0x20));
-                            var PARTITIONPARTIAL = Convert.ToBoolean((int)(data[8] & 0x40));
-                            var PARTITIONSTAY = Convert.ToBoolean((int)(data[8] & 0x80));
+                            var PARTITIONCOMPLETE = Convert.ToBoolean(data[8] & 0x20);
+                            var PARTITIONPARTIAL = Convert.ToBoolean(data[8] & 0x40);
+                            var PARTITIONSTAY = Convert.ToBoolean(data[8] & 0x80);
 
                             Item PartitionComplete = new Item(ItemKeys.PARTITIONCOMPLETE, String.Empty, ItemType.Toggle);
                             // Complete means both the 0x20 and the 0x40 bits are set and 0x80 is
@@ -325,8 +325,8 @@ namespace Amt2k.Core.DotnetStandard
                         {
                             liveInfo.AlarmStatus = new Item(ItemKeys.ONLINE_ALARMSTATUS, string.Empty, ItemType.Flag);
                             liveInfo.AlarmStatus.Value = ReadBitAsString(data, 8, 1);
-                            var PARTITIONCOMPLETE = Convert.ToBoolean((int)(data[8] & 0x40));
-                            var PARTITIONPARTIAL = Convert.ToBoolean((int)(data[8] & 0x20));
+                            var PARTITIONCOMPLETE = Convert.ToBoolean(data[8] & 0x40);
+                            var PARTITIONPARTIAL = Convert.ToBoolean(data[8] & 0x20);
 
                             Item PartitionComplete = new Item(ItemKeys.PARTITIONCOMPLETE, String.Empty, ItemType.Toggle);
                             PartitionComplete.Value = (PARTITIONPARTIAL && PARTITIONCOMPLETE).ToString();
@@ -407,7 +407,7 @@ namespace Amt2k.Core.DotnetStandard
                         liveInfo.AlarmStatus.Value = ReadBitAsString(data, 8, 1);
 
                         Item PartitionComplete = new Item(ItemKeys.PARTITIONCOMPLETE, String.Empty, ItemType.Toggle);
-                        PartitionComplete.Value = (Convert.ToBoolean((int)(data[8] & 0x40)) && Convert.ToBoolean((int)(data[8] & 0x20))).ToString();
+                        PartitionComplete.Value = (Convert.ToBoolean(data[8] & 0x40) && Convert.ToBoolean(data[8] & 0x20)).ToString();
 
                         liveInfo.Partitions.PartitionsList.Add(PartitionComplete);
                     }
@@ -493,7 +493,7 @@ namespace Amt2k.Core.DotnetStandard
                     int i = 8;
 
                     Item PartitionComplete = new Item(ItemKeys.PARTITIONCOMPLETE, String.Empty, ItemType.Toggle);
-                    PartitionComplete.Value = (Convert.ToBoolean((int)(data[i] & 0x40)) && Convert.ToBoolean((int)(data[8] & 0x20))).ToString();
+                    PartitionComplete.Value = (Convert.ToBoolean(data[i] & 0x40) && Convert.ToBoolean(data[8] & 0x20)).ToString();
                     liveInfo.Partitions.PartitionsList.Add(PartitionComplete);
 
                     // Byte 9 is skipped, so the partitions start at byte 10.
@@ -526,7 +526,7 @@ namespace Amt2k.Core.DotnetStandard
                         // Bit 0x80 marks a partition as present. Partitions without it get no
                         // item, so the list can hold fewer than 16 entries. The index still
                         // advances one byte for each partition.
-                        if (Convert.ToBoolean((int)(data[i] & 0x80)))
+                        if (Convert.ToBoolean(data[i] & 0x80))
                         {
                             Item Partition = new Item(item, string.Empty, ItemType.Toggle);
                             Partition.Value = ReadBitAsString(data, i, 0);

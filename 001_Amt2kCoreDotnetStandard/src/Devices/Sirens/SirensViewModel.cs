@@ -40,8 +40,7 @@ namespace Amt2k.Core.DotnetStandard.Devices.Sirens
             TabsDecorator configPanelTabDecorator = new ConfigPanelTab8k(
                         new TabOption[] { new SirenConfigTab(), new MessagesSirenTab(), new SirensListTab() }
                     );
-            // The cast assumes GetTabs returns CellViewModel items; anything else throws here.
-            cells.AddRange((IEnumerable<CellViewModel>)configPanelTabDecorator.GetTabs());
+            cells.AddRange(configPanelTabDecorator.GetTabs());
             return new ObservableCollection<CellViewModel>(cells);
         }
     }

@@ -111,7 +111,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.RemoteControl
             try
             {
                 // The result is also stored in the controls field.
-                controls = (ControlsWrapper)await _remoteControlUseCase.Execute(null) as ControlsWrapper;
+                controls = (ControlsWrapper)await _remoteControlUseCase.Execute(null);
 
                 return controls.Controls;
             }

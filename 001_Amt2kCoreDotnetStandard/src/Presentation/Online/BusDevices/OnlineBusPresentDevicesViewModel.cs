@@ -55,16 +55,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.BusDevices
         public OnlineBusPresentDevicesViewModel()
         {
             Title = WordsAndPhrases.BusPresentDevices;
-            this._onlineService = (IOnlineService)Mvx.IoCProvider.Resolve<IOnlineService>();
-            this._centralService = (ICentralService)Mvx.IoCProvider.Resolve<ICentralService>();
+            this._onlineService = Mvx.IoCProvider.Resolve<IOnlineService>();
+            this._centralService = Mvx.IoCProvider.Resolve<ICentralService>();
             this.ShowBottomBar = false;
             var onlineDevicesRepository = new OnlineBusDevicesRepository();
-            this._onlineBusDevicesUseCase = (UseCase)new GetBusDevicesUseCase(onlineDevicesRepository);
-            this._searchBusDevicesUseCase = (UseCase)new SearchBusDevicesUseCase(onlineDevicesRepository);
+            this._onlineBusDevicesUseCase = new GetBusDevicesUseCase(onlineDevicesRepository);
+            this._searchBusDevicesUseCase = new SearchBusDevicesUseCase(onlineDevicesRepository);
             // Clearing then adding leaves UpdateScreen as the only SomeDataChanged handler.
-            this._onlineService.SomeDataChanged = (EventHandler)null;
-            IOnlineService onlineService = this._onlineService;
-            onlineService.SomeDataChanged = (EventHandler)Delegate.Combine((Delegate)onlineService.SomeDataChanged, (Delegate)new EventHandler(this.UpdateScreen));
+            this._onlineService.SomeDataChanged = null;
+            this._onlineService.SomeDataChanged += this.UpdateScreen;
         }
 
         private async void UpdateScreen(object sender, EventArgs e)
@@ -87,7 +86,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.BusDevices
 
             await Task.Delay(200);
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            this.CellsVMs = (ObservableCollection<CellViewModel>)await this.LoadCellVMs();
+            this.CellsVMs = await this.LoadCellVMs();
             this.CrossDialogsService.HideLoading();
             readData();
         }

@@ -29,7 +29,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Connections
         {
             Title = WordsAndPhrases.Connections;
             ShowBottomBar = false;
-            _onlineService = (IOnlineService)Mvx.IoCProvider.Resolve<IOnlineService>();
+            _onlineService = Mvx.IoCProvider.Resolve<IOnlineService>();
             var onlineConnectionsRepository = new OnlineConnectionsRepositoryImpl();
             _onlineConnectionsUseCase = new OnlineConnectionsUseCase(onlineConnectionsRepository);
 

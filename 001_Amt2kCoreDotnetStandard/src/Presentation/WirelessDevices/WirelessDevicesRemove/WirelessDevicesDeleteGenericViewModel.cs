@@ -71,7 +71,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevices
         public WirelessDevicesDeleteGenericViewModel()
         {
             _jsonSerializer = new JsonSerializerImpl();
-            _centralService = Mvx.IoCProvider.Resolve<ICentralService>() as ICentralService;
+            _centralService = Mvx.IoCProvider.Resolve<ICentralService>();
             var _repository = new WirelessDevicesRepositoryImpl();
             _wirelessDevicesDeleteUseCase = new DeleteWirelessDevicesUseCase(_repository);
             ShowBottomBarRegister = true;

@@ -25,7 +25,7 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Domain.
         public async Task<object> Execute(Object args = null)
         {
             // A non-EventCodesWrapper args throws InvalidCastException. Nothing is caught here.
-            bool success = (bool)await _eventsCodesActivationUserRepository.SaveData((EventCodesWrapper)args);
+            bool success = await _eventsCodesActivationUserRepository.SaveData((EventCodesWrapper)args);
             return success;
         }
     }

@@ -31,7 +31,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.DefaultPasswords
         #region constructor
         public PasswordsDefaults2018DataSource()
         {
-            _centralService = (ICentralService)global::MvvmCross.Mvx.IoCProvider.Resolve<ICentralService>();
+            _centralService = global::MvvmCross.Mvx.IoCProvider.Resolve<ICentralService>();
             _socketCommunicationService = Mvx.IoCProvider.Resolve<ISocketCommunicationService>();
             _logWriter = new LogWriterImpl();
         }

@@ -121,7 +121,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
             var zonesInfo = (ZonesWrapper)zone;
             try
             {
-                var warningsToCancelZone = (byte)WriteInformationBuilder.ConvertStringHex(zonesInfo.WarningsToCancelZone);
+                var warningsToCancelZone = WriteInformationBuilder.ConvertStringHex(zonesInfo.WarningsToCancelZone);
                 // The reverse of the mapping in ReadData: 0 becomes 0x0A. For example, a user
                 // entry of "0" is stored as 10 and read back as "0".
                 if (warningsToCancelZone == 0)

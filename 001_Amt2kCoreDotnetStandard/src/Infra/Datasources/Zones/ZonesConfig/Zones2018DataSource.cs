@@ -195,7 +195,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
 
             try
             {
-                var warningsToCancelZone = (byte)WriteInformationBuilder.ConvertStringHex(zonesInfo.WarningsToCancelZone);
+                var warningsToCancelZone = WriteInformationBuilder.ConvertStringHex(zonesInfo.WarningsToCancelZone);
                 // Zero is mapped to 0x0A, the reverse of the 10-to-0 mapping used when reading.
                 if (warningsToCancelZone == 0)
                     warningsToCancelZone = 0x0A;
