@@ -97,8 +97,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralCurrentSet
             object cfg = await _generalCurrentSetUseCase.Execute();
             // Throws if the use case returns anything other than a GeneralWrapper.
             generalWrapper = (GeneralWrapper)cfg;
-            Item i = generalWrapper.SirenCurrentMode;
-            return i;
+            return generalWrapper.SirenCurrentMode;
         }
 
         async Task ReloadData()

@@ -99,8 +99,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmTime
             object obj = await _pgmTimeUseCase.Execute(null);
             wrapper = (PgmWrapper)obj;
             // pgmId is one-based: Index 1 maps to PGMs[0].
-            var time = wrapper.PGMs[pgmId - 1].Time;
-            return time;
+            return wrapper.PGMs[pgmId - 1].Time;
         }
 
         private async Task ReloadData()

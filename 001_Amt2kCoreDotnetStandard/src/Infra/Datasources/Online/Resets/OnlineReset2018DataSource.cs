@@ -31,8 +31,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Resets
             try
             {
                 // A fixed one-byte default of zero; the panel is not queried.
-                byte[] resetByteArray = new byte[1] { 0 };
-                return resetByteArray;
+                return new byte[1] { 0 };
                
             }
             catch (Exception)
