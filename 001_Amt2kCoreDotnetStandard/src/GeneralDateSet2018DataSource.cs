@@ -44,7 +44,7 @@ namespace Amt2k.Core.DotnetStandard
                 generalWrapper.DateTimeConfiguration.Add(generalWrapper.programmedActvDctvWrapper.SyncInterval);
 
                 /* Read the date and the time. */
-                Packet date_time_packet = new Packet(CommandTypes.CMD_IP_COMMUNICATION, new byte[] { 0x17 });
+                Packet date_time_packet = new Packet(CommandTypes.CMD_IP_COMMUNICATION, new byte[] { (byte)CommandTypes.CMD_LOCAL_STATUS });
                 byte[] date_time = await _socketCommunicationService.SendAndReceive(date_time_packet.FullPacket, 1024);
 
                 if (date_time == null)
@@ -85,7 +85,7 @@ namespace Amt2k.Core.DotnetStandard
                 byte[] answer1 = await _socketCommunicationService.SendAndReceive(write_clock_packet.FullPacket, 1024);
                 // Success depends only on byte 3 of the reply equalling 0x98. A null reply or one
                 // shorter than four bytes throws and is reported as false.
-                if (answer1[3] != 0x98)
+                if (answer1[3] != (byte)CommandTypes.CMD_LOCAL_CLOCK_ADJUST_ANSWER)
                 {
                     return false;
                 }

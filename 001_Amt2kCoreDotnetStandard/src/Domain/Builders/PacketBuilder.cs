@@ -28,14 +28,14 @@ namespace Amt2k.Core.DotnetStandard.Domain.Builders
 		{
 			// Sub-command 0x16, then the partition number; the cast keeps only the low byte, so
 			// 256 becomes 0.
-			byte[] myArm = new byte[] { 0x16, (byte)partitionToArm };
+			byte[] myArm = new byte[] { (byte)CommandTypes.CMD_LOCAL_REMOTE_ARM, (byte)partitionToArm };
 			Packet myPacket = new Packet(CommandTypes.CMD_IP_COMMUNICATION, myArm);
 			return myPacket;
 		}
 
 		public static Packet CreateDisableAlarmPacket()
 		{
-			byte[] myDisableAlarm = new byte[] { 0x19, 0x40 };
+			byte[] myDisableAlarm = new byte[] { (byte)CommandTypes.CMD_LOCAL_MENU_FUNCTIONS, 0x40 };
 			Packet myPacket = new Packet(CommandTypes.CMD_IP_COMMUNICATION, myDisableAlarm);
 			return myPacket;
 		}
@@ -65,35 +65,35 @@ namespace Amt2k.Core.DotnetStandard.Domain.Builders
 			if (data == null) return false;
 			if (command == CommandTypes.CMD_LOCAL_MENU_FUNCTIONS)
 			{
-				if (data[3] == 0x99)
+				if (data[3] == (byte)CommandTypes.CMD_LOCAL_MENU_FUNTIONS_ANSWER)
 					return true;
 				else
 					return false;
 			}
 			else if (command == CommandTypes.CMD_LOCAL_SET_PGM_4_TO_19)
 			{
-				if (data[3] == 0x9E)
+				if (data[3] == (byte)CommandTypes.CMD_LOCAL_PGM_SET_ANSWER)
 					return true;
 				else
 					return false;
 			}
 			else if (command == CommandTypes.CMD_LOCAL_CLEAN_TRIGGERED_ZONES)
 			{
-				if (data[3] == 0x9C)
+				if (data[3] == (byte)CommandTypes.CMD_LOCAL_CLEAN_TRIG_ZONES_ANSWER)
 					return true;
 				else
 					return false;
 			}
 			else if (command == CommandTypes.CMD_LOCAL_BYPASS)
 			{
-				if (data[3] == 0x9B)
+				if (data[3] == (byte)CommandTypes.CMD_LOCAL_BYPASS_ANSWER)
 					return true;
 				else
 					return false;
 			}
 			else if (command == CommandTypes.CMD_LOCAL_REMOTE_ARM)
 			{
-				if (data[3] == 0x96)
+				if (data[3] == (byte)CommandTypes.CMD_LOCAL_REMOTE_ARM_ANSWER)
 					return true;
 				else
 					return false;
@@ -151,7 +151,7 @@ namespace Amt2k.Core.DotnetStandard.Domain.Builders
 
 		public static Packet CreateZoneCancellingPacket(byte[] info)
 		{
-			byte[] firstPart = new byte[] { 0x1B };
+			byte[] firstPart = new byte[] { (byte)CommandTypes.CMD_LOCAL_BYPASS };
 			// Always nine bytes: 0x1B, then the info. Info shorter than eight bytes leaves zero
 			// padding, and longer info throws.
 			byte[] packet = new byte[9];
@@ -166,7 +166,7 @@ namespace Amt2k.Core.DotnetStandard.Domain.Builders
 
 		public static Packet CreateSetPgm4to19Packet(byte[] pgmInfo)
 		{
-			byte[] firstPart = new byte[] { 0x1E };
+			byte[] firstPart = new byte[] { (byte)CommandTypes.CMD_LOCAL_SET_PGM_4_TO_19 };
 			// Always three bytes: 0x1E, then up to two zero-padded bytes; longer input throws.
 			byte[] packet = new byte[3];
 
@@ -196,7 +196,7 @@ namespace Amt2k.Core.DotnetStandard.Domain.Builders
 			else
 				return null;
 
-			byte[] firstPart = new byte[] { 0x19, (byte)myPGM };
+			byte[] firstPart = new byte[] { (byte)CommandTypes.CMD_LOCAL_MENU_FUNCTIONS, (byte)myPGM };
 
 
 			Packet myPacket = new Packet(CommandTypes.CMD_IP_COMMUNICATION, firstPart);

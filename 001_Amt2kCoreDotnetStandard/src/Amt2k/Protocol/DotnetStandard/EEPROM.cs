@@ -49,7 +49,7 @@ namespace Amt2k.Protocol.DotnetStandard {
         /// <returns>True if the second byte is 0xE7 and the fourth one is 0x92, False otherwise.</returns>
         public bool CheckReadAnswer(byte[] data) {
             // The reply must hold at least four bytes, or the indexing throws.
-            if (data[1] == 0xE7 && data[3] == 0x92) {
+            if (data[1] == (byte)CommandTypes.CMD_IP_COMMUNICATION && data[3] == (byte)CommandTypes.CMD_LOCAL_READ_EEPROM_ANSWER) {
                 return true;
             }
             return false;
@@ -133,7 +133,7 @@ namespace Amt2k.Protocol.DotnetStandard {
             byte lowerByteAddress = address_encapsulated[1];
             byte upperByteAddress = address_encapsulated[0];
             // The reply must hold at least six bytes, or the indexing throws.
-            if (data[3] == 0x93 &&data[4] == lowerByteAddress&&data[5]==upperByteAddress) {
+            if (data[3] == (byte)CommandTypes.CMD_LOCAL_WRITE_EEPROM_ANSWER &&data[4] == lowerByteAddress&&data[5]==upperByteAddress) {
                 return true;
             }
             return false;

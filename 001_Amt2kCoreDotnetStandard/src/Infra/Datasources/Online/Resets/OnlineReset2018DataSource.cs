@@ -48,7 +48,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Resets
             {
                 // Function byte 0x39 inside the IP communication command, followed by the caller's
                 // value. An empty data array throws, which is reported as false.
-                var packageSetup = new Packet(CommandTypes.CMD_IP_COMMUNICATION, new byte[] { (byte)0x39, data[0] });
+                var packageSetup = new Packet(CommandTypes.CMD_IP_COMMUNICATION, new byte[] { (byte)CommandTypes.CMD_LOCAL_RESET_OPTIONS, data[0] });
                 byte[] dataByte = await _socketCommunicationService.SendAndReceive(packageSetup.FullPacket, 1024, 0);
                 // Any non-null reply counts as success; the reply content is not checked.
                 if (dataByte == null)
