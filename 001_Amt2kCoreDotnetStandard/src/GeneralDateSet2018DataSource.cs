@@ -67,7 +67,7 @@ namespace Amt2k.Core.DotnetStandard
             {
                 /* Write programmed states. */
                 Protocol.DotnetStandard.EEPROM EEPROM = new Protocol.DotnetStandard.EEPROM();
-                byte[] data = WriteInformationBuilder.ReadPrgmdActvDctvWrapper(generalWrapper.programmedActvDctvWrapper);
+                byte[] data = WriteInformationBuilder.WritePrgmdActvDctvWrapper(generalWrapper.programmedActvDctvWrapper);
                 Packet write_EEPROM = EEPROM.WriteEEPROM(Protocol.DotnetStandard.RegionToRead.PROGRAMMED_ATV_DTV, data.Length, data);
 
                 byte[] answer = await _socketCommunicationService.SendAndReceive(write_EEPROM.FullPacket, 1024);

@@ -267,7 +267,7 @@ namespace Amt2k.Core.DotnetStandard
         /// </summary>
         /// <param name="pgrmdActvDactv">Objeto com programação de Ativação e Desativação</param>
         /// <returns>Bytes para serem gravados no dispostivo</returns>
-        public static byte[] ReadPrgmdActvDctvWrapper(ProgrammedActvDctvWrapper pgrmdActvDactv)
+        public static byte[] WritePrgmdActvDctvWrapper(ProgrammedActvDctvWrapper pgrmdActvDactv)
         {
             var indexer = 0;
             // With seven days the layout is 1 + 14 + 1 + 14 + 1 = 31 bytes. That leaves 24 bytes,

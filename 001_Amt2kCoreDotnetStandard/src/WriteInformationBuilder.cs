@@ -148,7 +148,7 @@ namespace Amt2k.Core.DotnetStandard
 			return new byte[1] { b };
 		}
 
-		public static byte Read4010x02ab(GeneralWrapper generalWrapper, byte[] data, Client model)
+		public static byte Write4010x02ab(GeneralWrapper generalWrapper, byte[] data, Client model)
 		{
 			byte b = 0;
 			// Bit 0 is only written for firmware versions below 33; from 33 on it stays 0 whatever
@@ -189,7 +189,7 @@ namespace Amt2k.Core.DotnetStandard
 		public static byte WriteBlocks2(GeneralWrapper generalWrapper, byte[] data, Client model)
 		{
 			// Innermost call first: bits 0, 1, 2, 4 and 5 are set on a zero byte, and bit 3 stays
-			// 0. Note that the zone and test flags sit one bit higher than in Read4010x02ab, which
+			// 0. Note that the zone and test flags sit one bit higher than in Write4010x02ab, which
 			// uses bits 3 and 4.
 			return InsertBitIntoByte(InsertBitIntoByte(InsertBitIntoByte(InsertBitIntoByte(InsertBitIntoByte(0, 0, System.Convert.ToBoolean(generalWrapper.Blockade.Items.Find(delegate (Item e)
 			{

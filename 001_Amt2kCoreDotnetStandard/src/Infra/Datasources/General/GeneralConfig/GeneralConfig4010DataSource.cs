@@ -153,7 +153,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig
                     //0x02AB
                     var data3 = new byte[]
                     {
-                        WriteInformationBuilder.Read4010x02ab(generalWrapper, new byte[1],
+                        WriteInformationBuilder.Write4010x02ab(generalWrapper, new byte[1],
                             _centralService.ConnectedAlarmPanel)
                     };
                     Packet packet3 = mem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_9, data3.Length, data3);

@@ -67,7 +67,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.ProgrammedActivation.Progr
             {
                 var mr2 = new EEPROM();
 
-                var dataToSend = WriteInformationBuilder.ReadPrgmdActvDctvWrapper(saveProgramActivPartitionDto.ProgrammedActvDctvWrapper);
+                var dataToSend = WriteInformationBuilder.WritePrgmdActvDctvWrapper(saveProgramActivPartitionDto.ProgrammedActvDctvWrapper);
                 var writeInptions = mr2.WriteEEPROM(RegionToRead.PROGRAMMED_ATV_DTV, dataToSend.Length, dataToSend);
                 var pr2 = await _socketCommunicationService.SendAndReceive(writeInptions.FullPacket, 1024, 0);
                 // The write counts as successful only when the panel's reply passes

@@ -57,7 +57,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.ProgrammedActivation.Progr
             {
                 EEPROM memory = new EEPROM();
 
-                var data = WriteInformationBuilder.ReadPrgmdActvDctvWrapper(progSaveValue.ProgrammedActvDctvWrapper);
+                var data = WriteInformationBuilder.WritePrgmdActvDctvWrapper(progSaveValue.ProgrammedActvDctvWrapper);
                 // The write length equals the built data length. A mismatch with the 55-byte read
                 // size is not checked.
                 Packet packetSyncProgrammedActivDeactiv = memory.WriteEEPROM(RegionToRead.PROGRAMMED_ATV_DTV, data.Length, data);
@@ -86,7 +86,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.ProgrammedActivation.Progr
             {
                 EEPROM memory = new EEPROM();
 
-                var data = WriteInformationBuilder.ReadPrgmdActvDctvWrapper(programmedActvDctvWrapper);
+                var data = WriteInformationBuilder.WritePrgmdActvDctvWrapper(programmedActvDctvWrapper);
                 Packet packetSyncProgrammedActivDeactiv = memory.WriteEEPROM(RegionToRead.PROGRAMMED_ATV_DTV, data.Length, data);
 
                 var response = await _socketCommunicationService.SendAndReceive(packetSyncProgrammedActivDeactiv.FullPacket, 1024);

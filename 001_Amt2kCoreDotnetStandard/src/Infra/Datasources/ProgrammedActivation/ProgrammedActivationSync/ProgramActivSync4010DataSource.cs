@@ -56,7 +56,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.ProgrammedActivation.Progr
             {
                 EEPROM memory = new EEPROM();
 
-                var data = WriteInformationBuilder.ReadPrgmdActvDctvWrapper(progSaveValue.ProgrammedActvDctvWrapper);
+                var data = WriteInformationBuilder.WritePrgmdActvDctvWrapper(progSaveValue.ProgrammedActvDctvWrapper);
                 // The write length follows the builder's output, not the fixed 55 used on read.
                 Packet packetSyncProgrammedActivDeactiv = memory.WriteEEPROM(RegionToRead.PROGRAMMED_ATV_DTV, data.Length, data);
 
