@@ -7,7 +7,7 @@ namespace Amt2k.Core.DotnetStandard
     /// </summary>
     public class ConfigPanelTab8k : TabsDecorator
     {
-        public ConfigPanelTab8k(params TabOption[] pei) : base(pei)
+        public ConfigPanelTab8k(params TabOption[] tabOptions) : base(tabOptions)
         {
         }
     }

@@ -40,11 +40,11 @@ namespace Amt2k.Core.DotnetStandard
             {
                 // The read uses OPENING_EVENTS with 16 bytes, while the save writes
                 // CLOSING_EVENTS; the interpreter decodes what this region returns.
-                Packet failsc = readMem.ReadEEPROM(RegionToRead.OPENING_EVENTS, 16);
+                Packet packet = readMem.ReadEEPROM(RegionToRead.OPENING_EVENTS, 16);
 
                 // Exceptions here are swallowed by the catch and an empty wrapper is returned
                 // instead.
-                generalInfo = InterpreterInformation.ReadClosingEvents(await _socketCommunicationService.SendAndReceive(failsc.FullPacket, 1024),
+                generalInfo = InterpreterInformation.ReadClosingEvents(await _socketCommunicationService.SendAndReceive(packet.FullPacket, 1024),
                                                                        _centralService.ConnectedAlarmPanel,
                                                                        generalInfo);
                 return generalInfo;

@@ -38,11 +38,11 @@ namespace Amt2k.Core.DotnetStandard
             try
             {
                 // Reads 16 bytes of the opening events region in a single request.
-                Packet failsc = readMem.ReadEEPROM(RegionToRead.OPENING_EVENTS, 16);
+                Packet packet = readMem.ReadEEPROM(RegionToRead.OPENING_EVENTS, 16);
 
                 // The interpreter result replaces the wrapper; on an exception the empty wrapper
                 // is returned.
-                generalInfo = InterpreterInformation.ReadOpeningEvents(await _socketCommunicationService.SendAndReceive(failsc.FullPacket, 1024),
+                generalInfo = InterpreterInformation.ReadOpeningEvents(await _socketCommunicationService.SendAndReceive(packet.FullPacket, 1024),
                                                                        _centralService.ConnectedAlarmPanel,
                                                                        generalInfo);
                 return generalInfo;

@@ -89,26 +89,26 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Pgm
                 // Byte 4 of the reply holds the PGM 1 to 3 state: bit 6 for PGM 1, bit 5 for PGM
                 // 2, bit 4 for PGM 3. A state that differs from the one requested is treated as a
                 // failure.
-                var paggd = dataByteSirenPgm1to3[4];
+                var pgm1to3State = dataByteSirenPgm1to3[4];
 
                 switch (index)
                 {
                     case 1:
-                        if (isActivating != Convert.ToBoolean(paggd & 0b01000000))
+                        if (isActivating != Convert.ToBoolean(pgm1to3State & 0b01000000))
                         {
                             throw new CustomMessageException(ItemKeys.ERRO_HABILITAR_DESABILITAR_PGM.GiveMeTheName());
                         }
 
                         break;
                     case 2:
-                        if (isActivating != Convert.ToBoolean(paggd & 0b00100000))
+                        if (isActivating != Convert.ToBoolean(pgm1to3State & 0b00100000))
                         {
                             throw new CustomMessageException(ItemKeys.ERRO_HABILITAR_DESABILITAR_PGM.GiveMeTheName());
                         }
 
                         break;
                     case 3:
-                        if (isActivating != Convert.ToBoolean(paggd & 0b00010000))
+                        if (isActivating != Convert.ToBoolean(pgm1to3State & 0b00010000))
                         {
                             throw new CustomMessageException(ItemKeys.ERRO_HABILITAR_DESABILITAR_PGM.GiveMeTheName());
                         }
