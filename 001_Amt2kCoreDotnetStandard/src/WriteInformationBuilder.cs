@@ -34,18 +34,15 @@ namespace Amt2k.Core.DotnetStandard
 			}).Value));
 			b = InsertBitIntoByte(b, 5, System.Convert.ToBoolean(generalWrapper.AutoActivation.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIONC;
+				return e.Key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIONC;
 			}).Value));
 			b = InsertBitIntoByte(b, 6, System.Convert.ToBoolean(generalWrapper.AutoActivation.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIOND;
+				return e.Key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIOND;
 			}).Value));
 			b = InsertBitIntoByte(b, 7, System.Convert.ToBoolean(generalWrapper.Blockade.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.BLOCKADE_BLOCKSMESSAGEEXHIBITION;
+				return e.Key == ItemKeys.BLOCKADE_BLOCKSMESSAGEEXHIBITION;
 			}).Value));
 			return new byte[1] { b };
 		}
@@ -74,18 +71,15 @@ namespace Amt2k.Core.DotnetStandard
 			}).Value));
 			b = InsertBitIntoByte(b, 5, System.Convert.ToBoolean(generalWrapper.AutoActivation.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIONC;
+				return e.Key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIONC;
 			}).Value));
 			b = InsertBitIntoByte(b, 6, System.Convert.ToBoolean(generalWrapper.AutoActivation.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIOND;
+				return e.Key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIOND;
 			}).Value));
 			b = InsertBitIntoByte(b, 7, System.Convert.ToBoolean(generalWrapper.Blockade.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.BLOCKADE_BLOCKSMESSAGEEXHIBITION;
+				return e.Key == ItemKeys.BLOCKADE_BLOCKSMESSAGEEXHIBITION;
 			}).Value));
 			return new byte[1] { b };
 		}
@@ -157,31 +151,26 @@ namespace Amt2k.Core.DotnetStandard
 			{
 				b = InsertBitIntoByte(b, 0, System.Convert.ToBoolean(generalWrapper.Blockade.Items.Find(delegate (Item e)
 				{
-					ItemKeys key = e.Key;
-					return key == ItemKeys.BLOCKADE_BLOCK_EASY_ADD_WIRELLES_DEVICE;
+					return e.Key == ItemKeys.BLOCKADE_BLOCK_EASY_ADD_WIRELLES_DEVICE;
 				}).Value));
 			}
 			// Bits 1 and 2 are read from the Fails list here, while WriteBlocks2 reads the same
 			// keys from GeneralConfig.
 			b = InsertBitIntoByte(b, 1, System.Convert.ToBoolean(generalWrapper.Fails.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.ONLY_ACTIVATES_ALL;
+				return e.Key == ItemKeys.ONLY_ACTIVATES_ALL;
 			}).Value));
 			b = InsertBitIntoByte(b, 2, System.Convert.ToBoolean(generalWrapper.Fails.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.ONLY_DEACTIVATES_ALL;
+				return e.Key == ItemKeys.ONLY_DEACTIVATES_ALL;
 			}).Value));
 			b = InsertBitIntoByte(b, 3, System.Convert.ToBoolean(generalWrapper.GeneralConfig.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.ABRIR_ZONA_XEZ;
+				return e.Key == ItemKeys.ABRIR_ZONA_XEZ;
 			}).Value));
 			b = InsertBitIntoByte(b, 4, System.Convert.ToBoolean(generalWrapper.GeneralConfig.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.TESTE_MANUAL;
+				return e.Key == ItemKeys.TESTE_MANUAL;
 			}).Value));
 			return b;
 		}
@@ -371,18 +360,15 @@ namespace Amt2k.Core.DotnetStandard
 			}).Value));
 			b = InsertBitIntoByte(b, 5, System.Convert.ToBoolean(generalWrapper.AutoActivation.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIONC;
+				return e.Key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIONC;
 			}).Value));
 			b = InsertBitIntoByte(b, 6, System.Convert.ToBoolean(generalWrapper.AutoActivation.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIOND;
+				return e.Key == ItemKeys.AUTOACTIVATION_AUTOACTIVATIONPARTITIOND;
 			}).Value));
 			b = InsertBitIntoByte(b, 7, System.Convert.ToBoolean(generalWrapper.KeyboardFunctions.Items.Find(delegate (Item e)
 			{
-				ItemKeys key = e.Key;
-				return key == ItemKeys.BLOCKADE_BLOCKSMESSAGEEXHIBITION;
+				return e.Key == ItemKeys.BLOCKADE_BLOCKSMESSAGEEXHIBITION;
 			}).Value));
 			return new byte[1] { b };
 		}
