@@ -225,9 +225,9 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.DefaultPasswords
 
             var list = await LoadData();
 
-            foreach (var cellsObjMar in list)
+            foreach (var item in list)
             {
-                cells.Add(new CellViewModel(cellsObjMar, null, null) { CellDisplayText = cellsObjMar.Name});
+                cells.Add(new CellViewModel(item, null, null) { CellDisplayText = item.Name});
             }
 
             return new ObservableCollection<CellViewModel>(cells);
@@ -235,14 +235,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.DefaultPasswords
 
         private async Task<List<Item>> LoadData()
         {
-            var objMar = await _passwordsDefaultsUseCase.Execute(null);
+            var result = await _passwordsDefaultsUseCase.Execute(null);
             // A failed read gives null: the error is shown and no cells are listed.
-            if (objMar == null)
+            if (result == null)
             {
                 this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
                 return new List<Item>();
             }
-            _wrapper = (PasswordWrapper)objMar;
+            _wrapper = (PasswordWrapper)result;
 
             // Se for AMT-24 tem senha de seis caracteres
             // Se for outros modelos tem 4 caracteres
@@ -327,8 +327,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.DefaultPasswords
                     _wrapper.RemoteConfiguration = lista[3];
                 }
 
-                var objMar = await _savePasswordsDefaultsUseCase.Execute(_wrapper);
-                bool response = (bool)objMar;
+                var saveResult = await _savePasswordsDefaultsUseCase.Execute(_wrapper);
+                bool response = (bool)saveResult;
 
                 // Recarregar informação.
                 await ReloadData();
