@@ -49,8 +49,9 @@ namespace Amt2k.Core.DotnetStandard
 
                 return wrapper;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                _logWriter.WriteLog("Erro: " + CLASS_NAME + " - " + ex.Message);
                 return wrapper;
             }
         }
