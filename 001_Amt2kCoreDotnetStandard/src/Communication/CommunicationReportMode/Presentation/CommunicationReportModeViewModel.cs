@@ -133,9 +133,8 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Presen
                 reportageModeList = RadioOption.CommunicationReportMode;
             }
 
-            // RadioOption lists are taken by reference, so removing from reportageModeList changes
-            // the shared list itself. A second load on the same model would remove three more
-            // entries.
+            // Each RadioOption list is built anew on every access, so the removals below change
+            // only this load's copy and every load starts from the full list.
             if (_centralService.ConnectedAlarmPanel.Model == "AMT 4010 Smart" && _centralService.ConnectedAlarmPanel.Version >= 50)
             {
                 // The 4010 Smart from version 50 drops three options. Each RemoveAt shifts later
