@@ -2,6 +2,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard;
 using Amt2k.Core.DotnetStandard.EventsCode;
+using Amt2k.Core.DotnetStandard.EventsCode.EventsCodesSystemOpening.Presentation;
 using Amt2k.Core.DotnetStandard.EventsCode.EventsCodesTriggered.Presentation;
 using Amt2k.Core.DotnetStandard.EventsPush.Presentation;
 using Amt2k.Core.DotnetStandard.Presentation.Menu;
@@ -75,6 +76,25 @@ namespace Amt2k.Core.Tests
             Assert.DoesNotContain(WordsAndPhrases.SavingMessage, app.Output);
             Assert.Equal(new byte[2], app.Panel.Config.Get(ZoneAlarmCodes8000, 1));
             Assert.Equal(0, app.Panel.Memory[EventCodesEeprom + ZoneWarningOffset + 1]);
+        }
+
+        [Fact]
+        public async Task SystemEventCodeSaveThatThePanelDoesNotAcknowledgeShowsTheError()
+        {
+            await using var app = await LoggedIn(new PanelOptions { Port = 0, Model = "AMT 8000" });
+            var config = await OpenConfiguration(app);
+            config.CellsVMs.OfType<EventsCodeTab>().Single().ItemCommand.Execute(null);
+            var codes = await app.WaitFor<EventCodesViewModel>();
+            await app.Until(() => codes.CellsVMs.Count > 0);
+            codes.CellsVMs.Single(c => c.GetType().Name == "EventsCodesSystemOpeningTab").ItemCommand.Execute(null);
+            var screen = await WaitForCells<EventsCodesSystemOpeningViewModel>(app);
+
+            screen.CellsVMs[0].ItemValue = "1B4";
+            app.Panel.Stop();
+            screen.SaveChangesCommand.Execute(null);
+
+            await app.Until(() => app.Output.Contains("[error] " + WordsAndPhrases.ErroAoGuardarConfiguracoes));
+            Assert.DoesNotContain("[success] " + WordsAndPhrases.SalvoComSucesso, app.Output);
         }
 
         private static async Task<AppHarness> LoggedIn(PanelOptions panel)

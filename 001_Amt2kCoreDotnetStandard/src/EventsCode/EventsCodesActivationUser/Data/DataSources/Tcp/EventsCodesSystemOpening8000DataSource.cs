@@ -84,9 +84,14 @@ namespace Amt2k.Core.DotnetStandard.EventsCode.EventsCodesActivationUser.Data.Da
                 var sendPacket = new Packet(CommandTypesAmt8000.CMD_WRITE_C_ID_EVENTOS_SISTEMA_ABERTURA, writeInformation, _centralService.IsRemoteConnection);
 
                 int bufferSize = 1024;
-                // The reply is awaited but not inspected. Only an exception makes this method
-                // return false.
-                await _socketCommunicationService.SendAndReceive(sendPacket.FullPacket, bufferSize);
+                var packetAnswer = await _socketCommunicationService.SendAndReceive(sendPacket.FullPacket, bufferSize);
+
+                // Confirmações que devem ser retornadas pela central caso o envio dos dados tenha sido bem sucedido
+                if (!InterpreterInformationAmt8000.VerifyExpectedPacket(packetAnswer,
+                    CommandTypesAmt8000.CMD_ACK))
+                {
+                    return false;
+                }
 
                 return true;
             }
