@@ -11,6 +11,7 @@ using Amt2k.Core.DotnetStandard.Devices.Keypads.Presentation;
 using Amt2k.Core.DotnetStandard.Devices.RfChannel.Presentation;
 using Amt2k.Core.DotnetStandard.Devices.Sirens;
 using Amt2k.Core.DotnetStandard.Devices.Sirens.Presentation;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmList;
 using Amt2k.Core.DotnetStandard.Presentation.Devices.Keypads;
 using Amt2k.Core.DotnetStandard.Presentation.IpCamera;
 using Amt2k.Core.DotnetStandard.Presentation.General.GeneralTiming;
@@ -497,6 +498,20 @@ namespace Amt2k.Core.Tests
             pgm = await OpenFencePgm(app);
             Assert.Equal("true", (await Loaded(app, () => pgm.CellsVMs)).Single(c => c.CurrentItemModel?.Key == chosen.CurrentItemModel.Key).ItemValue);
             Assert.Equal("30", pgm.CellsVMs.Single(c => c.CurrentItemModel?.Key == ItemKeys.TIMERED_ZONE).ItemValue);
+        }
+
+        [Fact]
+        public async Task FencePgmListIsSavedAndReadBack()
+        {
+            await using var app = await Connected("SELRENO 6012 NET");
+            var repository = new PgmsListRepositoryImpl();
+            var pgms = await repository.ReadData();
+            foreach (var item in pgms.PGMs[0].Operations.Where(e => e.TargetType == ItemType.RadioButton))
+                item.Value = (item.Key == ItemKeys.APP_ACCESS).ToString();
+            pgms.PGMs[0].Operations.Last().Value = "30"; // the timed value, kept only with app access
+
+            Assert.True(await repository.SaveData(pgms));
+            Assert.Equal("30", (await repository.ReadData()).PGMs[0].Operations.Last().Value);
         }
 
         private static async Task<SelrenoPgmViewModel> OpenFencePgm(AppHarness app)

@@ -10,8 +10,8 @@ using System.Threading.Tasks;
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmList
 {
     /// <summary>
-    /// Reads an SELRENO general block and reshapes it into two PGM entries; SaveData writes a general
-    /// block built from a fresh, empty GeneralWrapper, not from its argument.
+    /// Reads an SELRENO general block and reshapes it into two PGM entries; SaveData reads the general
+    /// block again, puts both PGMs of its argument into it, and writes it back.
     /// </summary>
     public class PgmsListSelrenoDataSource : IDataSource
     {
@@ -83,9 +83,22 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmList
         public async Task<bool> SaveData(object pgms)
         {
             var generalWrapper = new GeneralWrapper();
+            var pgmWrapper = (PgmWrapper)pgms;
 
             try
             {
+                // The panel's other settings come from a fresh read; the PGM parts come from the
+                // argument, in the layout ReadData builds (four configs first, the mode item last).
+                Packet readPackage = new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, new byte[] { 0x03, 0xe0, 0x00, 0x20 }, _centralService.IsRemoteConnection);
+                if ((generalWrapper = SelrenoInterpreterInformation.ReadGeneral(await _socketCommunicationService.SendAndReceive(readPackage.FullPacket, 1024), _centralService.ConnectedAlarmPanel)) == null)
+                {
+                    return false;
+                }
+                generalWrapper.PgmGeneralConfigTrig = pgmWrapper.PGMs[0].Operations.GetRange(0, 4);
+                generalWrapper.PgmGeneralTrigMode = new System.Collections.Generic.List<Amt2k.Core.Models.DotnetStandard.Item>() { pgmWrapper.PGMs[0].Operations.Last() };
+                generalWrapper.PgmGeneralConfigArmMode = pgmWrapper.PGMs[1].Operations.GetRange(0, 4);
+                generalWrapper.PgmGeneralArmMode = new System.Collections.Generic.List<Amt2k.Core.Models.DotnetStandard.Item>() { pgmWrapper.PGMs[1].Operations.Last() };
+
                 var dataTosend = Amt2k.Protocol.DotnetStandard.SelrenoWriteInformationBuilder.WriteGeneralData(generalWrapper, _centralService.ConnectedAlarmPanel);
 
                 Packet generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, dataTosend, _centralService.IsRemoteConnection);
