@@ -376,6 +376,27 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task EditingOneSavedPanelLeavesTheRememberedLoginOfAnother()
+        {
+            await using var app = new AppHarness();
+            app.WriteFile("stored_panels_list.json", "[{\"Name\":\"A\",\"Ip\":\"127.0.0.1\"},{\"Name\":\"B\",\"Ip\":\"127.0.0.2\"}]");
+            app.WriteFile("remember_data.json", "{\"Name\":\"B\",\"Ip\":\"127.0.0.2\",\"Port\":9010}");
+            await app.Start();
+            AppHarness.Run((await app.WaitFor<LoginViewModel>()).GoToManagePanelsPage);
+            var panels = await app.WaitFor<TabFragmentViewModel>();
+            await app.Until(() => panels.StoredPanelsCells?.Count == 2);
+
+            AppHarness.Run(panels.StoredPanelsCells[0].EditPanelCommand);
+            var edit = await app.WaitFor<AddPanelViewModel>();
+            await app.Until(() => edit.ClientDto.Name == "A");
+            edit.ClientDto.Ip = "127.0.0.3";
+            await edit.ExecuteSavePanel();
+
+            Assert.Contains("127.0.0.3", app.ReadFile("stored_panels_list.json"));
+            Assert.Equal("B", (string)Newtonsoft.Json.Linq.JObject.Parse(app.ReadFile("remember_data.json"))["Name"]);
+        }
+
+        [Fact]
         public async Task APanelStoredWithANullModelIsListedAndStaysWhenAnotherIsDeleted()
         {
             await using var app = new AppHarness();

@@ -148,10 +148,11 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                     var loginClient = (ClientDto)data;
                     if (loginClient != null)
                     {
-                        // The remembered login is replaced only when its name is found in this
-                        // list, which covers the case where that saved panel was renamed.
+                        // The remembered login is replaced only when its name is that of the
+                        // entry being edited, which covers the case where that saved panel was
+                        // renamed.
                         panelToChange = _clients.Find(panel => panel.Name.Equals(loginClient.Name));
-                        if (panelToChange != null)
+                        if (panelToChange != null && _clients.IndexOf(panelToChange) == _clientIndex)
                         {
                             loginClient = ClientDto;
                             rememberDataDto.Path = "remember_data.json";
