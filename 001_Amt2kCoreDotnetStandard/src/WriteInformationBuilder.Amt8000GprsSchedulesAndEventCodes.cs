@@ -568,22 +568,22 @@ namespace Amt2k.Core.DotnetStandard
 
             for (int i = 0; i < 100; i++)
             {
-                // The flag is replaced in the wrapper by "FFFF" (true) or "AAAA" (false), sent as
-                // FF FF or AA AA. After that the value no longer reads "true", so a second call on
-                // the same wrapper sends AA AA.
+                // The flag is sent as FF FF (true) or AA AA (false). The wrapper is left as it
+                // is, so a second call on the same wrapper sends the same bytes.
+                string value;
                 if (eventCodesInfo.UserActivation[i].Value == "True" || eventCodesInfo.UserActivation[i].Value == "true")
                 {
-                    eventCodesInfo.UserActivation[i].Value = "FFFF";
+                    value = "FFFF";
                 }
 
                 else
                 {
-                    eventCodesInfo.UserActivation[i].Value = "AAAA";
+                    value = "AAAA";
                 }
 
-                string hexString = eventCodesInfo.UserActivation[i].Value[0].ToString() + eventCodesInfo.UserActivation[i].Value[1].ToString();
+                string hexString = value[0].ToString() + value[1].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString, 16);
-                string hexString1 = eventCodesInfo.UserActivation[i].Value[2].ToString() + eventCodesInfo.UserActivation[i].Value[3].ToString();
+                string hexString1 = value[2].ToString() + value[3].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString1, 16);
             }
 
@@ -599,13 +599,13 @@ namespace Amt2k.Core.DotnetStandard
 
             for (int i = 0; i < 100; i++)
             {
-                // This writes the converted code back into the wrapper. Zeros become A, then the
-                // code is left-padded to 4 nibbles, so "130" becomes "013A" and is sent as 01 3A.
-                // A second call on the same wrapper sees "013A" and turns it into "A13A".
-                eventCodesInfo.UserActivation[i].Value = eventCodesInfo.UserActivation[i].Value.Replace("0", "A").PadLeft(4, '0');
-                string eventData = eventCodesInfo.UserActivation[i].Value[0].ToString() + eventCodesInfo.UserActivation[i].Value[1].ToString();
+                // Zeros become A, then the code is left-padded to 4 nibbles, so "130" becomes
+                // "013A" and is sent as 01 3A. The wrapper keeps "130", so a second call on the
+                // same wrapper sends the same bytes.
+                string value = eventCodesInfo.UserActivation[i].Value.Replace("0", "A").PadLeft(4, '0');
+                string eventData = value[0].ToString() + value[1].ToString();
                 dataSend[indexSend++] = Convert.ToByte(eventData, 16);
-                string eventData1 = eventCodesInfo.UserActivation[i].Value[2].ToString() + eventCodesInfo.UserActivation[i].Value[3].ToString();
+                string eventData1 = value[2].ToString() + value[3].ToString();
                 dataSend[indexSend++] = Convert.ToByte(eventData1, 16);
             }
 

@@ -97,6 +97,21 @@ namespace Amt2k.Core.Tests
             Assert.DoesNotContain("[success] " + WordsAndPhrases.SalvoComSucesso, app.Output);
         }
 
+        [Theory]
+        [InlineData(false, "130", 0x01, 0x3A)]  // the code, 0 sent as A
+        [InlineData(true, "true", 0xFF, 0xFF)]  // PRO/LITE: the user's flag
+        public void ArmCodesBuiltTwiceFromOneWrapperAreSentTheSameBothTimes(bool proLite, string value, byte high, byte low)
+        {
+            var wrapper = new EventCodesWrapper();
+            for (var i = 0; i < 100; i++) wrapper.UserActivation.Add(new Amt2k.Core.Models.DotnetStandard.Item { Value = value });
+            System.Func<EventCodesWrapper, byte[]> build = proLite ? WriteInformationBuilder.WriteSystemArmAmt8000ProLite : WriteInformationBuilder.WriteSystemArmAmt8000;
+
+            build(wrapper);
+            var again = build(wrapper);
+
+            Assert.Equal(new[] { high, low }, again.Skip(1).Take(2));
+        }
+
         private static async Task<AppHarness> LoggedIn(PanelOptions panel)
         {
             var app = new AppHarness(panel);
