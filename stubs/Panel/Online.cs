@@ -117,7 +117,7 @@ namespace Amt2k.Stubs.Panel
                 case CellSignal: // signal in tenths (the app also takes bit 0 of this byte as "SIM 2 in use")
                     return Reply(f, command, new[] { (byte)(Options.CellModule ? Options.CellSignal : 0) });
                 case FirmwareCheck: // the panel asks its update server; the answer is read with 5994
-                    _firmwareChecked = true;
+                    _firmwareChecked = !Options.UpdateServerUnreachable;
                     return Reply(f, Ack, new byte[0]);
                 case FirmwareOffered: // FF FF FF while the panel has not looked yet
                     return Reply(f, command, _firmwareChecked ? VersionBytes(Offered()) : new byte[] { 0xFF, 0xFF, 0xFF });

@@ -55,6 +55,9 @@ namespace Amt2k.Stubs.Panel
         /// <summary>Firmware version the panel's update server offers ("3.2.0"); null: nothing newer than its own.</summary>
         public string LatestFirmware { get; set; }
 
+        /// <summary>The panel cannot reach its update server, so it never has a version to offer (FF FF FF).</summary>
+        public bool UpdateServerUnreachable { get; set; }
+
         /// <summary>A cellular module is fitted; <see cref="CellSignal"/> is its signal in tenths (0–10).</summary>
         public bool CellModule { get; set; }
 

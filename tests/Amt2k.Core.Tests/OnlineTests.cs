@@ -369,6 +369,21 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task FirmwareCheckEndsWhenThePanelNeverGetsAVersion()
+        {
+            await using var app = new AppHarness(new PanelOptions { Port = 0, UpdateServerUnreachable = true });
+            var main = await OpenOnline(app);
+            await app.Until(() => main.PanelStatus.PanelVersion == "3.1.0");
+            main.KillRequestStatus();
+
+            AppHarness.Run(main.UpdateFirmwareCommand);
+
+            // 20 more requests, 3 s apart, then the check ends as a failure ("0.0.0").
+            await app.Until(() => app.Output.Contains(WordsAndPhrases.CentralAtualizadaUltimaVersao), 90);
+            Assert.DoesNotContain(Translations.TRANSLATIONS[Translations.UPDATE_ALARM_PANEL_QUESTION], app.Output);
+        }
+
+        [Fact]
         public async Task FirmwareUpdateOfTheOlderPanelsClosesItsProgress()
         {
             using var server = StartUpdateServer();

@@ -118,8 +118,9 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
 
 
         /// <summary>
-        /// Asks the panel to check for an update, then polls until it reports a version. The result
-        /// is joined as "a.b.c", so bytes 1, 4, 12 become "1.4.12"; on failure it is "0.0.0".
+        /// Asks the panel to check for an update, then polls until it reports a version, at most 20
+        /// more times. The result is joined as "a.b.c", so bytes 1, 4, 12 become "1.4.12"; on
+        /// failure it is "0.0.0".
         /// </summary>
         public async Task<Amt2k.Protocol.Models.DotnetStandard.FirmwareModel>  GetAvailableFirmwareVersion()
         {
@@ -140,9 +141,12 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                     byte[] dataResult = await _socketCommunicationService.SendAndReceive(command2.FullPacket, 1024, 0);
 
                     // Bytes 8 to 10 all at 255 mean no version yet, so the request is repeated
-                    // every 3 seconds. This loop has no upper bound.
+                    // every 3 seconds, at most 20 times; with still no version the check fails.
+                    int count = 0;
                     while(dataResult[8]==255 && dataResult[9] == 255 && dataResult[10] == 255)
                     {
+                        if (count++ == 20)
+                            throw new TimeoutException();
                         await Task.Delay(3000);
                         dataResult = await _socketCommunicationService.SendAndReceive(command2.FullPacket, 1024, 0);
                     }
