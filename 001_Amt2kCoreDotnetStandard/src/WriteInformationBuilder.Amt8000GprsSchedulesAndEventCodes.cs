@@ -621,19 +621,20 @@ namespace Amt2k.Core.DotnetStandard
 
             for (int i = 0; i < 100; i++)
             {
+                string value;
                 if (eventCodesInfo.UserDeactivation[i].Value == "True" || eventCodesInfo.UserDeactivation[i].Value == "true")
                 {
-                    eventCodesInfo.UserDeactivation[i].Value = "FFFF";
+                    value = "FFFF";
                 }
 
                 else
                 {
-                    eventCodesInfo.UserDeactivation[i].Value = "AAAA";
+                    value = "AAAA";
                 }
 
-                string hexString = eventCodesInfo.UserDeactivation[i].Value[0].ToString() + eventCodesInfo.UserDeactivation[i].Value[1].ToString();
+                string hexString = value[0].ToString() + value[1].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString, 16);
-                string hexString1 = eventCodesInfo.UserDeactivation[i].Value[2].ToString() + eventCodesInfo.UserDeactivation[i].Value[3].ToString();
+                string hexString1 = value[2].ToString() + value[3].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString1, 16);
             }
 
@@ -649,10 +650,10 @@ namespace Amt2k.Core.DotnetStandard
 
             for (int i = 0; i < 100; i++)
             {
-                eventCodesInfo.UserDeactivation[i].Value = eventCodesInfo.UserDeactivation[i].Value.Replace("0", "A").PadLeft(4, '0');
-                string eventData = eventCodesInfo.UserDeactivation[i].Value[0].ToString() + eventCodesInfo.UserDeactivation[i].Value[1].ToString();
+                string value = eventCodesInfo.UserDeactivation[i].Value.Replace("0", "A").PadLeft(4, '0');
+                string eventData = value[0].ToString() + value[1].ToString();
                 dataSend[indexSend++] = Convert.ToByte(eventData, 16);
-                string eventData1 = eventCodesInfo.UserDeactivation[i].Value[2].ToString() + eventCodesInfo.UserDeactivation[i].Value[3].ToString();
+                string eventData1 = value[2].ToString() + value[3].ToString();
                 dataSend[indexSend++] = Convert.ToByte(eventData1, 16);
             }
 
@@ -670,19 +671,20 @@ namespace Amt2k.Core.DotnetStandard
 
             for (int i = 0; i < 64; i++)
             {
+                string value;
                 if (eventCodesInfo.ZoneRestore[i].Value == "True" || eventCodesInfo.ZoneRestore[i].Value == "true")
                 {
-                    eventCodesInfo.ZoneRestore[i].Value = "FFFF";
+                    value = "FFFF";
                 }
 
                 else
                 {
-                    eventCodesInfo.ZoneRestore[i].Value = "AAAA";
+                    value = "AAAA";
                 }
 
-                string hexString = eventCodesInfo.ZoneRestore[i].Value[0].ToString() + eventCodesInfo.ZoneRestore[i].Value[1].ToString();
+                string hexString = value[0].ToString() + value[1].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString, 16);
-                string hexString1 = eventCodesInfo.ZoneRestore[i].Value[2].ToString() + eventCodesInfo.ZoneRestore[i].Value[3].ToString();
+                string hexString1 = value[2].ToString() + value[3].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString1, 16);
             }
 
@@ -698,10 +700,10 @@ namespace Amt2k.Core.DotnetStandard
 
             for (int i = 0; i < 64; i++)
             {
-                eventCodesInfo.ZoneRestore[i].Value = eventCodesInfo.ZoneRestore[i].Value.Replace("0", "A").PadLeft(4, '0');
-                string eventData = eventCodesInfo.ZoneRestore[i].Value[0].ToString() + eventCodesInfo.ZoneRestore[i].Value[1].ToString();
+                string value = eventCodesInfo.ZoneRestore[i].Value.Replace("0", "A").PadLeft(4, '0');
+                string eventData = value[0].ToString() + value[1].ToString();
                 dataSend[indexSend++] = Convert.ToByte(eventData, 16);
-                string eventData1 = eventCodesInfo.ZoneRestore[i].Value[2].ToString() + eventCodesInfo.ZoneRestore[i].Value[3].ToString();
+                string eventData1 = value[2].ToString() + value[3].ToString();
                 dataSend[indexSend++] = Convert.ToByte(eventData1, 16);
             }
 
@@ -717,19 +719,20 @@ namespace Amt2k.Core.DotnetStandard
 
             for (int i = 0; i < 64; i++)
             {
+                string value;
                 if (eventCodesInfo.ZoneWarning[i].Value == "True" || eventCodesInfo.ZoneWarning[i].Value == "true")
                 {
-                    eventCodesInfo.ZoneWarning[i].Value = "FFFF";
+                    value = "FFFF";
                 }
 
                 else
                 {
-                    eventCodesInfo.ZoneWarning[i].Value = "AAAA";
+                    value = "AAAA";
                 }
 
-                string hexString = eventCodesInfo.ZoneWarning[i].Value[0].ToString() + eventCodesInfo.ZoneWarning[i].Value[1].ToString();
+                string hexString = value[0].ToString() + value[1].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString, 16);
-                string hexString1 = eventCodesInfo.ZoneWarning[i].Value[2].ToString() + eventCodesInfo.ZoneWarning[i].Value[3].ToString();
+                string hexString1 = value[2].ToString() + value[3].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString1, 16);
             }
 
@@ -745,10 +748,10 @@ namespace Amt2k.Core.DotnetStandard
 
             for (int i = 0; i < 64; i++)
             {
-                eventCodesInfo.ZoneWarning[i].Value = eventCodesInfo.ZoneWarning[i].Value.Replace("0", "A").PadLeft(4, '0');
-                string eventData = eventCodesInfo.ZoneWarning[i].Value[0].ToString() + eventCodesInfo.ZoneWarning[i].Value[1].ToString();
+                string value = eventCodesInfo.ZoneWarning[i].Value.Replace("0", "A").PadLeft(4, '0');
+                string eventData = value[0].ToString() + value[1].ToString();
                 dataSend[indexSend++] = Convert.ToByte(eventData, 16);
-                string eventData1 = eventCodesInfo.ZoneWarning[i].Value[2].ToString() + eventCodesInfo.ZoneWarning[i].Value[3].ToString();
+                string eventData1 = value[2].ToString() + value[3].ToString();
                 dataSend[indexSend++] = Convert.ToByte(eventData1, 16);
             }
 
@@ -765,19 +768,20 @@ namespace Amt2k.Core.DotnetStandard
 
             for (int i = 0; i < 64; i++)
             {
+                string value;
                 if (eventCodesInfo.TamperOrShortCircuitClosing[i].Value == "True" || eventCodesInfo.TamperOrShortCircuitClosing[i].Value == "true")
                 {
-                    eventCodesInfo.TamperOrShortCircuitClosing[i].Value = "FFFF";
+                    value = "FFFF";
                 }
 
                 else
                 {
-                    eventCodesInfo.TamperOrShortCircuitClosing[i].Value = "AAAA";
+                    value = "AAAA";
                 }
 
-                string hexString = eventCodesInfo.TamperOrShortCircuitClosing[i].Value[0].ToString() + eventCodesInfo.TamperOrShortCircuitClosing[i].Value[1].ToString();
+                string hexString = value[0].ToString() + value[1].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString, 16);
-                string hexString1 = eventCodesInfo.TamperOrShortCircuitClosing[i].Value[2].ToString() + eventCodesInfo.TamperOrShortCircuitClosing[i].Value[3].ToString();
+                string hexString1 = value[2].ToString() + value[3].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString1, 16);
             }
 
@@ -794,10 +798,10 @@ namespace Amt2k.Core.DotnetStandard
 
             for (int i = 0; i < 64; i++)
             {
-                eventCodesInfo.TamperOrShortCircuitClosing[i].Value = eventCodesInfo.TamperOrShortCircuitClosing[i].Value.Replace("0", "A").PadLeft(4, '0');
-                string eventData = eventCodesInfo.TamperOrShortCircuitClosing[i].Value[0].ToString() + eventCodesInfo.TamperOrShortCircuitClosing[i].Value[1].ToString();
+                string value = eventCodesInfo.TamperOrShortCircuitClosing[i].Value.Replace("0", "A").PadLeft(4, '0');
+                string eventData = value[0].ToString() + value[1].ToString();
                 dataSend[indexSend++] = Convert.ToByte(eventData, 16);
-                string eventData1 = eventCodesInfo.TamperOrShortCircuitClosing[i].Value[2].ToString() + eventCodesInfo.TamperOrShortCircuitClosing[i].Value[3].ToString();
+                string eventData1 = value[2].ToString() + value[3].ToString();
                 dataSend[indexSend++] = Convert.ToByte(eventData1, 16);
             }
 
@@ -814,19 +818,20 @@ namespace Amt2k.Core.DotnetStandard
 
             for (int i = 0; i < 64; i++)
             {
+                string value;
                 if (eventCodesInfo.TamperOrShortCircuitOpening[i].Value == "True" || eventCodesInfo.TamperOrShortCircuitOpening[i].Value == "true")
                 {
-                    eventCodesInfo.TamperOrShortCircuitOpening[i].Value = "FFFF";
+                    value = "FFFF";
                 }
 
                 else
                 {
-                    eventCodesInfo.TamperOrShortCircuitOpening[i].Value = "AAAA";
+                    value = "AAAA";
                 }
 
-                string hexString = eventCodesInfo.TamperOrShortCircuitOpening[i].Value[0].ToString() + eventCodesInfo.TamperOrShortCircuitOpening[i].Value[1].ToString();
+                string hexString = value[0].ToString() + value[1].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString, 16);
-                string hexString1 = eventCodesInfo.TamperOrShortCircuitOpening[i].Value[2].ToString() + eventCodesInfo.TamperOrShortCircuitOpening[i].Value[3].ToString();
+                string hexString1 = value[2].ToString() + value[3].ToString();
                 dataSend[indexSend++] = Convert.ToByte(hexString1, 16);
             }
 

@@ -31,18 +31,18 @@ namespace Amt2k.Core.DotnetStandard
             for (var i = 0; i < 64; i++)
             {
                 // Each 0 digit becomes A before padding, so only the added leading zeros stay 0.
-                // For example, "130" becomes "013A" and is sent as 0x01, 0x3A. The converted text
-                // is written back into the wrapper's Value, and only its first four characters are
-                // sent.
-                eventCodesInfo.TamperOrShortCircuitOpening[i].Value =
+                // For example, "130" becomes "013A" and is sent as 0x01, 0x3A. Only the first four
+                // characters of the converted text are sent. The wrapper keeps "130", so a second
+                // call on the same wrapper sends the same bytes.
+                var value =
                     eventCodesInfo.TamperOrShortCircuitOpening[i].Value.Replace("0", "A")
                         .PadLeft(4, '0');
-                var temperature = eventCodesInfo.TamperOrShortCircuitOpening[i].Value[0] +
-                                    eventCodesInfo.TamperOrShortCircuitOpening[i].Value[1].ToString();
+                var temperature = value[0] +
+                                    value[1].ToString();
                 dataPacket[index++] = Convert.ToByte(temperature, 16);
 
-                temperature = eventCodesInfo.TamperOrShortCircuitOpening[i].Value[2] +
-                              eventCodesInfo.TamperOrShortCircuitOpening[i].Value[3].ToString();
+                temperature = value[2] +
+                              value[3].ToString();
                 dataPacket[index++] = Convert.ToByte(temperature, 16);
             }
 
@@ -66,24 +66,26 @@ namespace Amt2k.Core.DotnetStandard
                     var id = int.Parse(eventCodesInfo.SystemOpening[i].Id);
                     dataPacket[index++] = (byte)id;
                     // Panels other than "AMT 8000" take an on/off flag here. Value must be "True"
-                    // or "False" text, and it is replaced by "0FFF" or "0AAA" before being split
-                    // into two bytes.
+                    // or "False" text, and it is sent as "0FFF" or "0AAA" split into two bytes.
+                    // The wrapper is left as it is, so a second call on the same wrapper sends the
+                    // same bytes.
+                    string value;
                     if (!panelModel.Model.Equals("AMT 8000")) {
                         if (Convert.ToBoolean(eventCodesInfo.SystemOpening[i].Value)) {
-                            eventCodesInfo.SystemOpening[i].Value = "0FFF";
+                            value = "0FFF";
                         } else {
-                            eventCodesInfo.SystemOpening[i].Value = "0AAA";
+                            value = "0AAA";
                         }
                     }
                     else {
-                        eventCodesInfo.SystemOpening[i].Value = eventCodesInfo.SystemOpening[i].Value.Replace("0", "A").PadLeft(4, '0');
+                        value = eventCodesInfo.SystemOpening[i].Value.Replace("0", "A").PadLeft(4, '0');
                     }
-                    var temperature = eventCodesInfo.SystemOpening[i].Value[0] +                               
-                                    eventCodesInfo.SystemOpening[i].Value[1].ToString();
+                    var temperature = value[0] +                               
+                                    value[1].ToString();
                     dataPacket[index++] = Convert.ToByte(temperature, 16);
 
-                    temperature = eventCodesInfo.SystemOpening[i].Value[2] +
-                                  eventCodesInfo.SystemOpening[i].Value[3].ToString();
+                    temperature = value[2] +
+                                  value[3].ToString();
                     dataPacket[index++] = Convert.ToByte(temperature, 16);
                 }
             } catch (Exception e) {
@@ -107,13 +109,13 @@ namespace Amt2k.Core.DotnetStandard
             {
                     var id = int.Parse(eventCodesInfo.SystemOpening[i].Id);
                     dataPacket[index++] = (byte) id;
-                    eventCodesInfo.SystemOpening[i].Value = eventCodesInfo.SystemOpening[i].Value.Replace("0", "A").PadLeft(4, '0');
-                    var temperature = eventCodesInfo.SystemOpening[i].Value[0] +
-                                    eventCodesInfo.SystemOpening[i].Value[1].ToString();
+                    var value = eventCodesInfo.SystemOpening[i].Value.Replace("0", "A").PadLeft(4, '0');
+                    var temperature = value[0] +
+                                    value[1].ToString();
                     dataPacket[index++] = Convert.ToByte(temperature, 16);
 
-                    temperature = eventCodesInfo.SystemOpening[i].Value[2] +
-                                  eventCodesInfo.SystemOpening[i].Value[3].ToString();
+                    temperature = value[2] +
+                                  value[3].ToString();
                     dataPacket[index++] = Convert.ToByte(temperature, 16);
             }
             return dataPacket;
@@ -132,23 +134,24 @@ namespace Amt2k.Core.DotnetStandard
                 for (var i = 0; i < eventCodesInfo.SystemRestoration.Count; i++) {
                     var id = int.Parse(eventCodesInfo.SystemRestoration[i].Id);
                     dataPacket[index++] = (byte)id;
+                    string value;
                     if (!panelModel.Model.Equals("AMT 8000")) {
                         if(Convert.ToBoolean(eventCodesInfo.SystemRestoration[i].Value)) {
-                            eventCodesInfo.SystemRestoration[i].Value = "0FFF";
+                            value = "0FFF";
                         } else {
-                            eventCodesInfo.SystemRestoration[i].Value = "0AAA";
+                            value = "0AAA";
                         }
                         
                     } 
                     else {
-                        eventCodesInfo.SystemRestoration[i].Value = eventCodesInfo.SystemRestoration[i].Value.Replace("0", "A").PadLeft(4, '0');
+                        value = eventCodesInfo.SystemRestoration[i].Value.Replace("0", "A").PadLeft(4, '0');
                     }
-                    var temperature = eventCodesInfo.SystemRestoration[i].Value[0] +
-                                    eventCodesInfo.SystemRestoration[i].Value[1].ToString();
+                    var temperature = value[0] +
+                                    value[1].ToString();
                     dataPacket[index++] = Convert.ToByte(temperature, 16);
 
-                    temperature = eventCodesInfo.SystemRestoration[i].Value[2] +
-                                  eventCodesInfo.SystemRestoration[i].Value[3].ToString();
+                    temperature = value[2] +
+                                  value[3].ToString();
                     dataPacket[index++] = Convert.ToByte(temperature, 16);
                 }
             } catch (Exception e) {
@@ -171,13 +174,13 @@ namespace Amt2k.Core.DotnetStandard
             {
                 var id = int.Parse(eventCodesInfo.SystemRestoration[i].Id);
                 dataPacket[index++] = (byte) id;
-                eventCodesInfo.SystemRestoration[i].Value = eventCodesInfo.SystemRestoration[i].Value.Replace("0", "A").PadLeft(4, '0');
-                var temperature = eventCodesInfo.SystemRestoration[i].Value[0] +
-                                eventCodesInfo.SystemRestoration[i].Value[1].ToString();
+                var value = eventCodesInfo.SystemRestoration[i].Value.Replace("0", "A").PadLeft(4, '0');
+                var temperature = value[0] +
+                                value[1].ToString();
                 dataPacket[index++] = Convert.ToByte(temperature, 16);
 
-                temperature = eventCodesInfo.SystemRestoration[i].Value[2] +
-                              eventCodesInfo.SystemRestoration[i].Value[3].ToString();
+                temperature = value[2] +
+                              value[3].ToString();
                 dataPacket[index++] = Convert.ToByte(temperature, 16);
             }
             return dataPacket;
