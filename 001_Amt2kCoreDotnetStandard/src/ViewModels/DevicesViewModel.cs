@@ -302,21 +302,19 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
             var response2 = await _remoteControlUseCase.Execute(null);
             var remoteControl = (ControlsWrapper)response2;
 
-            // Delete and save are started without being awaited, so the file can be written before
-            // the delete is done, and the loading dialog hides before either finishes.
-            _deleteDataFromLocalStorage.Execute("control_functions_data.json");
+            // Each delete is finished before its save starts, and the loading dialog hides only
+            // after both files are stored.
+            await _deleteDataFromLocalStorage.Execute("control_functions_data.json");
             RememberDataDto rememberDataDto = new RememberDataDto();
             rememberDataDto.Data = remoteControl;
             rememberDataDto.Path = "control_functions_data.json";
-            _saveDataInLocalStorageUseCase.Execute(rememberDataDto);
+            await _saveDataInLocalStorageUseCase.Execute(rememberDataDto);
 
-            _deleteDataFromLocalStorage.Execute("sensors_data.json");
-            // The same DTO is reused for the second file; this is fine only if the first save has
-            // already taken what it needs, since its Data and Path are overwritten here before
-            // that save is awaited.
+            await _deleteDataFromLocalStorage.Execute("sensors_data.json");
+            // The same DTO is reused for the second file; the first save has finished with it.
             rememberDataDto.Data = wireless;
             rememberDataDto.Path = "sensors_data.json";
-            _saveDataInLocalStorageUseCase.Execute(rememberDataDto);
+            await _saveDataInLocalStorageUseCase.Execute(rememberDataDto);
 
             this.CrossDialogsService.HideLoading();
             this.CrossDialogsService.ShowSuccess(WordsAndPhrases.ProcessoConcluido, 1500);

@@ -177,20 +177,20 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices
             var wireless = (WirelessDevicesWrapper)await _downloadWirelessDevices.Execute(null);
             controlsWrapper = (ControlsWrapper)await _remoteControlUseCase.Execute(null);
             // The old file is deleted before writing, so the stored copy holds only this download.
-            _deleteDataFromLocalStorage.Execute("control_functions_data.json");
+            await _deleteDataFromLocalStorage.Execute("control_functions_data.json");
             var rememberData = new RememberDataDto
             {
                 Data = controlsWrapper,
                 Path = "control_functions_data.json"
             };
-            _saveDataInLocalStorageUseCase.Execute(rememberData);
+            await _saveDataInLocalStorageUseCase.Execute(rememberData);
 
-            _deleteDataFromLocalStorage.Execute("sensors_data.json");
+            await _deleteDataFromLocalStorage.Execute("sensors_data.json");
             // The same DTO is reused for the second file. The first save has already been called
             // with the controls data before it is overwritten.
             rememberData.Data = wireless;
             rememberData.Path = "sensors_data.json";
-            _saveDataInLocalStorageUseCase.Execute(rememberData);
+            await _saveDataInLocalStorageUseCase.Execute(rememberData);
 
             this.CrossDialogsService.HideLoading();
             this.CrossDialogsService.ShowSuccess(WordsAndPhrases.ProcessoConcluido, 1500);
