@@ -441,6 +441,16 @@ namespace Amt2k.Core.Tests
             Assert.Equal(2, events.CellsVMs.Count); // the alarm and the power-up before it, each once
         }
 
+        [Fact]
+        public async Task EventLogShowsAWirelessDeviceBatteryRestoreAsARestore()
+        {
+            await using var app = new AppHarness();
+            app.Panel.RecordEvent(0x3338, 5);
+            var events = await OpenEvents(app);
+
+            Assert.StartsWith("1 - " + Amt2k.Core.DotnetStandard.Properties.Words.AMT2K_PROTOCOL_MODELS_BATERIA_DISPOSITIVO_SEMFIO_OK, events.CellsVMs[0].CellDisplayText);
+        }
+
         [Theory]
         [InlineData("AMT 8000", 512)]
         [InlineData("ANM 24 NET", 128)]

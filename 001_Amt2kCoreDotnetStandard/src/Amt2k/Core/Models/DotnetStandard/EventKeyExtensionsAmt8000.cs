@@ -224,10 +224,9 @@ namespace Amt2k.Core.Models.DotnetStandard
           name = Words.AMT2K_PROTOCOL_MODELS_RESTAURACAO_FALHA_REPETIDOR;
           break;
         case EventsKeysAmt8000.WIRELESS_DEVICE_LOW_BATTERY_RESTORATION:
-          // This restoration key returns the same resource as WIRELESS_DEVICE_LOW_BATTERY, so the
-          // fault and its restoration read identically to the user. Changing it means choosing or
-          // adding a different resource.
-          name = Words.AMT2K_PROTOCOL_MODELS_BATERIA_BAIXA_DISPOSITIVO_SEMFIO;
+          // As with the sensor battery above, this restoration's resource ends in OK instead of
+          // starting with RESTAURACAO.
+          name = Words.AMT2K_PROTOCOL_MODELS_BATERIA_DISPOSITIVO_SEMFIO_OK;
           break;
         case EventsKeysAmt8000.WIRELESS_DEVICE_TAMPER_RESTORATION:
           name = Words.AMT2K_PROTOCOL_MODELS_RESTAURACAO_TAMPER_DISPOSITIVO_SEMFIO;
