@@ -91,8 +91,8 @@ namespace Amt2k.Core.DotnetStandard
 
         /// <summary>
         /// This must run after ReadScheduledPgmActive on the same list, because it indexes
-        /// ScheduledOnOff[j] rather than adding days. The off time is stored under the same
-        /// PGM_TIME_AUTO_ON key as the on time.
+        /// ScheduledOnOff[j] rather than adding days. The off time is stored under
+        /// PGM_TIME_AUTO_OFF, after the on time.
         /// </summary>
         public static List<Pgm> ReadScheduledPgmDeactivate(byte[] data, List<Pgm> pgms)
         {
@@ -103,7 +103,7 @@ namespace Amt2k.Core.DotnetStandard
                 {
                     var items = new List<Item>();
                     items.Add(new Item() { Key = ItemKeys.PGM_DAY_AUTO_OFF, IsEnabled = false, Value = "", TargetType = ItemType.DisplayText });
-                    items.Add(new Item() { Key = ItemKeys.PGM_TIME_AUTO_ON, Value = data[count + 1].ToString().PadLeft(2, '0') + ":" + data[count].ToString().PadLeft(2, '0'), TargetType = ItemType.Text });
+                    items.Add(new Item() { Key = ItemKeys.PGM_TIME_AUTO_OFF, Value = data[count + 1].ToString().PadLeft(2, '0') + ":" + data[count].ToString().PadLeft(2, '0'), TargetType = ItemType.Text });
                     pgms[i].ScheduledOnOff[j].Items.AddRange(items);
                     count = count + 2;
                 }

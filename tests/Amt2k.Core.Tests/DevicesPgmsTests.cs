@@ -462,6 +462,18 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task PgmWeekDayOfAnOlderPanelShowsItsOnAndOffTimes()
+        {
+            await using var app = await Connected("AMT 2018 E/Smart");
+            var pgm = await OpenPgm(app, 2);
+            var days = await Tap<PgmScheduledOnOffWeekDaysViewModel>(app, pgm, Is("PgmOnOffTab"));
+            var day = await Tap<PgmScheduledOnOffViewModel>(app, days, (await Loaded(app, () => days.CellsVMs))[1]);
+
+            Assert.Equal(new[] { ItemKeys.PGM_TIME_AUTO_ON, ItemKeys.PGM_TIME_AUTO_OFF },
+                (await Loaded(app, () => day.CellsVMs)).Where(c => c.CurrentItemModel != null).Select(c => c.CurrentItemModel.Key));
+        }
+
+        [Fact]
         public async Task PgmHolidayIsSavedAndReadBack()
         {
             await using var app = await Connected("AMT 8000");
