@@ -147,7 +147,7 @@ namespace Amt2k.Stubs.Panel
             BitConverter.GetBytes(_triggeredZones).CopyTo(p, 54 - 8);
             BitConverter.GetBytes(_bypassedZones).CopyTo(p, 62 - 8);
             DateAndTime().CopyTo(p, 72 - 8);
-            p[142 - 8] = 0x04; // battery present
+            p[142 - 8] = Options.Battery;
             BitConverter.GetBytes(_pgms).CopyTo(p, 145 - 8);
             return p;
         }

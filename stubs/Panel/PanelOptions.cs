@@ -63,6 +63,9 @@ namespace Amt2k.Stubs.Panel
 
         public int CellSignal { get; set; } = 7;
 
+        /// <summary>8000 family: battery byte of the full status (142); 0x04 present, 0x02 low, 0x01 missing.</summary>
+        public byte Battery { get; set; } = 0x04;
+
         /// <summary>Older panels' AB bus: bits 0–3 keypads XAT 1–4, bits 4–7 receivers XAR 1–4 present.</summary>
         public int BusDevices { get; set; } = 0x01;
 

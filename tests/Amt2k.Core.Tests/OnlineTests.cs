@@ -64,6 +64,16 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task StatusShowsALowBattery()
+        {
+            await using var app = new AppHarness(new PanelOptions { Port = 0, Battery = 0x02 });
+            var main = await OpenOnline(app);
+
+            await app.Until(() => main.PanelStatus.PanelMac == "00:1A:2B:3C:4D:5E");
+            Assert.Equal(ItemKeys.LOW_BATTERY.GiveMeTheName(), main.BatteryStatusText);
+        }
+
+        [Fact]
         public async Task StatusReadsStopWhenOnlineIsCoveredOrLeftAndStartWhenItIsBackOnTop()
         {
             int macReads = 0, zoneReads = 0; // the last read of each online round and of each zones round

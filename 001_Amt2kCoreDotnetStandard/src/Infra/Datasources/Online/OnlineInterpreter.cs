@@ -1066,8 +1066,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
                 index = 79;
                 var battery = string.Empty;
                 battery = ItemKeys.ACTIVE_BATTERY.GiveMeTheName();
-                // These checks only choose between missing and low. Whatever they choose is always
-                // overwritten by the bit 2 test that follows.
+                // Bit 0 means missing and bit 1 low; only when neither is set does bit 2 choose
+                // between active and missing.
                 if ((data[142] & 0x1) == 0x01)
                 {
                     battery = ItemKeys.BATTERY_MISSING.GiveMeTheName();
@@ -1082,7 +1082,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online
                 }
 
                 // Update batteria status
-                if ((data[142] & 0x04) == 0x04)
+                else if ((data[142] & 0x04) == 0x04)
                 {
                     battery = ItemKeys.ACTIVE_BATTERY.GiveMeTheName();
                 }
