@@ -105,10 +105,9 @@ namespace Amt2k.Core.DotnetStandard
 				{
 					liveInfo.LowBatteryLevel.Value = "false";
 					batteryStatus = ItemKeys.ACTIVE_BATTERY.GiveMeTheName();
-					// Here bits 0 and 1 of byte 79 cannot both be set, because an earlier branch
-					// would have caught them. This equality is therefore never true on this path,
-					// so the full-level flag is the one that ends up set.
-					if (data[verifyIsMasterIndex] == 0x03)
+					// Byte 142 holds the charge level: 0x03 is the middle level, 0x04 and above
+					// the full level.
+					if (data[142] == 0x03)
 					{
 						liveInfo.FullBatteryLevel.Value = "false";
 						liveInfo.MidleBatteryLevel.Value = "true";

@@ -849,10 +849,9 @@ namespace Amt2k.Core.DotnetStandard
                 liveInfo.LowBatteryLevel.Value = "false";
                 statusBatteryLme = ItemKeys.ACTIVE_BATTERY.GiveMeTheName();
 
-                // Since bits 0x02 and 0x04 are clear here, byte 79 can equal 0x03 only when 0x01
-                // is set, and that case is already taken by the AC failure branch. So this test is
-                // never true and the full level is the one reported.
-                if (data[i] == 0x03)
+                // Byte 142 holds the charge level: 0x03 is the middle level, 0x04 and above the
+                // full level.
+                if (data[142] == 0x03)
                 {
                     liveInfo.FullBatteryLevel.Value = "false";
                     liveInfo.MidleBatteryLevel.Value = "true";

@@ -73,6 +73,20 @@ namespace Amt2k.Core.Tests
             Assert.Equal(ItemKeys.LOW_BATTERY.GiveMeTheName(), main.BatteryStatusText);
         }
 
+        [Theory]
+        [InlineData(0x03, "true", "false")] // middle charge level
+        [InlineData(0x04, "false", "true")] // full charge level
+        public void StatusReadersGiveTheBatteryChargeLevel(byte level, string middle, string full)
+        {
+            var data = new byte[195];
+            data[142] = level;
+            var battery = InterpreterInformationAmt8000.ReadBatteryStatus(data, new OnlineWrapper());
+            var status = InterpreterInformationAmt8000.ReadStatusFull(data, new OnlineWrapper { Partitions = new Amt2k.Core.DotnetStandard.Core.Partitions() }, null);
+
+            Assert.Equal(new[] { middle, full }, new[] { battery.MidleBatteryLevel.Value, battery.FullBatteryLevel.Value });
+            Assert.Equal(new[] { middle, full }, new[] { status.MidleBatteryLevel.Value, status.FullBatteryLevel.Value });
+        }
+
         [Fact]
         public async Task StatusReadsStopWhenOnlineIsCoveredOrLeftAndStartWhenItIsBackOnTop()
         {
