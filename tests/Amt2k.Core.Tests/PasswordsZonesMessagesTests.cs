@@ -311,6 +311,7 @@ namespace Amt2k.Core.Tests
         [InlineData(Amt2018, 0x2A9)]
         [InlineData(Amt2018, 0x2AB)]
         [InlineData("AMT 2018 E3G", 0x2A9)]
+        [InlineData("AMT 2018 E3G", 0x2AB)]
         public async Task ZoneSettingsSaveKeepsTheBitsOfAConfigByteItDoesNotShow(string model, int address)
         {
             await using var app = await Connect(model);
