@@ -49,8 +49,8 @@ namespace Amt2k.Core.DotnetStandard
             }
             catch (Exception e)
             {
-                // Errors are swallowed and the wrapper is returned as it stands, so callers cannot
-                // tell a failed read from an empty server list.
+                _logWriter.WriteLog(CLASS_NAME + "ReadData: " + e);
+                // The wrapper is returned as it stands; its empty server list marks the failed read.
                 return gprsWrapper;
             }
 

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard;
+using Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Presentation;
 using Amt2k.Core.DotnetStandard.Presentation.Menu;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
@@ -285,6 +286,23 @@ namespace Amt2k.Core.Tests
 
             Assert.Equal("8.8.8.8", Cell(screen, ItemKeys.GPRS_PRIMARYDNSSERVERADDRESS).ItemValue);
             Assert.Equal("1.1.1.1", Cell(screen, ItemKeys.GPRS_SECONDARYDNSSERVERADDRESS).ItemValue);
+        }
+
+        [Theory]
+        [InlineData(Amt8000)]
+        [InlineData(Smart2018)]
+        public async Task AGprsDnsReadThatFailsShowsTheLoadErrorAndASaveSendsNothing(string model)
+        {
+            await using var app = await Connected(model);
+            var menu = await Open(app, Comm, "GprsTab");
+
+            app.Panel.Stop(); // the link is lost: the DNS read gets no reply
+            var screen = (GprsDnsServerViewModel)await Tap(app, menu, "DnsServerTab");
+            await app.Until(() => app.Output.Contains(Text(nameof(WordsAndPhrases.ErroAoCarregarPagina))));
+            await screen.ExecuteSaveChangesCommand();
+
+            Assert.Empty(Cells(screen));
+            Assert.Contains(Text(nameof(WordsAndPhrases.ErroAoGuardarConfiguracoes)), app.Output);
         }
 
         [Theory]

@@ -57,6 +57,12 @@ namespace Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Presentation
         {
             bool ret = false;
             StringBuilder sb = new StringBuilder();
+            // A failed read lists no cells: nothing is saved.
+            if (CellsVMs.Count < 2)
+            {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                return ret;
+            }
             // A null cell value makes Regex.Replace throw.
             CellsVMs[0].ItemValue = Regex.Replace(CellsVMs[0].ItemValue, "0*([0-9]+)", "${1}");
             if (!ValidationHelpers.IsValidIPAddress2(CellsVMs[0].ItemValue))
@@ -98,6 +104,13 @@ namespace Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Presentation
             // Keeps the whole wrapper, so that a save writes back the fields this screen does not
             // edit.
             gprs = (GprsWrapper)result;
+            // A failed read gives no wrapper or no DNS servers: the error is shown and no cells are
+            // listed.
+            if (gprs?.DnsServer == null || gprs.DnsServer.Count == 0)
+            {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+                return new List<Item>();
+            }
             return gprs.DnsServer;
         }
 

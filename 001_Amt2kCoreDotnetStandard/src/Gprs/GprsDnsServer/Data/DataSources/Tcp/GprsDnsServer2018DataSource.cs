@@ -45,6 +45,7 @@ namespace Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Data.DataSources.Tcp
             }
             catch (Exception e)
             {
+                _logWriter.WriteLog(CLASS_NAME + "ReadData: " + e);
                 return gprsWrapper;
             }
         }
