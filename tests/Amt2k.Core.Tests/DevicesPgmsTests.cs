@@ -341,6 +341,24 @@ namespace Amt2k.Core.Tests
             Assert.Equal(device, app.Panel.Memory.Skip(table + 4 * 3).Take(4));
         }
 
+        [Fact]
+        public async Task AWirelessDownloadThatFailsKeepsTheBackupAndShowsTheError()
+        {
+            await using var app = await Connected("AMT 2018 E/Smart");
+            new byte[] { 0xA1, 0xB2, 0xC3, 26 }.CopyTo(app.Panel.Memory, 0x5000 + 4 * 3);
+            var devices = await Devices(app);
+            Tap((await Loaded(app, () => devices.CellsVMs)).Single(c => c.CellDisplayText == WordsAndPhrases.BaixarDispositivoSemFio));
+            await app.Until(() => app.Output.Contains("[success] " + WordsAndPhrases.ProcessoConcluido));
+
+            app.Panel.Stop(); // the link is lost: the second download reads nothing
+            var before = app.Output.Length;
+            Tap(devices.CellsVMs.Single(c => c.CellDisplayText == WordsAndPhrases.BaixarDispositivoSemFio));
+            await app.Until(() => app.Output.Substring(before).Contains("[error] " + WordsAndPhrases.ErroAoCarregarPagina), 60);
+
+            Assert.DoesNotContain("[success]", app.Output.Substring(before));
+            Assert.Contains("A1B2C3", app.ReadFile("sensors_data.json"));
+        }
+
         [Theory]
         [InlineData("AMT 8000", "PgmModeTab", 0x35A0, 0)]
         [InlineData("AMT 8000", "PgmEventTab", 0x35A0, 1)]

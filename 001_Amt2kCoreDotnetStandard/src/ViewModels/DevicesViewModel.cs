@@ -294,10 +294,16 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
         {
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.BaixandoDispositivo);
 
-            // Results are cast without checks, so a failed read leaves null and null is what gets
-            // saved.
+            // The reads give their wrappers, never null; a failed device read gives an empty list,
+            // and then the stored copies are kept and the error is shown.
             var response = await _downloadWirelessDevices.Execute(null);
             var wireless = (WirelessDevicesWrapper)response;
+            if (wireless.RfDevices.Count == 0)
+            {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+                return;
+            }
 
             var response2 = await _remoteControlUseCase.Execute(null);
             var remoteControl = (ControlsWrapper)response2;

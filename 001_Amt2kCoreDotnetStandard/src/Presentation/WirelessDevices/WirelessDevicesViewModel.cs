@@ -175,6 +175,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.BaixandoDispositivo);
             ControlsWrapper controlsWrapper;
             var wireless = (WirelessDevicesWrapper)await _downloadWirelessDevices.Execute(null);
+            // A failed device read gives an empty list: the stored copies are kept and the error
+            // is shown.
+            if (wireless.RfDevices.Count == 0)
+            {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+                return;
+            }
             controlsWrapper = (ControlsWrapper)await _remoteControlUseCase.Execute(null);
             // The old file is deleted before writing, so the stored copy holds only this download.
             await _deleteDataFromLocalStorage.Execute("control_functions_data.json");
