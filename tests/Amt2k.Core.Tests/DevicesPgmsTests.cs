@@ -416,6 +416,35 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task AnmPgmModeThatCannotBeReadShowsTheLoadError()
+        {
+            await using var app = await Connected("ANM 24 NET");
+            var pgm = await OpenPgm(app, 1);
+            await Loaded(app, () => pgm.CellsVMs);
+            app.Panel.Stop();
+            var mark = app.Output.Length;
+
+            await Tap<Pgm24NetViewModel>(app, pgm, Is("PgmEventModeTab"));
+
+            await app.Until(() => app.Output.Substring(mark).Contains("[error] " + WordsAndPhrases.ErroAoCarregarPagina), 40);
+            Assert.Contains("[loading done] " + WordsAndPhrases.CarregandoDados, app.Output.Substring(mark));
+        }
+
+        [Fact]
+        public async Task DiscardingAnmPgmModeChangesWhenThePanelCannotBeReadShowsTheLoadError()
+        {
+            await using var app = await Connected("ANM 24 NET");
+            var screen = await Tap<Pgm24NetViewModel>(app, await OpenPgm(app, 1), Is("PgmEventModeTab"));
+            await Loaded(app, () => screen.CellsVMs);
+            app.Panel.Stop();
+            var mark = app.Output.Length;
+
+            screen.ResetChangesCommand.Execute(null);
+
+            await app.Until(() => app.Output.Substring(mark).Contains("[error] " + WordsAndPhrases.ErroAoCarregarPagina), 40);
+        }
+
+        [Fact]
         public async Task OlderPanelPgmPartitionsAreSavedAndReadBack()
         {
             await using var app = await Connected("AMT 4010 Smart");

@@ -70,13 +70,12 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmEvent
             try
             {
                 await ReloadData();
+                this.CrossDialogsService.HideLoading();
             }
             catch (Exception)
             {
-            }
-            finally
-            {
                 this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
             }
         }
 
@@ -240,8 +239,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmEvent
 
         public override async Task ExecuteResetChangesCommand()
         {
-            await ReloadData();
-            await base.ExecuteResetChangesCommand();
+            try
+            {
+                await ReloadData();
+                await base.ExecuteResetChangesCommand();
+            }
+            catch (Exception)
+            {
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+            }
         }
 
 
