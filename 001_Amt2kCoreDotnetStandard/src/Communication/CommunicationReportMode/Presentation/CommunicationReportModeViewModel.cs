@@ -90,15 +90,23 @@ namespace Amt2k.Core.DotnetStandard.Communication.CommunicationReportMode.Presen
             _saveCommunicationReportModeUseCase = new Amt2k.Core.DotnetStandard.SaveCommunicationReportModeUseCase(_communicationReportModeRepository);
         }
         /// <summary>
-        /// async void: exceptions from loading are not observed by the caller. The 200 ms delay
-        /// comes before the loading dialog is shown.
+        /// async void: a failed load hides the loading dialog and shows the load error. The 200 ms
+        /// delay comes before the loading dialog is shown.
         /// </summary>
         public override async void Prepare()
         {
             await Task.Delay(200);
             this.CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            CellsVMs = await LoadCellVMs();
-            this.CrossDialogsService.HideLoading();
+            try
+            {
+                CellsVMs = await LoadCellVMs();
+                this.CrossDialogsService.HideLoading();
+            }
+            catch (Exception)
+            {
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+            }
         }
         private async Task<ObservableCollection<CellViewModel>> LoadCellVMs()
         {

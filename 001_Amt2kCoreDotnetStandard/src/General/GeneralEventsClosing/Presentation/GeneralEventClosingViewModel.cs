@@ -71,8 +71,16 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralEventsClosing.Presentation
             await Task.Delay(200);
 
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+            }
         }
         
         private async Task<System.Collections.ObjectModel.ObservableCollection<CellViewModel>> LoadCellVMs()

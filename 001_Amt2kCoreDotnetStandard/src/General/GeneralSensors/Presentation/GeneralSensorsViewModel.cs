@@ -89,8 +89,17 @@ namespace Amt2k.Core.DotnetStandard.General.GeneralSensors.Presentation
 		{
 			await Task.Delay(200);
 			CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-			CellsVMs = await LoadCellVMs();
-			CrossDialogsService.HideLoading();
+			try
+			{
+				CellsVMs = await LoadCellVMs();
+				CrossDialogsService.HideLoading();
+			}
+			catch (Exception)
+			{
+				CrossDialogsService.HideLoading();
+				CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+				return;
+			}
 
 			// Runs after the cells load, so bindings read these labels as null until then.
 			readData();

@@ -82,8 +82,16 @@ namespace Amt2k.Core.DotnetStandard.Monitoring_Ip.MonitoringIPCommunicationPrior
             version = _centralService.ConnectedAlarmPanel.Version;
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                await ReloadData();
+                CrossDialogsService.HideLoading();
+            }
+            catch (Exception)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+            }
         }
 
         async Task<ObservableCollection<CellViewModel>> LoadCellVMs()
