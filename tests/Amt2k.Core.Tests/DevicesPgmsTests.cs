@@ -445,6 +445,25 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task AnmPgmModeSavedAgainAfterThePanelIsLostShowsTheSaveError()
+        {
+            await using var app = await Connected("ANM 24 NET");
+            var screen = await Tap<Pgm24NetViewModel>(app, await OpenPgm(app, 1), Is("PgmEventModeTab"));
+            var cells = await Loaded(app, () => screen.CellsVMs);
+            Tap(cells.Single(c => c.CurrentItemModel?.Key == ItemKeys.PGM_OPERATIONMODE && c.CurrentItemModel.Id == "1"));
+            Tap(cells.Single(c => c.CurrentItemModel?.Key == ItemKeys.PGM_ACTIVATIONEVENT && c.CurrentItemModel.Id == "2"));
+            app.Panel.Stop();
+            var mark = app.Output.Length;
+
+            await screen.ExecuteSaveChangesCommand();
+            var second = app.Output.Length;
+            await screen.ExecuteSaveChangesCommand();
+
+            Assert.Contains("[error] " + WordsAndPhrases.ErroAoGuardarConfiguracoes, app.Output.Substring(second));
+            Assert.DoesNotContain("[success]", app.Output.Substring(mark));
+        }
+
+        [Fact]
         public async Task OlderPanelPgmPartitionsAreSavedAndReadBack()
         {
             await using var app = await Connected("AMT 4010 Smart");

@@ -213,16 +213,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmEvent
         }
         /// <summary>
         /// Reloads every output from the panel and replaces _pgmWrapper, which drops any selection
-        /// not yet saved. Returns only this output's event and mode, keyed "EVENT" and "MODE".
+        /// not yet saved; a read that lacks this output throws and leaves _pgmWrapper as it was.
+        /// Returns only this output's event and mode, keyed "EVENT" and "MODE".
         /// </summary>
         private async Task<Dictionary<string, Item>> LoadData()
         {
-            var pgms = await _pgmEventsUseCase.Execute(null);
+            var pgms = (PgmWrapper) await _pgmEventsUseCase.Execute(null);
 
-            _pgmWrapper = (PgmWrapper) pgms;
-
-            Item pgmEvent = _pgmWrapper.PGMs[pgmId - 1].ActivationEvent;
-            Item pgmMode = _pgmWrapper.PGMs[pgmId - 1].OperationMode;
+            Item pgmEvent = pgms.PGMs[pgmId - 1].ActivationEvent;
+            Item pgmMode = pgms.PGMs[pgmId - 1].OperationMode;
+            _pgmWrapper = pgms;
 
             var map = new Dictionary<string, Item>();
             map.Add("EVENT", pgmEvent);
@@ -276,13 +276,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmEvent
                 // Header gap rows carry no item model, so they are removed before searching by
                 // key.
                 items.RemoveAll(e => e == null);
-                // If no event row is checked, Find returns null and the null is stored as the
-                // output's activation event.
+                // The checked rows' Ids go into the wrapper's own items, whose Value already holds
+                // the same Id, so a later Validate still reads numbers. If no event row is checked,
+                // Find returns null and the catch below shows the save error.
                 var p3 = items.Find(e => (e.Key == ItemKeys.PGM_ACTIVATIONEVENT && Convert.ToBoolean(e.Value) == true));
-                _pgmWrapper.PGMs[pgmId - 1].ActivationEvent = p3;
+                _pgmWrapper.PGMs[pgmId - 1].ActivationEvent.Id = p3.Id;
 
                 var p4 = items.Find(e => e.Key == ItemKeys.PGM_OPERATIONMODE && Convert.ToBoolean(e.Value) == true);
-                _pgmWrapper.PGMs[pgmId - 1].OperationMode = p4;
+                _pgmWrapper.PGMs[pgmId - 1].OperationMode.Id = p4.Id;
 
                 SavePgmEventDto dto = new SavePgmEventDto();
                 dto.PgmWraper = _pgmWrapper;
