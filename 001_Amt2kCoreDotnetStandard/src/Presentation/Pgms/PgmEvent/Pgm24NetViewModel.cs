@@ -307,6 +307,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmEvent
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
