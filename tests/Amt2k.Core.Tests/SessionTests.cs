@@ -285,6 +285,31 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task StatusPollingThatCannotLogInAgainHidesTheReconnectMessageAndGoesToLogin()
+        {
+            await using var app = new AppHarness();
+            await app.Start();
+            var login = await app.WaitFor<LoginViewModel>();
+            login.Client.Ip = "192.168.1"; // an unfinished panel address, which the receiver login does not use
+            login.Client.ConnectionMode = 1;
+            login.Client.IpReceiverIp = "127.0.0.1";
+            login.Client.Account = "1234";
+            login.Client.Port = app.Panel.Port;
+            login.Client.Password = app.Panel.Options.Password;
+            login.Client.Name = "test";
+            login.ClickloginCommand.Execute(null);
+            await app.WaitFor<MenuViewModel>();
+            var online = Mvx.IoCProvider.Resolve<IOnlineService>();
+            Mvx.IoCProvider.Resolve<ICentralService>().IsConnected = false; // as the socket service marks a failed exchange
+            var mark = app.Output.Length;
+
+            Assert.False(await online.RequestStatus());
+
+            Assert.Contains("[loading done] " + WordsAndPhrases.ReconectandoAguarde, app.Output.Substring(mark));
+            await app.WaitFor<LoginViewModel>();
+        }
+
+        [Fact]
         public async Task BootModeLoginSendsTheServersImageToTheBootloader()
         {
             var frames = new List<byte[]>();

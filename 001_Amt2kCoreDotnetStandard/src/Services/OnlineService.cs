@@ -132,16 +132,24 @@ namespace Amt2k.Core.DotnetStandard.Services
                 Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                 Acr.UserDialogs.UserDialogs.Instance.ShowLoading(WordsAndPhrases.ReconectandoAguarde);
 
-                // Logs in again over local IP with the connected panel's address and password.
+                // Logs in again over local IP with the connected panel's address and password. A
+                // login that throws (the use case turns every failure into a message exception) is
+                // a failed login: the link stays marked down.
                 var panel = _centralService.ConnectedAlarmPanel;
-                _centralService.IsConnected = (bool)await _loginUseCase.Execute(new ClientDto { Ip = panel.IpAddress, Port = panel.Port, Password = panel.Password, PacketResponseTimeout = panel.PacketResponseTimeout });
+                try
+                {
+                    _centralService.IsConnected = (bool)await _loginUseCase.Execute(new ClientDto { Ip = panel.IpAddress, Port = panel.Port, Password = panel.Password, PacketResponseTimeout = panel.PacketResponseTimeout });
+                }
+                catch (Exception)
+                {
+                }
 
                 // The count is reset whatever the login result, so each failed login gives three
-                // more polls.
+                // more polls. The reconnecting message is hidden on both outcomes.
                 tries = 0;
+                Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                 if (_centralService.IsConnected)
                 {
-                    Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                     return true;
                 }
                 // The timer stops before going to login, so no further reconnects start from this
