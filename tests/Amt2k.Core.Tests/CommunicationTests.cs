@@ -306,6 +306,25 @@ namespace Amt2k.Core.Tests
         }
 
         [Theory]
+        [InlineData(Amt8000, "SimCard1Tab")]
+        [InlineData(Amt8000, "SimCard2Tab")]
+        [InlineData(Smart2018, "SimCard1Tab")]
+        [InlineData(Smart2018, "SimCard2Tab")]
+        public async Task ASimCardReadThatFailsShowsTheLoadErrorAndASaveSendsNothing(string model, string tab)
+        {
+            await using var app = await Connected(model);
+            var menu = await Open(app, Comm, "GprsTab");
+
+            app.Panel.Stop(); // the link is lost: the SIM card read gets no reply
+            var screen = await Tap(app, menu, tab);
+            await app.Until(() => app.Output.Contains(Text(nameof(WordsAndPhrases.ErroAoCarregarPagina))));
+            await ((dynamic)screen).ExecuteSaveChangesCommand();
+
+            Assert.Empty(Cells(screen));
+            Assert.Contains(Text(nameof(WordsAndPhrases.ErroAoGuardarConfiguracoes)), app.Output);
+        }
+
+        [Theory]
         [InlineData(Amt8000)]
         [InlineData(Smart2018)]
         public async Task GprsLinkTest(string model)

@@ -72,10 +72,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsSimCard1
 
 		private bool Validate()
 		{
+			// A failed read lists no cells: nothing is saved.
+			if (CellsVMs.Count < 4)
+			{
+				this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+				return false;
+			}
 			var cells = CellsVMs.Select(e => e.CurrentItemModel).ToList();
 
-			// Assumes the second cell is the user field and that at least two cells were loaded; a
-			// shorter list throws here.
+			// Assumes the second cell is the user field and cells 1 to 3 are the text fields.
 			if (cells[1].Value.Length > 16)
 			{
 				this.CrossDialogsService.ShowError(WordsAndPhrases.UsuarioDeveConter16Digitos, 5000);
@@ -201,6 +206,13 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsSimCard1
 			// save can write the edited list back into the same wrapper.
 			var result = await this._gprsSimCardUseCase.Execute(null);
 			gprsWrapper = (GprsWrapper)result;
+			// A failed read gives no wrapper or no SIM card items: the error is shown and no cells
+			// are listed.
+			if (gprsWrapper?.SimCard1 == null || gprsWrapper.SimCard1.Count == 0)
+			{
+				this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+				return new List<Item>();
+			}
 
 			return gprsWrapper.SimCard1;
 		}

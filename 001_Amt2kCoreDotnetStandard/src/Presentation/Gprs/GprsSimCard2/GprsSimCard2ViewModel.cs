@@ -55,8 +55,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsSimCard2
 
         private bool Validate()
         {
+            // A failed read lists no cells: nothing is saved.
+            if (CellsVMs.Count < 4)
+            {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                return false;
+            }
             // Relies on the panel's item order: index 1 is a user field limited to 16 characters,
-            // and indices 1 to 3 are cleaned below. A list with fewer than four cells throws.
+            // and indices 1 to 3 are cleaned below.
             List<Item> cells = CellsVMs.Select(e => e.CurrentItemModel).ToList();
 
             if (cells[1].Value.Length > 16)
@@ -168,6 +174,13 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsSimCard2
         {
             object ob = await _gprsSimCardUseCase.Execute(null);
             gprsWrapper = (GprsWrapper)ob;
+            // A failed read gives no wrapper or no SIM card items: the error is shown and no cells
+            // are listed.
+            if (gprsWrapper?.SimCard2 == null || gprsWrapper.SimCard2.Count == 0)
+            {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+                return new List<Item>();
+            }
             return gprsWrapper.SimCard2;
         }
 
