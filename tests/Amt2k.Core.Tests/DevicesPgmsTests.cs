@@ -464,6 +464,22 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task AnmPgmModeThatCannotBeReadSavesNothingAndShowsTheSaveError()
+        {
+            await using var app = await Connected("ANM 24 NET");
+            var pgm = await OpenPgm(app, 1);
+            await Loaded(app, () => pgm.CellsVMs);
+            app.Panel.Stop();
+            var screen = await Tap<Pgm24NetViewModel>(app, pgm, Is("PgmEventModeTab"));
+            await app.Until(() => app.Output.Contains("[error] " + WordsAndPhrases.ErroAoCarregarPagina), 40);
+            var mark = app.Output.Length;
+
+            await screen.ExecuteSaveChangesCommand();
+
+            Assert.Contains("[error] " + WordsAndPhrases.ErroAoGuardarConfiguracoes, app.Output.Substring(mark));
+        }
+
+        [Fact]
         public async Task OlderPanelPgmPartitionsAreSavedAndReadBack()
         {
             await using var app = await Connected("AMT 4010 Smart");

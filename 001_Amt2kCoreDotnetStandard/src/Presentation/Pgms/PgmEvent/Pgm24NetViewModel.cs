@@ -164,6 +164,12 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmEvent
         /// </summary>
         private bool Validate()
         {
+            // A first read that failed leaves no wrapper: nothing is saved.
+            if (_pgmWrapper == null)
+            {
+                _error = WordsAndPhrases.ErroAoGuardarConfiguracoes;
+                return false;
+            }
             int activationEvent = int.Parse(_pgmWrapper.PGMs[pgmId - 1].ActivationEvent.Value);
             int operationMode = int.Parse(_pgmWrapper.PGMs[pgmId - 1].OperationMode.Value);
 
