@@ -479,6 +479,22 @@ namespace Amt2k.Core.Tests
             Assert.Contains("[error] " + WordsAndPhrases.ErroAoGuardarConfiguracoes, app.Output.Substring(mark));
         }
 
+        [Theory]
+        [InlineData("AMT 8000")]
+        [InlineData("AMT 2018 E/Smart")]
+        public async Task DiscardingPgmEventChangesWhenThePanelCannotBeReadShowsTheLoadError(string model)
+        {
+            await using var app = await Connected(model);
+            var screen = await Tap<PgmEventViewModel>(app, await OpenPgm(app, 1), Is("PgmEventTab"));
+            await Loaded(app, () => screen.CellsVMs);
+            app.Panel.Stop();
+            var mark = app.Output.Length;
+
+            await screen.ExecuteResetChangesCommand();
+
+            Assert.Contains("[error] " + WordsAndPhrases.ErroAoCarregarPagina, app.Output.Substring(mark));
+        }
+
         [Fact]
         public async Task OlderPanelPgmPartitionsAreSavedAndReadBack()
         {

@@ -149,8 +149,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Pgms.PgmEvent
         {
             // Reset discards edits by reloading from the panel, not from the wrapper passed at
             // navigation.
-            await ReloadData();
-            await base.ExecuteResetChangesCommand();
+            try
+            {
+                await ReloadData();
+                await base.ExecuteResetChangesCommand();
+            }
+            catch (Exception)
+            {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+            }
         }
 
         /// <summary>
