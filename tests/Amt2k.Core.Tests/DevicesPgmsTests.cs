@@ -359,6 +359,25 @@ namespace Amt2k.Core.Tests
             Assert.Contains("A1B2C3", app.ReadFile("sensors_data.json"));
         }
 
+        [Fact]
+        public async Task AWirelessRestoreThatCannotSendTheRemoteControlsShowsTheError()
+        {
+            await using var app = await Connected("AMT 2018 E/Smart");
+            new byte[] { 0xA1, 0xB2, 0xC3, 26 }.CopyTo(app.Panel.Memory, 0x5000 + 4 * 3);
+            var devices = await Devices(app);
+            Tap((await Loaded(app, () => devices.CellsVMs)).Single(c => c.CellDisplayText == WordsAndPhrases.BaixarDispositivoSemFio));
+            await app.Until(() => app.Output.Contains("[success] " + WordsAndPhrases.ProcessoConcluido));
+
+            app.WriteFile("control_functions_data.json", "{\"Controls\":[]}"); // no remote controls to send: their save fails
+            var before = app.Output.Length;
+            string said() => app.Output.Substring(before);
+            Tap(devices.CellsVMs.Single(c => c.CellDisplayText == WordsAndPhrases.EnviarDispositivoSemFio));
+            await app.Until(() => said().Contains("[success]") || said().Contains("[error]"));
+
+            Assert.Contains("[error] " + WordsAndPhrases.ErroAoGuardarConfiguracoes, said());
+            Assert.DoesNotContain("[success]", said());
+        }
+
         [Theory]
         [InlineData("AMT 8000", "PgmModeTab", 0x35A0, 0)]
         [InlineData("AMT 8000", "PgmEventTab", 0x35A0, 1)]

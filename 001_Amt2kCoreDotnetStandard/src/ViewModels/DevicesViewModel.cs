@@ -357,13 +357,19 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
             // and is shown as a panel model mismatch.
             CommandTypes error = (CommandTypes)response;
 
-            // Remote controls are sent for the Smart models only, and this result is not checked,
-            // so their failure still ends in the success message.
+            // Remote controls are sent for the Smart models only; if sending them fails, the save
+            // error is shown instead of the success message.
             if  (_centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart") || 
                  _centralService.ConnectedAlarmPanel.Model.Equals("AMT 2018 E/Smart"))
             {
                 var response2 = await _saveRemoteControlUseCase.Execute(controlsWrapper);
                 var commandTypes = (bool)response2;
+                if (!commandTypes)
+                {
+                    this.CrossDialogsService.HideLoading();
+                    this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                    return;
+                }
             }
 
             this.CrossDialogsService.HideLoading();

@@ -236,11 +236,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices
 
             var error = (CommandTypes)result;
 
-            // Only these two models receive the stored remote-control functions. The boolean
-            // result of the save is discarded.
+            // Only these two models receive the stored remote-control functions. If sending them
+            // fails, the save error is shown instead of the success message.
             if (_centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart") || _centralService.ConnectedAlarmPanel.Model.Equals("AMT 2018 E/Smart"))
             {
-                _ = (bool)await _saveRemoteControlUseCase.Execute(controlsWrapper);
+                if (!(bool)await _saveRemoteControlUseCase.Execute(controlsWrapper))
+                {
+                    this.CrossDialogsService.HideLoading();
+                    this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
+                    return;
+                }
             }
 
             this.CrossDialogsService.HideLoading();
