@@ -378,6 +378,25 @@ namespace Amt2k.Core.Tests
             Assert.DoesNotContain("[success]", said());
         }
 
+        [Fact]
+        public async Task AWirelessRestoreThatCannotWriteTheDevicesShowsTheError()
+        {
+            await using var app = await Connected("AMT 4010 Smart"); // sends no remote controls after the devices
+            new byte[] { 0xA1, 0xB2, 0xC3, 26 }.CopyTo(app.Panel.Memory, 0x1500 + 4 * 3);
+            var devices = await Devices(app);
+            Tap((await Loaded(app, () => devices.CellsVMs)).Single(c => c.CellDisplayText == WordsAndPhrases.BaixarDispositivoSemFio));
+            await app.Until(() => app.Output.Contains("[success] " + WordsAndPhrases.ProcessoConcluido));
+
+            app.Panel.Stop(); // the link is lost: no device write is acknowledged
+            var before = app.Output.Length;
+            string said() => app.Output.Substring(before);
+            Tap(devices.CellsVMs.Single(c => c.CellDisplayText == WordsAndPhrases.EnviarDispositivoSemFio));
+            await app.Until(() => said().Contains("[success]") || said().Contains("[error]"), 60);
+
+            Assert.Contains("[error] " + WordsAndPhrases.ErroAoGuardarConfiguracoes, said());
+            Assert.DoesNotContain("[success]", said());
+        }
+
         [Theory]
         [InlineData("AMT 8000", "PgmModeTab", 0x35A0, 0)]
         [InlineData("AMT 8000", "PgmEventTab", 0x35A0, 1)]

@@ -353,8 +353,8 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
             var wirelessDevicesWrapperToSend = new AddWirelessDevicesDto();
             wirelessDevicesWrapperToSend.WirelessDevicesWrapper = wireless;
             var response = await _uploadWirelessDevices.Execute(wirelessDevicesWrapperToSend);
-            // The upload returns a command type; only the invalid-RF answer is treated as an error
-            // and is shown as a panel model mismatch.
+            // The upload returns a command type, done only when every write is acknowledged; the
+            // invalid-RF answer is shown as a panel model mismatch, any other as the save error.
             CommandTypes error = (CommandTypes)response;
 
             // Remote controls are sent for the Smart models only; if sending them fails, the save
@@ -374,10 +374,16 @@ namespace Amt2k.Core.DotnetStandard.ViewModels
 
             this.CrossDialogsService.HideLoading();
 
-            // Any other answer, including other error codes, falls through to success.
+            // Any answer but invalid-RF or done (a refused write, a lost panel) shows the save error.
             if(error == CommandTypes.CMD_ADD_NEW_WIRELESS_DEVICE_ANSWER_ERROR_INVALID_RF) 
             {
                 this.CrossDialogsService.ShowError(WordsAndPhrases.DifferentPanelModels, 3000);
+                return;
+            }
+
+            if (error != CommandTypes.CMD_ADD_NEW_WIRELESS_DEVICE_ANSWER_DONE)
+            {
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
                 return;
             }
 

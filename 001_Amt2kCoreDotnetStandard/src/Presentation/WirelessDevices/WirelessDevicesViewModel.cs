@@ -250,12 +250,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices
 
             this.CrossDialogsService.HideLoading();
 
-            // Only the invalid-RF answer is reported as an error, and it is shown as a panel-model
-            // mismatch. Any other result shows success.
+            // The invalid-RF answer is shown as a panel-model mismatch, and any other answer but
+            // done (a refused write, a lost panel) as the save error.
             if (error == CommandTypes.CMD_ADD_NEW_WIRELESS_DEVICE_ANSWER_ERROR_INVALID_RF)
             {
                 this.CrossDialogsService.ShowError(WordsAndPhrases.DifferentPanelModels, 3000);
 
+            }
+            else if (error != CommandTypes.CMD_ADD_NEW_WIRELESS_DEVICE_ANSWER_DONE)
+            {
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
             else
             {
