@@ -95,16 +95,23 @@ namespace Amt2k.Core.Tests
 
         public async ValueTask DisposeAsync()
         {
-            // The keep-alive timer is static in the core: stop it so it does not tick into the next test.
+            // The keep-alive and the screens' status timers are static in the core: stop them, as the
+            // platform views do when the app goes away, so they do not tick into the next test.
             if (Navigator != null && Mvx.IoCProvider.CanResolve<Amt2k.Core.DotnetStandard.Services.IKeepAliveService>())
             {
+                foreach (var screen in Navigator.Stack)
+                    foreach (var name in new[] { "KillRequestStatus", "KillZonesRequest" })
+                        screen.GetType().GetMethod(name, Type.EmptyTypes)?.Invoke(screen, null);
                 await Mvx.IoCProvider.Resolve<Amt2k.Core.DotnetStandard.Services.IKeepAliveService>().StopKeepAlive(false);
                 // A request still on the link (a keep-alive tick or a status round under way) ends
                 // against the live panel: cut off, it would reconnect through the next test's container.
                 await Quiet();
             }
             Panel.Stop();
-            await Task.Delay(10);
+            // A tick already under way when its timer stopped fails against the stopped panel, and
+            // its reconnect must end here, before the next test's container takes over.
+            await Task.Delay(100);
+            if (Navigator != null) await Quiet();
             try { Directory.Delete(DataFolder, true); } catch (IOException) { }
         }
     }

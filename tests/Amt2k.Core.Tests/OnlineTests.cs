@@ -17,36 +17,18 @@ using Amt2k.Core.DotnetStandard.Presentation.Online.Partitions;
 using Amt2k.Core.DotnetStandard.Presentation.Online.Pgm;
 using Amt2k.Core.DotnetStandard.Presentation.Online.Resets;
 using Amt2k.Core.DotnetStandard.Presentation.Online.Zones;
-using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Stubs.Panel;
-using MvvmCross;
 using MvvmCross.ViewModels;
 using Xunit;
 
 namespace Amt2k.Core.Tests
 {
     /// <summary>The screens opened from the menu's Online and Events entries.</summary>
-    public class OnlineTests : IAsyncLifetime
+    public class OnlineTests
     {
         private const string Smart2018 = "AMT 2018 E/Smart", Fence = "SELRENO 6012 NET";
-        private OnlineMainViewModel _main;
-        private OnlineZonesViewModel _zones;
-
-        public Task InitializeAsync() => Task.CompletedTask;
-
-        /// <summary>
-        /// As the platform views and a logout would: the screens' polling and the keep-alive stop,
-        /// so this app does not go on dialling (and reconnecting through the next test's
-        /// container) after its panel has gone.
-        /// </summary>
-        public async Task DisposeAsync()
-        {
-            _main?.KillRequestStatus();
-            _zones?.KillZonesRequest();
-            if (Mvx.IoCProvider.CanResolve<IKeepAliveService>()) await Mvx.IoCProvider.Resolve<IKeepAliveService>().StopKeepAlive(false);
-        }
 
         [Fact]
         public async Task StatusOverviewShowsModelVersionMacBatteryAndSiren()
@@ -553,7 +535,7 @@ namespace Amt2k.Core.Tests
             await app.Login();
             var menu = await app.WaitFor<MenuViewModel>();
             AppHarness.Run(menu.GotoOnlineCommand);
-            var main = _main = await app.WaitFor<OnlineMainViewModel>();
+            var main = await app.WaitFor<OnlineMainViewModel>();
             await app.Until(() => main.CellsVMs?.Count > 0);
             // The status polling runs while the screen is shown (a platform view stops it when
             // another screen covers it); its first round ends with the MAC.
@@ -587,7 +569,7 @@ namespace Amt2k.Core.Tests
 
         private async Task<OnlineZonesViewModel> OpenZonesFrom(AppHarness app, OnlineMainViewModel main)
         {
-            var zones = _zones = await OpenTab<OnlineZonesViewModel>(app, main, WordsAndPhrases.ZonesViewTitle);
+            var zones = await OpenTab<OnlineZonesViewModel>(app, main, WordsAndPhrases.ZonesViewTitle);
             await app.Until(() => zones.CellsVMs.Count == 64);
             // The screen re-reads after each command; its 10 s refresh would share the link with them.
             zones.KillZonesRequest();
