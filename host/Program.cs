@@ -146,7 +146,7 @@ namespace Amt2k.Host
         /// Calls those of the screen's public methods named that it has (the online screen's and the
         /// online zones' 10 s status reads); a start while polling runs keeps the running timer.
         /// </summary>
-        private static void Polling(IMvxViewModel screen, params string[] names)
+        public static void Polling(IMvxViewModel screen, params string[] names)
         {
             foreach (var name in names)
                 (screen?.GetType().GetMethod(name, Type.EmptyTypes)?.Invoke(screen, null) as Task)?.Wait();

@@ -99,9 +99,7 @@ namespace Amt2k.Core.Tests
             // platform views do when the app goes away, so they do not tick into the next test.
             if (Navigator != null && Mvx.IoCProvider.CanResolve<Amt2k.Core.DotnetStandard.Services.IKeepAliveService>())
             {
-                foreach (var screen in Navigator.Stack)
-                    foreach (var name in new[] { "KillRequestStatus", "KillZonesRequest" })
-                        screen.GetType().GetMethod(name, Type.EmptyTypes)?.Invoke(screen, null);
+                foreach (var screen in Navigator.Stack) Host.Program.Polling(screen, "KillRequestStatus", "KillZonesRequest");
                 await Mvx.IoCProvider.Resolve<Amt2k.Core.DotnetStandard.Services.IKeepAliveService>().StopKeepAlive(false);
                 // A request still on the link (a keep-alive tick or a status round under way) ends
                 // against the live panel: cut off, it would reconnect through the next test's container.

@@ -345,10 +345,7 @@ namespace Amt2k.Core.Tests
         public async Task AWirelessDownloadThatFailsKeepsTheBackupAndShowsTheError()
         {
             await using var app = await Connected("AMT 2018 E/Smart");
-            new byte[] { 0xA1, 0xB2, 0xC3, 26 }.CopyTo(app.Panel.Memory, 0x5000 + 4 * 3);
-            var devices = await Devices(app);
-            Tap((await Loaded(app, () => devices.CellsVMs)).Single(c => c.CellDisplayText == WordsAndPhrases.BaixarDispositivoSemFio));
-            await app.Until(() => app.Output.Contains("[success] " + WordsAndPhrases.ProcessoConcluido));
+            var devices = await DownloadedBackup(app, 0x5000);
 
             app.Panel.Stop(); // the link is lost: the second download reads nothing
             var before = app.Output.Length;
@@ -363,10 +360,7 @@ namespace Amt2k.Core.Tests
         public async Task AWirelessRestoreThatCannotSendTheRemoteControlsShowsTheError()
         {
             await using var app = await Connected("AMT 2018 E/Smart");
-            new byte[] { 0xA1, 0xB2, 0xC3, 26 }.CopyTo(app.Panel.Memory, 0x5000 + 4 * 3);
-            var devices = await Devices(app);
-            Tap((await Loaded(app, () => devices.CellsVMs)).Single(c => c.CellDisplayText == WordsAndPhrases.BaixarDispositivoSemFio));
-            await app.Until(() => app.Output.Contains("[success] " + WordsAndPhrases.ProcessoConcluido));
+            var devices = await DownloadedBackup(app, 0x5000);
 
             app.WriteFile("control_functions_data.json", "{\"Controls\":[]}"); // no remote controls to send: their save fails
             var before = app.Output.Length;
@@ -382,10 +376,7 @@ namespace Amt2k.Core.Tests
         public async Task AWirelessRestoreThatCannotWriteTheDevicesShowsTheError()
         {
             await using var app = await Connected("AMT 4010 Smart"); // sends no remote controls after the devices
-            new byte[] { 0xA1, 0xB2, 0xC3, 26 }.CopyTo(app.Panel.Memory, 0x1500 + 4 * 3);
-            var devices = await Devices(app);
-            Tap((await Loaded(app, () => devices.CellsVMs)).Single(c => c.CellDisplayText == WordsAndPhrases.BaixarDispositivoSemFio));
-            await app.Until(() => app.Output.Contains("[success] " + WordsAndPhrases.ProcessoConcluido));
+            var devices = await DownloadedBackup(app, 0x1500);
 
             app.Panel.Stop(); // the link is lost: no device write is acknowledged
             var before = app.Output.Length;
@@ -845,6 +836,16 @@ namespace Amt2k.Core.Tests
             await app.Login();
             await app.WaitFor<MenuViewModel>();
             return app;
+        }
+
+        /// <summary>Puts one wireless device at the table, then downloads the backup of it from the Devices screen.</summary>
+        private static async Task<DevicesViewModel> DownloadedBackup(AppHarness app, int table)
+        {
+            new byte[] { 0xA1, 0xB2, 0xC3, 26 }.CopyTo(app.Panel.Memory, table + 4 * 3);
+            var devices = await Devices(app);
+            Tap((await Loaded(app, () => devices.CellsVMs)).Single(c => c.CellDisplayText == WordsAndPhrases.BaixarDispositivoSemFio));
+            await app.Until(() => app.Output.Contains("[success] " + WordsAndPhrases.ProcessoConcluido));
+            return devices;
         }
 
         /// <summary>Menu → Configuration → Devices.</summary>
